@@ -1,0 +1,240 @@
+using System;
+using System.ComponentModel;
+namespace Jalsaza.App
+{
+    public enum ExportTypes
+    {
+        Pdf = 1,
+        Word = 2,
+        Excel = 3,
+    }
+
+
+    /// <summary>
+    /// Values 1 to 7 equal the hour count in the description; 0 stands for the whole day.
+    /// </summary>
+    public enum OgretmenBugün
+    {
+
+        [Description("Tam Gün")]
+        TamGun =0,
+        [Description("1 Saat")]
+        BirSaat = 1,
+        [Description("2 Saat")]
+        IkiSaat = 2,
+        [Description("3 Saat")]
+        UcSaat = 3,
+        [Description("4 Saat")]
+        DortSaat = 4,
+        [Description("5 Saat")]
+        BesSaat = 5,
+        [Description("6 Saat")]
+        AltiSaat = 6,
+        [Description("7 Saat")]
+        YediSaat = 7
+
+    }
+
+
+
+    public enum SgkDokumTuru
+    {
+
+        IseGiris = 0,
+
+        IstenCikis = 1
+
+
+    }
+    /// <summary>
+    /// Hepsi is a selection choice covering every kind rather than a kind of teacher.
+    /// </summary>
+    public enum OgretmenTur
+    {
+        [Description("Normal")]
+        Normal = 1,
+        [Description("Ücretli")]
+        Ucretli = 2,
+        [Description("Sözleşmeli")]
+        Sozlesmeli = 3,
+        [Description("TYP")]
+        TYP = 4,
+        [Description("Hepsi")]
+        Hepsi = 5,
+        [Description("Stajyer")]
+        Stajyer = 6,
+        [Description("İUP")]
+        IUP = 7        
+
+    }
+    /// <summary>
+    /// Marked as flags, but Information (3) equals Exception | Warning, so test values by equality,
+    /// not by bit masks.
+    /// </summary>
+    [Flags]
+    public enum OperationResultItemTypes
+    {
+        None = 0,
+        Exception =1,
+        Warning =2,
+        Information =3
+    }
+
+    /// <summary>
+    /// Values are likely stored, so existing numbers should not be renumbered; new kinds go at the
+    /// end.
+    /// </summary>
+    public enum DevamsizlikEklemeTurleri
+    {
+        [Description("Devam Ekle")]
+        DevamsizlikEkle = 1,
+        [Description("Yönetim Görevi")]
+        YonetimGoreviEkle = 2,
+        [Description("Belleticilik Görevi")]
+        BelletmenGoreviEkle = 3,
+        [Description("Hafta Sonu Gece Görevi")]
+        HaftaSonuGoreviEkle = 4,
+        [Description("Sınav Görevi")]
+        SinavGoreviEkle = 5,
+        [Description("Denetim Görevi")]
+        NobetGoreviEkle = 6,
+        [Description("Alan Şefi Görevi")]
+        AlanSefiEkle = 7,
+        [Description("DYK Kursu Görevi")]
+        DYKKursuEkle = 8,
+        [Description("Egzersiz Görevi")]
+        EgzersizGoreviEkle = 9,
+        [Description("Hizmetiçi Görevi")]
+        HizmeticiGorevEkle = 10,
+        [Description("Ek Ders Yerine Geçen Gece Görevi")]
+        EkDersYerineGecenGeceGoreviEkle = 11,
+        [Description("Seminer Görevi")]
+        SeminerGoreviEkle = 12,
+        [Description("Ek Ders Yerine Geçen Gündüz Görevi")]
+        EkDersYerineGecenGunduzGoreviEkle = 13,
+        [Description("Devam")]
+        KurssuzDevam = 14,
+        [Description("Özel Eğitim")]
+        OzelEgitim = 15,
+        [Description("Sınav Ücreti")]
+        SinavUcreti = 16,
+        [Description("Öğretmen Nöbet Görevi")]
+        OgretmenNobetGoreviEkle = 17,
+        [Description("Yüksek Lisans")]
+        YuksekLisans = 18,
+        [Description("Ek Ders Yerine Geçen Gör. %25 Gece")]
+        EkDersYerineGecenGece25FazlaGoreviEkle = 19,
+        [Description("Ek Ders Yerine Geçen Gör. %25 Gündüz")]
+        EkDersYerineGecenGunduz25FazlaGoreviEkle = 20,
+        [Description("Belleticilik %25 Fazla")]
+        Belletmen25FazlaGoreviEkle = 21,
+        [Description("Nöbet Ücreti %25 Fazla")]
+        NobetGorevi25FazlaEkle = 22,
+        [Description("İYEP Gündüz")]
+        IYEPGunduz = 23,
+        [Description("İYEP Gece HS")]
+        IYEPGeceHS = 24,
+        [Description("Öğr.Kiş.Hiz. %25 Fazla")]
+        OgrKisHiz25Fazla = 25,
+        [Description("DYK Yüksek Lisans Görevi")]
+        DYKYuksekLisans = 26,
+    }
+
+    public enum TarihTurleri
+    {
+
+        ResmiTatil =0,
+
+        YarimGunTatil = 1,
+
+        YazTatili = 2,
+
+        Somestr = 3,
+
+        Toplanti = 4,
+
+        Hatirlatma = 5,
+
+        BirinciAra = 6,
+
+        IkinciAra = 7,
+
+        Haftasonu = 8,
+      
+
+    }
+    /// <summary>
+    /// Numbers are not contiguous (11 and 23 are absent); each member keeps its explicit value, so
+    /// lookups must use these exact numbers.
+    /// </summary>
+    public enum BordroKods
+    {
+        Bekar  = 8,
+        EvliEsinGeliriOlan = 9,
+        EvliEsinGeliriOlan1 = 10,
+        EvliEsinGeliriOlan2 = 12,
+        EvliEsinGeliriOlan3 = 13,
+        EvliEsinGeliriOlan4 = 14,
+        EvliEsinGeliriOlan5 = 15,
+        EvliEsinGeliriOlmayan = 16,
+        EvliEsinGeliriOlmayan1 = 17,
+        EvliEsinGeliriOlmayan2 = 18,
+        EvliEsinGeliriOlmayan3 = 19,
+        EvliEsinGeliriOlmayan4 = 20,
+        EvliEsinGeliriOlmayan5 = 21,
+        CalisilanGunBolen = 22,
+        SGKGelirOrani = 24,
+        SGKGiderOrani1 = 25,
+        SGKGiderOrani2 = 26,       
+    }
+
+
+
+    public enum DevamsizlikMenu
+    {
+        [Description("Bu Öğretmen Bugün")]
+        BuOgretmenBugun =1,
+        [Description("Bu Öğretmen")]
+        BuOgretmen = 2,
+        [Description("Bu Günü")]
+        BuGunu = 3,
+        [Description("Bu Güne Ait Tüm Devamsızlıkları İptal Et")]
+        BuGuneAitTumDevamsizliklari =4,
+        [Description("Vazgeç")]
+        Vazgec =5,
+    }
+
+    /// <summary>
+    /// Underlying value is the day count minus two, for example SekizGun = 6 means 8 days.
+    /// </summary>
+    public enum Ogretmen
+    {
+        [Description("2 Gün")]
+        IkiGun=0,
+
+        [Description("3 Gün")]
+        UcGun=1,
+
+        [Description("4 Gün")]
+        DortGun=2,
+
+        [Description("5 Gün")]
+        BesGun=3,
+
+        [Description("6 Gün")]
+        AltiGun=4,
+
+        [Description("7 Gün")]
+        YediGun=5,
+
+        [Description("8 Gün")]
+        SekizGun=6,
+
+        [Description("9 Gün")]
+        DokuzGun=7,
+
+        [Description("10 Gün")]
+        OnGun=8,
+
+    }
+}

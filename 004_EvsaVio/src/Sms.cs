@@ -1,0 +1,73 @@
+using System;
+using System.Text;
+using System.Net;
+using System.IO;
+public class Sms
+{
+    public static bool SmsGonder(string SmsKullAdi, string SmsSifre, string SmsBaslik, string Mesaj, string GSM)
+    {
+
+        try
+        {
+            Mesaj = Karakter.TurkceKarakterSil(Mesaj);
+            GSM = GSM.Replace(" ", "").Replace("-", "");
+
+
+            string destinationUrl = "http://panel.sms-gateway.example/xmlapi/sendsms";
+            string requestXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SMS><authentication><username>" + SmsKullAdi + "</username><password>" + SmsSifre + "</password></authentication><message><originator>" + SmsBaslik + "</originator><text>" + Mesaj + "</text><unicode>8</unicode><international></international></message><receivers><receiver>" + GSM + "</receiver></receivers></SMS>";
+
+            string strResult = postXMLData(destinationUrl, requestXml);
+         
+            return true;
+
+        }
+        catch (Exception) { return false; }
+    }
+
+    private static String postXMLData(string destinationUrl, string requestXml)
+    {
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
+        byte[] bytes = System.Text.Encoding.ASCII.GetBytes(requestXml);
+        request.ContentType = "text/xml; encoding='utf-8'";
+        request.ContentLength = bytes.Length;
+        request.Method = "POST";
+        Stream requestStream = request.GetRequestStream();
+        requestStream.Write(bytes, 0, bytes.Length);
+        requestStream.Close();
+        HttpWebResponse response;
+        response = (HttpWebResponse)request.GetResponse();
+        if (response.StatusCode == HttpStatusCode.OK)
+        {
+            Stream responseStream = response.GetResponseStream();
+            string responseStr = new StreamReader(responseStream).ReadToEnd();
+            return responseStr;
+        }
+        return null;
+    }
+
+
+    private static string postJSONData(string destinationUrl, string requestJSON)
+    {
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
+        byte[] bytes = System.Text.Encoding.ASCII.GetBytes(requestJSON);
+        request.ContentType = "application/json; encoding='utf-8'";
+        request.ContentLength = bytes.Length;
+        request.Method = "POST";
+        Stream requestStream = request.GetRequestStream();
+        requestStream.Write(bytes, 0, bytes.Length);
+        requestStream.Close();
+
+        HttpWebResponse response;
+        response = (HttpWebResponse)request.GetResponse();
+        if (response.StatusCode == HttpStatusCode.OK)
+        {
+            Stream responseStream = response.GetResponseStream();
+            string responseStr = new StreamReader(responseStream).ReadToEnd();
+            return responseStr;
+        }
+        return null; 
+        
+        
+    }
+
+}
