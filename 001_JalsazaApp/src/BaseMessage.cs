@@ -122,6 +122,16 @@ namespace Jalsaza.App
             _locker.Unlock();
         }
 
+        IObjectLock ILockableObject.Lock()
+        {
+            return _locker.Lock().InternalLock;
+        }
+
+        void ILockableObject.Unlock()
+        {
+            _locker.Unlock();
+        }
+
         protected IObjectLock Lock
         {
             get { return _locker.InternalLock; }

@@ -160,6 +160,14 @@ namespace Jalsaza.App
         IkinciAra = 7,
 
         Haftasonu = 8,
+
+        Hafta = Haftasonu,
+
+        Tatil = 9,
+
+        TatilDegil = 10,
+
+        TatilYarim = 11,
       
 
     }

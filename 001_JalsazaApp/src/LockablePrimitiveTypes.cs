@@ -39,6 +39,15 @@ namespace Jalsaza.App
         }
 
         /// <summary>
+        /// Throws ReadOnlyException while the object is locked.
+        /// </summary>
+        public void ThrowExceptionIfLocked()
+        {
+            if (IsLocked)
+                throw new System.Data.ReadOnlyException();
+        }
+
+        /// <summary>
         /// Unlocks the object.
         /// </summary>
         public void Dispose()

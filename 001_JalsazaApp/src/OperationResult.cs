@@ -32,15 +32,15 @@ namespace Jalsaza.App
         /// <summary>
         /// Initialize a new OperationResult object
         /// </summary>
-        /// <param name="isSucceeded">Opertion result is succeed or not?</param>
-        public OperationResult(bool isSucceeded)
+        /// <param name="isSucceed">Opertion result is succeed or not?</param>
+        public OperationResult(bool isSucceed)
         {
             // Items is never null after construction, so Add methods need no null check unless
             // Items is replaced through its setter.
             Items = new List<OperationResultItem>();
             // Adding an exception or warning does not change IsSucceeded; callers must set it
             // themselves.
-            IsSucceeded = isSucceeded;
+            IsSucceeded = isSucceed;
         }
 
         /// <summary>

@@ -208,7 +208,7 @@ namespace Jalsaza.Controller
                     TarihTurleri.ResmiTatil,
 
                 };
-                var list = daTakvim.GetAylikTakvim(yil, ay, takvimTurleriList);
+                var list = daTakvim.GetAylikTakvim(yil, ay, takvimTurleriList.ConvertAll(t => (int)t));
 
                 // The calendar may list the same date more than once. Only the first type per date
                 // is kept, so ToDictionary does not throw on duplicate keys.

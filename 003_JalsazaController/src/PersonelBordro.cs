@@ -226,6 +226,34 @@ namespace Jalsaza.Controller
                 return null;
         }
 
+        public ResponseMessage GetirPersonelBordroDetayTanimIdIle(RequestMessage requestMessage)
+        {
+            OperationResult sonuc = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            try
+            {
+                List<tblPersonelBordroTanim> tanimlar = requestMessage.Get<List<tblPersonelBordroTanim>>();
+                List<Bordro> bordroList = new List<Bordro>();
+                int sayac = 1;
+                foreach (tblPersonelBordroTanim tanim in tanimlar)
+                {
+                    var satirlar = (from pb in _db.tblPersonelBordros
+                                    join p in _db.tblPersonels on pb.PersonelID equals p.ID
+                                    where pb.TanimID == tanim.ID
+                                    select new { pb, p }).ToList();
+                    foreach (var satir in satirlar)
+                        bordroList.Add(MatrahHesapla(satir.pb, satir.p, tanim, ref sayac));
+                }
+                response.Add(bordroList);
+            }
+            catch (Exception exp)
+            {
+                sonuc.AddException("Personel Bordrosu getirilirken hata oluştu", exp);
+                response.OperationResult = sonuc;
+            }
+            return response;
+        }
+
         public ResponseMessage GetirPersonelBordroTanimIdIle(RequestMessage requestMessage)
         {
             OperationResult sonuc = new OperationResult(false);
