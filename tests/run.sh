@@ -7,6 +7,15 @@ dotnet build Jalsaza.slnx -nologo -v q
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
 out=tests/Jalsaza.Tests/bin/Debug
 rm -f "$out/results.xml"
+if [ -z "$DISPLAY" ]; then
+  # The dialog tests need an X display: start a virtual one on a free display number.
+  displayfile="$(mktemp)"
+  Xvfb -displayfd 3 -screen 0 1280x1024x24 -nolisten tcp 3>"$displayfile" 2>/dev/null &
+  xvfb=$!
+  trap 'kill $xvfb 2>/dev/null; rm -f "$displayfile"' EXIT
+  for _ in $(seq 100); do [ -s "$displayfile" ] && break; sleep 0.1; done
+  export DISPLAY=":$(head -1 "$displayfile")"
+fi
 status=0
 mono "$runner" "$out/Jalsaza.Tests.dll" -noappdomain -xml "$out/results.xml" "$@" || status=$?
 python3 - "$out/results.xml" <<'PY'

@@ -80,8 +80,8 @@ namespace Jalsaza.Messages
             mesaj.Body = icerik;
             SmtpClient istemci = new SmtpClient();
             istemci.Credentials = new NetworkCredential("sender@mailer.example", "<SMTP_PASSWORD>");
-            istemci.Port = 587;
-            istemci.Host = "smtp.gmail.com";
+            istemci.Port = SendExceptionMessage.Port;
+            istemci.Host = SendExceptionMessage.Host;
             istemci.EnableSsl = true;
             try
             {
