@@ -6,6 +6,8 @@ export MONO_IOMAP=all
 dotnet build Jalsaza.slnx -nologo -v q
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)"
 out=tests/Jalsaza.Tests/bin/Debug
+# The runner sits beside the tests, so Application.StartupPath (where DATA\config.dat is read) is there.
+cp "$(dirname "$runner")"/xunit.* "$out/"
 rm -f "$out/results.xml"
 if [ -z "$DISPLAY" ]; then
   # The dialog tests need an X display: start a virtual one on a free display number.
@@ -17,7 +19,7 @@ if [ -z "$DISPLAY" ]; then
   export DISPLAY=":$(head -1 "$displayfile")"
 fi
 status=0
-mono "$runner" "$out/Jalsaza.Tests.dll" -noappdomain -xml "$out/results.xml" "$@" || status=$?
+mono "$out/xunit.console.exe" "$out/Jalsaza.Tests.dll" -noappdomain -xml "$out/results.xml" "$@" || status=$?
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

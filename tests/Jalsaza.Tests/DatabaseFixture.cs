@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Jalsaza.App;
+using Xunit;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>
+    /// Starts the SQL Server stand-in on a free loopback port with a new database loaded from
+    /// 002_JalsazaEntityFramework/sql, and writes DATA\config.dat beside the runner, as the program reads it.
+    /// </summary>
+    public class DatabaseFixture : IDisposable
+    {
+        readonly Process _server;
+        readonly string _db;
+        public readonly int Port;
+
+        public DatabaseFixture()
+        {
+            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string db = _db = Path.Combine(Path.GetTempPath(), "jalsaza-test-" + Port + ".db");
+            Delete();
+            _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "002_JalsazaEntityFramework/sql") + "\""))
+            {
+                UseShellExecute = false
+            });
+            for (int i = 0; ; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) break; }
+                catch (SocketException) { if (i > 300 || _server.HasExited) throw new Exception("The SQL Server stand-in did not start."); Thread.Sleep(100); }
+            }
+            string data = Path.Combine(System.Windows.Forms.Application.StartupPath, "DATA");
+            Directory.CreateDirectory(data);
+            string[] lines = { "127.0.0.1," + Port, "False", "False", "sa", "standin", "Evsavio" };
+            File.WriteAllLines(Path.Combine(data, "config.dat"), Array.ConvertAll(lines, l => GeneralED.Encrypt(l, "CONFIG_KEY_PLACEHOLDER")));
+        }
+
+        void Delete()
+        {
+            foreach (var f in new[] { _db, _db + "-wal", _db + "-shm" }) File.Delete(f);
+        }
+
+        public void Dispose()
+        {
+            if (!_server.HasExited) { _server.Kill(); _server.WaitForExit(); }
+            Delete();
+        }
+    }
+
+    [CollectionDefinition("Database")]
+    public class DatabaseCollection : ICollectionFixture<DatabaseFixture> { }
+}
