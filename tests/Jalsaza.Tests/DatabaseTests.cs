@@ -157,5 +157,40 @@ namespace Jalsaza.Tests
             Assert.IsType<System.Data.SqlClient.SqlException>(failed.OperationResult.Items.Single().Exception);
             Assert.DoesNotContain(new Banka().Getir(Request()).Get<List<tblBanka>>(), b => b.BankaAdi == "Yarım Kalan");
         }
+    
+        static int AddPayrollPeriod(int ay)
+        {
+            var tanim = new PersonelBordroTanim().Ekle(Request(new tblPersonelBordroTanim { KatsayiID = 1, Yili = 2035, Baslangic = new DateTime(2035, ay, 1), Bitis = new DateTime(2035, ay, DateTime.DaysInMonth(2035, ay)), Kayitli = 0 }));
+            Succeeded(tanim);
+            return tanim.Get<tblPersonelBordroTanim>().ID;
+        }
+
+        [Fact]
+        public void PayrollLinesAddUpTheYearsTaxBase()
+        {
+            int personel = AddTeacher("Bordro");
+            int ocak = AddPayrollPeriod(1), subat = AddPayrollPeriod(2);
+            foreach (int tanim in new[] { ocak, subat })
+                Succeeded(new PersonelBordro().Ekle(Request(new tblPersonelBordro { TanimID = tanim, PersonelID = personel, GunduzSaatUcreti = 100m, GeceSaatUcreti = 150m, GunduzSaat = 10.5, SGKGider1 = 1m, SGKGider = 357.50m, SGKMatrahi = 1000.25m, SGKGider2 = 140.05m })));
+
+            var request = new RequestMessage();
+            request.Add(new List<tblPersonelBordroTanim> { new PersonelBordro().BordroTanimGetirGetir(subat) });
+            var response = new PersonelBordro().GetirPersonelBordroDetayTanimIdIle(request);
+            Succeeded(response);
+            var line = response.Get<List<Bordro>>().Single();
+            Assert.Equal("Bordro Yılmaz", line.AdSoyad);
+            Assert.Equal(10.5, line.PersonelBordro.GunduzSaat);
+            Assert.Equal(23.62m, line.Sgk2);
+            Assert.Equal(1720.40m, line.ToplamMatrah);
+        }
+
+        [Fact]
+        public void StaffPhotoIsStoredAndReadBack()
+        {
+            var foto = new byte[] { 0, 1, 2, 250, 255, 7 };
+            var added = new Personel().Ekle(Request(new tblPersonel { Ad = "Foto", Soyad = "Sahibi", Tur = "Ücretli Öğretmen", FotoBlob = new System.Data.Linq.Binary(foto) }, new List<tblPersonelIcraKesintisi>()));
+            Succeeded(added);
+            Assert.Equal(foto, new Personel().PersonelGetir(added.Get<tblPersonel>().ID).FotoBlob.ToArray());
+        }
     }
 }
