@@ -64,7 +64,7 @@ namespace SqlServerStandIn
             {
                 if (_procs.TryGetValue(key, out p)) return p;
                 var any = _procs.Where(x => x.Key.EndsWith("." + bare, StringComparison.OrdinalIgnoreCase)).Select(x => x.Value).FirstOrDefault();
-                if (any != null && schema == null || (schema != null && schema.Equals("dbo", StringComparison.OrdinalIgnoreCase) && any != null)) return any;
+                if (any != null && (schema == null || schema.Equals("dbo", StringComparison.OrdinalIgnoreCase))) return any;
             }
             throw new SqlError("Could not find stored procedure '" + string.Join(".", name) + "'.", 2812);
         }
@@ -72,7 +72,7 @@ namespace SqlServerStandIn
         public void AddProc(CreateProcStmt p)
         {
             string schema, bare;
-            lock (Sync) _procs[Key(p.Name, out schema, out bare).Replace("..", ".")] = p;
+            lock (Sync) _procs[Key(p.Name, out schema, out bare)] = p;
         }
 
         public static string SchemaOf(List<string> name) { return name.Count > 1 ? name[name.Count - 2] : "dbo"; }

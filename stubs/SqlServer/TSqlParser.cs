@@ -208,9 +208,7 @@ namespace SqlServerStandIn
         }
         bool IsIdent(Token t) { return t.Kind == 'q' || (t.Kind == 'i' && !Reserved.Contains(t.Text)); }
 
-        public List<string> Name2() { return Name(); }
-
-        List<string> Name()
+        public List<string> Name()
         {
             var parts = new List<string> { Ident() };
             while (Peek.Text == "." && Peek.Kind == 'o' && IsIdent(PeekAt(1))) { _p++; parts.Add(Ident()); }

@@ -122,7 +122,7 @@ namespace SqlServerStandIn
                         case 0x06: w.Done(0xFD, 0x20, 0); break;
                         default: w.Error(new SqlError("Unsupported TDS message type " + type), 16); w.Done(0xFD, 0x02, 0); break;
                     }
-                    Send(type == 0x12 ? (byte)0x04 : (byte)0x04, w.ToArray());
+                    Send(0x04, w.ToArray());
                 }
             }
             catch (IOException) { }
@@ -289,7 +289,7 @@ namespace SqlServerStandIn
             }
             else if (proc != null)
             {
-                var name = new TSqlParser(proc).Name2();
+                var name = new TSqlParser(proc).Name();
                 Execute(w, () => _session.Call(name, args.Where(a => a.Key == null || !a.Key.Equals("@RETURN_VALUE", StringComparison.OrdinalIgnoreCase)).ToList()), 0xFF, true);
             }
             else
@@ -444,7 +444,6 @@ namespace SqlServerStandIn
     public class TokenWriter
     {
         readonly MemoryStream _m = new MemoryStream();
-        readonly List<long> _dones = new List<long>();
 
         public byte[] ToArray() { return _m.ToArray(); }
         public void Raw(byte[] b) { _m.Write(b, 0, b.Length); }
