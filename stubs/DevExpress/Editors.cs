@@ -55,8 +55,18 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>An editor's settings, also used as the in-place editor of a grid column.</summary>
+    public class RepositoryItem : Component
+    {
+    }
+
+    public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var item in items) Add(item); }
+    }
+
     /// <summary>The editor's settings; ReadOnly acts on the editor that owns them.</summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         readonly TextBox owner;
 
