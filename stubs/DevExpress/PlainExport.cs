@@ -24,5 +24,11 @@ namespace DevExpress.XtraPrinting
         {
             throw new NotImplementedException();
         }
+    
+        /// <summary>A preview window that lists the table's rows (modal when asked).</summary>
+        public static void ShowPreview(string title, IList<string> headers, IList<IList<string>> rows, bool modal)
+        {
+            throw new NotImplementedException();
+        }
     }
 }
