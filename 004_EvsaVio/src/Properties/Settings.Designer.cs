@@ -20,5 +20,47 @@ namespace EvsaVio.Properties {
                 return ((string)(this["EvsaVio_SGKViziteServis_ViziteGonderService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/THServis.asmx")]
+        public string EvsaVio_EvsaVioSrvs_THServis {
+            get {
+                return ((string)(this["EvsaVio_EvsaVioSrvs_THServis"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18081/WS_SgkIstenCikis")]
+        public string EvsaVio_SGKIstenCikis_WS_SgkIstenCikisService {
+            get {
+                return ((string)(this["EvsaVio_SGKIstenCikis_WS_SgkIstenCikisService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18082/WS_SgkIseGiris")]
+        public string EvsaVio_SGKIseGirisServis_WS_SgkIseGirisService {
+            get {
+                return ((string)(this["EvsaVio_SGKIseGirisServis_WS_SgkIseGirisService"]));
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("DevExpress Style")]
+        public string SkinName {
+            get {
+                return ((string)(this["SkinName"]));
+            }
+            set {
+                this["SkinName"] = value;
+            }
+        }
     }
 }
