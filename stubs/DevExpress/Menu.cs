@@ -6,6 +6,11 @@ using System.Drawing;
 
 namespace DevExpress.Utils.Menu
 {
+    /// <summary>What an editor's MenuManager is set to (a BarManager); it holds no members.</summary>
+    public interface IDXMenuManager
+    {
+    }
+
     public class DXMenuItem
     {
         public DXMenuItem() { }
