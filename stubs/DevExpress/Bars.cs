@@ -110,8 +110,7 @@ namespace DevExpress.XtraBars
         /// <summary>The item as a menu entry (sub items and popup menus).</summary>
         internal virtual ToolStripItem CreateMenuItem(BarItemLink link)
         {
-            var menuItem = new ToolStripMenuItem(Caption, Glyph, (s, e) => RaiseClick(link)) { Enabled = Enabled };
-            return menuItem;
+            return new ToolStripMenuItem(Caption, Glyph, (s, e) => RaiseClick(link)) { Enabled = Enabled };
         }
     }
 

@@ -109,34 +109,37 @@ namespace DevExpress.XtraBars.Ribbon
 
         GroupBox CreateGroupBox(RibbonPageGroup group)
         {
-            var box = new GroupBox { Text = group.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-            var buttons = new FlowLayoutPanel
-            {
-                Dock = DockStyle.Fill,
-                WrapContents = false,
-                AutoSize = true,
-                AutoSizeMode = AutoSizeMode.GrowAndShrink
-            };
+            var box = new GroupBox { Text = group.Text };
             foreach (var link in group.ItemLinks)
             {
                 if (link.Item == null) continue;
                 if (link.Item.Owner == null) link.Item.Owner = this;
-                buttons.Controls.Add(CreateButton(link));
+                box.Controls.Add(CreateButton(link, () => LayOut(box)));
             }
-            box.Controls.Add(buttons);
+            LayOut(box);
             return box;
         }
 
+        /// <summary>Places the shown buttons of a group in a row and sizes the group to them.</summary>
+        static void LayOut(GroupBox box)
+        {
+            int x = 6;
+            foreach (Button button in box.Controls)
+            {
+                if (!((BarItemLink)button.Tag).Item.IsShown) continue;
+                int width = TextRenderer.MeasureText(button.Text, button.Font).Width + 16;
+                if (button.Image != null) width = Math.Max(width, button.Image.Width + 16);
+                button.SetBounds(x, 18, Math.Max(64, width), 56);
+                x += button.Width + 4;
+            }
+            box.Size = new Size(Math.Max(x + 2, TextRenderer.MeasureText(box.Text, box.Font).Width + 16), 82);
+        }
+
         /// <summary>A button that follows its item: caption, image, enabled, visible.</summary>
-        static Button CreateButton(BarItemLink link)
+        static Button CreateButton(BarItemLink link, Action layOut)
         {
             var item = link.Item;
-            var button = new Button
-            {
-                AutoSize = true,
-                MinimumSize = new Size(60, 50),
-                TextImageRelation = TextImageRelation.ImageAboveText
-            };
+            var button = new Button { Tag = link, TextImageRelation = TextImageRelation.ImageAboveText };
             var sub = item as BarSubItem;
             string arrow = sub != null ? " \u25be" : "";
             Action show = () =>
@@ -147,7 +150,7 @@ namespace DevExpress.XtraBars.Ribbon
                 button.Visible = item.IsShown;
             };
             show();
-            EventHandler changed = (s, e) => show();
+            EventHandler changed = (s, e) => { show(); layOut(); };
             item.Changed += changed;
             button.Disposed += (s, e) => item.Changed -= changed;
             if (sub != null) button.Click += (s, e) => sub.ShowDropDown(button);

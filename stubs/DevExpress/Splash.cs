@@ -2,6 +2,7 @@
 // repository. ShowForm shows one wait form (a new instance of the given type) over its owner on
 // the caller's thread; CloseForm closes it.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -36,11 +37,11 @@ namespace DevExpress.XtraSplashScreen
             var form = (Form)Activator.CreateInstance(splashFormType);
             if (parentForm != null && parentForm.Visible)
             {
+                // Centred on the caller; owned by its top-level window (the MDI parent for an MDI child).
+                var area = parentForm.RectangleToScreen(parentForm.ClientRectangle);
                 form.StartPosition = FormStartPosition.Manual;
-                form.Location = new System.Drawing.Point(
-                    parentForm.Left + (parentForm.Width - form.Width) / 2,
-                    parentForm.Top + (parentForm.Height - form.Height) / 2);
-                form.Show(parentForm);
+                form.Location = new Point(area.Left + (area.Width - form.Width) / 2, area.Top + (area.Height - form.Height) / 2);
+                form.Show(parentForm.TopLevelControl as Form ?? parentForm);
             }
             else
             {
