@@ -6,17 +6,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using WindowsFormsApplication2;
 using EvsaVio.Properties;
 using System.Management;
 using System.Net.NetworkInformation;
 using Jalsaza.Messages;
 using Jalsaza.App;
-using EvsaVio.Ayarlar;   
 using EvsaVio.EvsaVioSrvs;
 using System.Windows.Forms.VisualStyles;
 using System.Net.Mail;
-using Microsoft.Win32.TaskScheduler;
 using System.IO;
 using System.Security.Principal;
 using Jalsaza.EntityFramework;
@@ -27,7 +24,6 @@ using DevExpress.XtraEditors;
 using Licence;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using Guess;
 using System.IO.Ports;
 
 namespace EvsaVio

@@ -1,6 +1,5 @@
 using Jalsaza.App;
-using Jalsaza.App.Common;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
@@ -9,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTabbedMdi;
-using Microsoft.Win32.TaskScheduler;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

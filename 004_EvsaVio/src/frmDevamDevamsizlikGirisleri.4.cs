@@ -2,8 +2,6 @@ using Jalsaza.App;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
-using EvsaVio.Reports;
-using EvsaVio.Reports.Excel;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using static Jalsaza.App.General;
-using EO.WebBrowser;
 using HtmlAgilityPack;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Skins;

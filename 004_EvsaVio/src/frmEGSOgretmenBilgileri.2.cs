@@ -10,13 +10,11 @@ namespace EvsaVio
     using System.Windows.Forms;
 
     using Jalsaza.App;
-    using Jalsaza.App.Enums;
     using Jalsaza.Controller;
     using Jalsaza.EntityFramework;
     using Jalsaza.Messages;
 
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.PowerPacks;
 
     using EvsaVio.Forms;
 

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using EvsaVio.EvsaVioSrvs;
 using static Jalsaza.App.General;
 using EvsaVio.Forms;
-using EvsaVio.THXML;
 using Jalsaza.Messages;
 using System.Text.RegularExpressions;
 using EvsaVio;

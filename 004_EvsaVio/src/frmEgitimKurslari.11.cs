@@ -29,9 +29,7 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Data.SqlClient;
 using DevExpress.XtraScheduler.Drawing;
-using Microsoft.Win32.TaskScheduler;
 using DevExpress.XtraReports.Wizard;
-using Microsoft.VisualBasic.PowerPacks;
 using HtmlAgilityPack;
 using EvsaVio.EvsaVioSrvs;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.EntityFramework;
 using Jalsaza.Controller;
 using Jalsaza.Messages;
@@ -10,8 +10,6 @@ using System.IO;
 using System.Data;
 using DevExpress.XtraReports.UI;
 using Jalsaza.EntityFramework;
-using Jalsaza.App.Controls;
-using Jalsaza.App.Query;
 using DevExpress.Utils;
 
 namespace EvsaVio

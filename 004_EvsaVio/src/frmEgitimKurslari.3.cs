@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Jalsaza.App;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using Jalsaza.App;
-using Jalsaza.App.Report;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using System;

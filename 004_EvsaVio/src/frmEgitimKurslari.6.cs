@@ -1,7 +1,7 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Jalsaza.App;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using System;

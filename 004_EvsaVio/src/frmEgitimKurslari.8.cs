@@ -11,7 +11,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static EvsaVio.EvsaVioSrvs.THServis;
 
 namespace EvsaVio
 {

@@ -1,6 +1,6 @@
 using DevExpress.XtraGrid.Views.Base;
 using Jalsaza.App;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;

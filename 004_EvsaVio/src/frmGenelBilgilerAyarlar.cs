@@ -216,7 +216,6 @@ namespace EvsaVio
         /// </summary>
         private int minRowHeigth = 20;
 
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         public frmGenelBilgilerAyarlar()

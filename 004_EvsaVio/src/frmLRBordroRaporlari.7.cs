@@ -13,9 +13,7 @@ using FastReport;
 using FastReport.Utils;
 using HtmlAgilityPack;
 using Application = System.Windows.Forms.Application;
-using static EvsaVio.Bagimlilar.frmBagimlilar;
 using DevExpress.Data.Linq;
-using static EvsaVio.frmUcretsizIzinHesabi;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Export;
 

@@ -136,7 +136,7 @@ namespace EvsaVio
         /// <summary>
         /// Static, so every open instance of this form shares one list, and each Load replaces it.
         /// </summary>
-        private static List<tblPersonelKatsayi> perKatsayilar;
+        private static List<tblPersonelKatsayi> perKatsayilar = new List<tblPersonelKatsayi>();
         private int ilKodu;
         private string RaporAdiOrj = string.Empty;
         private string RaporAdi = string.Empty;

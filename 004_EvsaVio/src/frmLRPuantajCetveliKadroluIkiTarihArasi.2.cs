@@ -4,19 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Jalsaza.UIControl;
 using Jalsaza.Controller;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Jalsaza.Messages;
-using Jalsaza.Object;
-using Jalsaza.Template;
-using Jalsaza.Properties;
 using DevExpress.XtraBars;
-using Microsoft.VisualBasic.PowerPacks;
 using Jalsaza;
-using EvsaVio.My;
-using EvsaVio.Controller;
 
 namespace EvsaVio {
     public partial class frmLRPuantajCetveliKadroluIkiTarihArasi: System.Windows.Forms.Form, IFormKey {

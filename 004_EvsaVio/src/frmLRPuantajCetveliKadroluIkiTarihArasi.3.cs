@@ -13,7 +13,6 @@ using Jalsaza.EntityFramework;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
-using System.ServiceModel.Channels;
 using System.Runtime.InteropServices;
 
 namespace EvsaVio

@@ -14,7 +14,6 @@ namespace EvsaVio
 {
     public partial class frmLRPuantajCetveliKadroluIkiTarihArasi : Form, IFormKey
     {
-        DataTable dtKadrolu;
         /// <summary>
         /// Moves Fark hours into AK by draining buckets in a fixed order: HSGece, TKGunduz, TKGece,
         /// OEGunduz, OEGece, CEGunduz, CEGece. Each bucket gives up at most what it holds, and AK

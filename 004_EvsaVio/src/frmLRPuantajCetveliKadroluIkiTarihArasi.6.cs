@@ -8,8 +8,6 @@ using DevExpress.XtraReports.Parameters;
 using Jalsaza.Messages;
 using Jalsaza.EntityFramework;
 using Jalsaza.Controller;
-using Jalsaza.Controller.ModelController;
-using Jalsaza.Controller.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Data;

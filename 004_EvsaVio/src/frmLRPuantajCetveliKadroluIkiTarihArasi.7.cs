@@ -1,12 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Jalsaza.App.Reports;
-using Jalsaza.Data;
-using Jalsaza.Data.Personeller;
 using Jalsaza.EntityFramework;
-using Jalsaza.EntityFramework.HastaneHizmet;
-using Jalsaza.EntityFramework.LRUcret;
-using Jalsaza.Helper;
 using HtmlAgilityPack;
 using System;
 using System.Collections;
@@ -17,7 +11,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using static EvsaVio.frmOgretimGorevlendirmeUcreti2;
 
 
 namespace EvsaVio

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Jalsaza.App;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
-using Jalsaza.Forms.Kontroller;
 using Jalsaza.Messages;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DateTime = System.DateTime;
-using Jalsaza.Classes.Class;
 using System.Globalization;
 
 namespace EvsaVio

@@ -6,15 +6,12 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using Jalsaza.App;
-using Jalsaza.Base.Form;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
-using EvsaVio.ReportDesigner;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
-using Jalsaza.Win.App.Lib;
 
 namespace EvsaVio
 {

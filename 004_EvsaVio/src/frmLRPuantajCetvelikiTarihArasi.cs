@@ -14,7 +14,6 @@ using FastReport.Preview;
 using DevExpress.XtraReports.UI;
 using Jalsaza.Messages;
 using DevExpress.XtraBars;
-using Microsoft.Win32.TaskScheduler;
 using Task = System.Threading.Tasks.Task;
 using System.Xml.Linq;
 

@@ -1,6 +1,6 @@
 using Jalsaza;
 using Jalsaza.App;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Messages;
 using System;
 using System.Collections.Generic;

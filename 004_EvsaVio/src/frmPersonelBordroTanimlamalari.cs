@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using System;

@@ -7,15 +7,12 @@ using Jalsaza.App;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
-using Microsoft.Win32.TaskScheduler;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.ServiceModel.Description;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using EvsaVio.Reports;
 
 namespace EvsaVio.Forms
 {

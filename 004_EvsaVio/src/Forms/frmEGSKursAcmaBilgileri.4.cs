@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using Jalsaza.Messages;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
-using Jalsaza.App.General;
-using Jalsaza.Utilities;
-using Jalsaza.EntityFramework.Parameters;
+using static Jalsaza.App.General;
 using HtmlAgilityPack;
 using System.Data;
 using Jalsaza.App;
-using EvsaVio.CommonFunctions;
 
 namespace EvsaVio.Forms
 {

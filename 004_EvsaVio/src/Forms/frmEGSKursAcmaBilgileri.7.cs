@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using EvsaVio.Reports;
 
 namespace EvsaVio.Forms
 {

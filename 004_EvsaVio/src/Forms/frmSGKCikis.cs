@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Jalsaza.App;
-using Jalsaza.App.Screen;
 using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
