@@ -64,7 +64,39 @@ namespace Jalsaza.App
         [Description("Stajyer")]
         Stajyer = 6,
         [Description("İUP")]
-        IUP = 7        
+        IUP = 7,
+        [Description("Normal")]
+        Ogretmen = Normal,
+        [Description("Normal")]
+        KadroluOgretmen = Normal,
+        [Description("Normal")]
+        MEBPersoneli = Normal,
+        [Description("Normal")]
+        Memur = Normal,
+        [Description("Ücretli")]
+        UcretliOgretmen = Ucretli,
+        [Description("Sözleşmeli")]
+        SozlesmeliOgretmen = Sozlesmeli,
+        [Description("Sözleşmeli")]
+        SözleşmeliOgretmen = Sozlesmeli,
+        [Description("TYP")]
+        Typ = TYP,
+        [Description("TYP")]
+        ToplumsalyararaCalisanPersonel = TYP,
+        [Description("TYP")]
+        ProgramciEgitimci = TYP,
+        [Description("Hepsi")]
+        DY = Hepsi,
+        [Description("Stajyer")]
+        ReklamVeremediMudurBasyardimcisi = Stajyer,
+        [Description("İUP")]
+        Iup = IUP,
+        [Description("İUP")]
+        IsyerindeUcretsizPerformansla = IUP,
+        [Description("İUP")]
+        İşgücü = IUP,
+        [Description("İUP")]
+        Edip_Ogretmen = IUP
 
     }
     /// <summary>
@@ -138,6 +170,56 @@ namespace Jalsaza.App
         OgrKisHiz25Fazla = 25,
         [Description("DYK Yüksek Lisans Görevi")]
         DYKYuksekLisans = 26,
+        [Description("Yönetim Görevi")]
+        YonetimGorevi = YonetimGoreviEkle,
+        [Description("Belleticilik Görevi")]
+        BelletmenGorevi = BelletmenGoreviEkle,
+        [Description("Hafta Sonu Gece Görevi")]
+        HaftaSonuGorevi = HaftaSonuGoreviEkle,
+        [Description("Sınav Görevi")]
+        SinavGorevi = SinavGoreviEkle,
+        [Description("Denetim Görevi")]
+        NobetGorevi = NobetGoreviEkle,
+        [Description("Alan Şefi Görevi")]
+        EkDers = AlanSefiEkle,
+        [Description("DYK Kursu Görevi")]
+        DYKKursu = DYKKursuEkle,
+        [Description("Egzersiz Görevi")]
+        Egzersiz = EgzersizGoreviEkle,
+        [Description("Hizmetiçi Görevi")]
+        HizmeticiGörev = HizmeticiGorevEkle,
+        [Description("Ek Ders Yerine Geçen Gece Görevi")]
+        EkdersYerineGecen_Gece = EkDersYerineGecenGeceGoreviEkle,
+        [Description("Seminer Görevi")]
+        Seminer = SeminerGoreviEkle,
+        [Description("Ek Ders Yerine Geçen Gündüz Görevi")]
+        EkdersYerineGecenGündüz = EkDersYerineGecenGunduzGoreviEkle,
+        [Description("Devam")]
+        Kursuz = KurssuzDevam,
+        [Description("Sınav Ücreti")]
+        SınavUcreti = SinavUcreti,
+        [Description("Öğretmen Nöbet Görevi")]
+        OgretmenNobet = OgretmenNobetGoreviEkle,
+        [Description("Yüksek Lisans")]
+        YuksekLisansGorev = YuksekLisans,
+        [Description("Ek Ders Yerine Geçen Gör. %25 Gece")]
+        EkdersYerineGecenYuzde25Gece = EkDersYerineGecenGece25FazlaGoreviEkle,
+        [Description("Ek Ders Yerine Geçen Gör. %25 Gündüz")]
+        EkdersYerineGecenYuzde25Gunduz = EkDersYerineGecenGunduz25FazlaGoreviEkle,
+        [Description("Belleticilik %25 Fazla")]
+        BELLETICILIK_25_FAZLA = Belletmen25FazlaGoreviEkle,
+        [Description("Nöbet Ücreti %25 Fazla")]
+        NOBET_25_FAZLA = NobetGorevi25FazlaEkle,
+        [Description("İYEP Gündüz")]
+        IYEP_GUNDUZ = IYEPGunduz,
+        [Description("İYEP Gece HS")]
+        IYEP_GECE_HS = IYEPGeceHS,
+        [Description("Öğr.Kiş.Hiz. %25 Fazla")]
+        OGRETIM_HIZMET_25_FAZLA = OgrKisHiz25Fazla,
+        [Description("DYK Yüksek Lisans Görevi")]
+        DYK_C_DERECE = DYKYuksekLisans,
+        [Description("Devam")]
+        GUNLUK_UCRET_GUN = KurssuzDevam,
     }
 
     public enum TarihTurleri
@@ -162,6 +244,12 @@ namespace Jalsaza.App
         Haftasonu = 8,
 
         Hafta = Haftasonu,
+
+        YariYil = Somestr,
+
+        ArditArdinaFazla = Tatil,
+
+        BayramTatili = ResmiTatil,
 
         Tatil = 9,
 

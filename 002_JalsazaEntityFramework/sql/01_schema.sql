@@ -43,10 +43,10 @@ GO
 CREATE TABLE HalkEgitim.tblDagitilacakGunler (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [EgitimKursuID] Int NOT NULL,
-    [PersonelID] Int NOT NULL,
-    [Tarih] Date NOT NULL,
-    [BaslangicSaati] Time(7) NOT NULL,
-    [SaatSayisi] Int NOT NULL,
+    [PersonelID] Int NULL,
+    [Tarih] Date NULL,
+    [BaslangicSaati] Time(7) NULL,
+    [SaatSayisi] Int NULL,
     CONSTRAINT [PK_tblDagitilacakGunler] PRIMARY KEY ([ID])
 )
 GO
@@ -55,7 +55,7 @@ GO
 CREATE TABLE HalkEgitim.tblDagitilmayacakGunler (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [EgitimKursuID] Int NOT NULL,
-    [PersonelID] Int NOT NULL,
+    [PersonelID] Int NULL,
     [Tarih] Date NOT NULL,
     CONSTRAINT [PK_tblDagitilmayacakGunler] PRIMARY KEY ([ID])
 )

@@ -14,13 +14,13 @@ namespace Jalsaza.EntityFramework {
 
 		private int _EgitimKursuID;
 
-		private int _PersonelID;
+		private System.Nullable<int> _PersonelID;
 
-		private System.DateTime _Tarih;
+		private System.Nullable<System.DateTime> _Tarih;
 
-		private System.TimeSpan _BaslangicSaati;
+		private System.Nullable<System.TimeSpan> _BaslangicSaati;
 
-		private int _SaatSayisi;
+		private System.Nullable<int> _SaatSayisi;
 
 		public tblDagitilacakGunler()
 		{
@@ -62,8 +62,8 @@ namespace Jalsaza.EntityFramework {
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonelID", DbType="Int NOT NULL")]
-		public int PersonelID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonelID", DbType="Int")]
+		public System.Nullable<int> PersonelID
 		{
 			get
 			{
@@ -80,8 +80,8 @@ namespace Jalsaza.EntityFramework {
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tarih", DbType="Date NOT NULL")]
-		public System.DateTime Tarih
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tarih", DbType="Date")]
+		public System.Nullable<System.DateTime> Tarih
 		{
 			get
 			{
@@ -98,8 +98,8 @@ namespace Jalsaza.EntityFramework {
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BaslangicSaati", DbType="Time NOT NULL")]
-		public System.TimeSpan BaslangicSaati
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BaslangicSaati", DbType="Time")]
+		public System.Nullable<System.TimeSpan> BaslangicSaati
 		{
 			get
 			{
@@ -116,8 +116,8 @@ namespace Jalsaza.EntityFramework {
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaatSayisi", DbType="Int NOT NULL")]
-		public int SaatSayisi
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaatSayisi", DbType="Int")]
+		public System.Nullable<int> SaatSayisi
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace Jalsaza.EntityFramework {
 
 		private int _EgitimKursuID;
 
-		private int _PersonelID;
+		private System.Nullable<int> _PersonelID;
 
 		private System.DateTime _Tarih;
 
@@ -58,8 +58,8 @@ namespace Jalsaza.EntityFramework {
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonelID", DbType="Int NOT NULL")]
-		public int PersonelID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonelID", DbType="Int")]
+		public System.Nullable<int> PersonelID
 		{
 			get
 			{

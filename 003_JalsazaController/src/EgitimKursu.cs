@@ -581,6 +581,184 @@ namespace Jalsaza.Controller
         }
 
 
+        public ResponseMessage GetirArsivdeOlmayanByDonem(RequestMessage requestMessage)
+        {
+            #region Message Declaration
+            OperationResult operationResult = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            #endregion
+
+            try
+            {
+                tblEgitimKursu egitimKursu = requestMessage.Get<tblEgitimKursu>();
+                response.Add(KursBilgileriyleGetir(_db.tblEgitimKursus.Where(a => a.ArsivMi == 0 && a.Donem == egitimKursu.Donem)));
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Eğitim kursu getirilirken hata oluştu", ex);
+
+                response.OperationResult = operationResult;
+
+                return response;
+            }
+        }
+
+        public ResponseMessage GetirArsivdeOlmayan(RequestMessage requestMessage)
+        {
+            #region Message Declaration
+            OperationResult operationResult = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            #endregion
+
+            try
+            {
+                response.Add(KursBilgileriyleGetir(_db.tblEgitimKursus.Where(a => a.ArsivMi == 0)));
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Eğitim kursu getirilirken hata oluştu", ex);
+
+                response.OperationResult = operationResult;
+
+                return response;
+            }
+        }
+
+        public ResponseMessage GetirArsivdeOlanByDonem(RequestMessage requestMessage)
+        {
+            #region Message Declaration
+            OperationResult operationResult = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            #endregion
+
+            try
+            {
+                tblEgitimKursu egitimKursu = requestMessage.Get<tblEgitimKursu>();
+                response.Add(KursBilgileriyleGetir(_db.tblEgitimKursus.Where(a => a.ArsivMi == 1 && a.Donem == egitimKursu.Donem)));
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Eğitim kursu getirilirken hata oluştu", ex);
+
+                response.OperationResult = operationResult;
+
+                return response;
+            }
+        }
+
+        /// <summary>
+        /// Closed courses of the term, archived or not.
+        /// </summary>
+        public ResponseMessage GetirKapatilmisOlanByDonem(RequestMessage requestMessage)
+        {
+            #region Message Declaration
+            OperationResult operationResult = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            #endregion
+
+            try
+            {
+                tblEgitimKursu egitimKursu = requestMessage.Get<tblEgitimKursu>();
+                response.Add(KursBilgileriyleGetir(_db.tblEgitimKursus.Where(a => a.KursDurumu == "Kapalı" && a.Donem == egitimKursu.Donem)));
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Eğitim kursu getirilirken hata oluştu", ex);
+
+                response.OperationResult = operationResult;
+
+                return response;
+            }
+        }
+
+        /// <summary>
+        /// Newest ID first, each course with its course definition (null when KursID matches
+        /// none), its staff names and branches joined with ", ", and the users whose IDs are
+        /// stored as text in KursAcanKullanici and KursOnaylayanKullanici.
+        /// </summary>
+        private List<EgitimKursuPartial> KursBilgileriyleGetir(IQueryable<tblEgitimKursu> kurslar)
+        {
+            List<EgitimKursuPartial> result = (from a in kurslar
+                                               join ku in _db.tblKurs on a.KursID equals ku.KursidNo into kurs
+                                               from ku in kurs.DefaultIfEmpty()
+                                               orderby a.ID descending
+                                               select new EgitimKursuPartial() { EgitimKursu = a, Kurs = ku }).ToList();
+            var personeller = (from a in kurslar
+                               join ep in _db.tblEgitimPersonels on a.ID equals ep.KursID
+                               join p in _db.tblPersonels on ep.PersonelID equals p.ID
+                               select new { a.ID, p }).ToList();
+            List<tblKullanici> kullanicilar = _db.tblKullanicis.ToList();
+            foreach (EgitimKursuPartial item in result)
+            {
+                List<tblPersonel> kursPersonelleri = personeller.Where(d => d.ID == item.EgitimKursu.ID).Select(d => d.p).ToList();
+                item.EgitimKursuPersonelAdSoyad = string.Join(", ", kursPersonelleri.Select(p => p.Ad + " " + p.Soyad));
+                item.EgitimKursuPersonelBrans = string.Join(", ", kursPersonelleri.Select(p => p.Brans));
+                item.UserAcan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursAcanKullanici);
+                item.UserOnaylayan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursOnaylayanKullanici);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// One row per staff member of each course that is not archived. Hours are per week and
+        /// per day (day plus night hours); the start and end texts join the course dates with the
+        /// staff member's working hours.
+        /// </summary>
+        public ResponseMessage GetirArsivdeOlmayanDetay(RequestMessage requestMessage)
+        {
+            #region Message Declaration
+            OperationResult operationResult = new OperationResult(false);
+            ResponseMessage response = new ResponseMessage();
+            #endregion
+
+            try
+            {
+                List<EgitimKursuDetay> result = (from a in _db.tblEgitimKursus
+                                                 join ep in _db.tblEgitimPersonels on a.ID equals ep.KursID
+                                                 join p in _db.tblPersonels on ep.PersonelID equals p.ID
+                                                 join ku in _db.tblKurs on a.KursID equals ku.KursidNo
+                                                 where a.ArsivMi == 0
+                                                 select new EgitimKursuDetay() { EgitimKursu = a, EgitimPersonel = ep, Personel = p, Kurs = ku }).ToList();
+                Func<int?, int?, string> saat = (gunduz, gece) => ((gunduz ?? 0) + (gece ?? 0)).ToString();
+                foreach (EgitimKursuDetay item in result)
+                {
+                    tblEgitimPersonel ep = item.EgitimPersonel;
+                    item.PersonelAdSoyad = item.Personel.Ad + " " + item.Personel.Soyad;
+                    item.PersonelOgrenimDurumuBrans = item.Personel.OgrenimDurumu + " - " + item.Personel.Brans;
+                    item.EgitimKursuKursiyerSayisi = ((item.EgitimKursu.KizOgrenciSayisi ?? 0) + (item.EgitimKursu.ErkekOgrenciSayisi ?? 0)).ToString();
+                    item.EgitimKursuHaftalikCalismaSaati = saat(ep.GunduzSaatToplami, ep.GeceSaatToplami);
+                    item.EgitimKursuPazartesiSaati = saat(ep.PzrtGunduzSaat, ep.PzrtGeceSaat);
+                    item.EgitimKursuSaliSaati = saat(ep.SaliGunduzSaat, ep.SaliGeceSaat);
+                    item.EgitimKursuCarsambaSaati = saat(ep.CarsambaGunduzSaat, ep.CarsambaGeceSaat);
+                    item.EgitimKursuPersembeSaati = saat(ep.PersembeGunduzSaat, ep.PersembeGeceSaat);
+                    item.EgitimKursuCumaSaati = saat(ep.CumaGunduzSaat, ep.CumaGeceSaat);
+                    item.EgitimKursuCumartesiSaati = saat(ep.CmrtsGunduzSaat, ep.CmrtsGeceSaat);
+                    item.EgitimKursuPazarSaati = saat(ep.PazarGunduzSaat, ep.PazarGeceSaat);
+                    item.KursBaslangicTarihiSaati = string.Format("{0:dd.MM.yyyy} {1:hh\\:mm}", item.EgitimKursu.KursBaslangicTarihi, ep.CalismaSaatiBaslangic);
+                    item.KursBitisTarihiSaati = string.Format("{0:dd.MM.yyyy} {1:hh\\:mm}", item.EgitimKursu.KursBitisTarihi, ep.CalismaSaatiBitis);
+                }
+                response.Add(result);
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Eğitim kursu getirilirken hata oluştu", ex);
+
+                response.OperationResult = operationResult;
+
+                return response;
+            }
+        }
+
         public ResponseMessage GetirKursIdIle(RequestMessage requestMessage)
         {
             #region Message Declaration

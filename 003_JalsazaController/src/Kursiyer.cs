@@ -191,6 +191,32 @@ namespace Jalsaza.Controller
             }
         }
 
+        public ResponseMessage GetirKursiyerIDIle(RequestMessage requestMessage)
+        {
+            var operationResult = new OperationResult(false);
+            var response = new ResponseMessage();
+
+            try
+            {
+                var egitimkursyer = requestMessage.Get<tblEgitimKursiyer>();
+                // The courses the participant is enrolled in, each with its course definition.
+                var result = (from ekur in _db.tblEgitimKursiyers
+                              join ek in _db.tblEgitimKursus on ekur.KursID equals ek.ID
+                              join ku in _db.tblKurs on ek.KursID equals ku.KursidNo
+                              where ekur.KursiyerID == egitimkursyer.KursiyerID
+                              select new EgitimKursuPartial() { EgitimKursu = ek, Kurs = ku }).ToList();
+                response.Add(result);
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                operationResult.AddException("Kurslar getirilirken hata oluştu", ex);
+                response.OperationResult = operationResult;
+                return response;
+            }
+        }
+
         public ResponseMessage GetirKursIle(RequestMessage requestMessage)
         {
             var operationResult = new OperationResult(false);

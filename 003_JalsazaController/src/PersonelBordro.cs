@@ -226,6 +226,24 @@ namespace Jalsaza.Controller
                 return null;
         }
 
+        /// <summary>
+        /// Every slip of the staff member whose definition is for the given year, built as
+        /// GetirPersonelBordroDetayTanimIdIle builds them, in no set order.
+        /// </summary>
+        public List<Bordro> PersonelYillikBordroGetir(int PersonelID, int Yil)
+        {
+            var satirlar = (from pb in _db.tblPersonelBordros
+                            join tan in _db.tblPersonelBordroTanims on pb.TanimID equals tan.ID
+                            join p in _db.tblPersonels on pb.PersonelID equals p.ID
+                            where pb.PersonelID == PersonelID && tan.Yili == Yil
+                            select new { pb, p, tan }).ToList();
+            List<Bordro> bordroList = new List<Bordro>();
+            int sayac = 1;
+            foreach (var satir in satirlar)
+                bordroList.Add(MatrahHesapla(satir.pb, satir.p, satir.tan, ref sayac));
+            return bordroList;
+        }
+
         public ResponseMessage GetirPersonelBordroDetayTanimIdIle(RequestMessage requestMessage)
         {
             OperationResult sonuc = new OperationResult(false);

@@ -16,14 +16,16 @@ namespace EvsaVio
         /// <summary>
         /// Fills the caller's table with one row per pay slip: only the selected slip, or every
         /// slip of that teacher's year when the yearly box is checked. Each row carries its own
-        /// month's figures plus totals over the whole list.
+        /// month's figures plus totals over the whole list. A given liste takes the place of both.
         /// </summary>
-        public void PersonelKisiselBordro(ref DataTable table, Bordro SelectedBordro)
+        public void PersonelKisiselBordro(ref DataTable table, Bordro SelectedBordro, List<Bordro> liste = null)
         {
             PersonelBordro _PersonelBordro = new PersonelBordro();
             List<tblPersonelBordro> tblPersonelBordro = new List<tblPersonelBordro>();
             List<Bordro> bordroList = new List<Bordro>();
-            if (!ckYillikBordro.Checked)
+            if (liste != null)
+                bordroList = liste;
+            else if (!ckYillikBordro.Checked)
             {
                 // With a single slip, every "Toplam" column equals that row's own value.
                 tblPersonelBordro.Add(SelectedBordro.PersonelBordro);
@@ -303,6 +305,21 @@ namespace EvsaVio
                 dataRow["BordroYil"] = item.PersonelBordroTanim.Yili;
                 table.Rows.Add(dataRow);
             }
+        }
+
+        /// <summary>
+        /// The table that the payroll layouts are bound to. The personal layouts get the focused
+        /// slip (or its year); every other layout gets all listed slips in the grid's order, with
+        /// the totals taken over them.
+        /// </summary>
+        private DataTable RaporDuzenle()
+        {
+            DataTable table = new DataTable();
+            if (RaporAdi.Contains("Kisisel"))
+                PersonelKisiselBordro(ref table, SelectedBordro);
+            else
+                PersonelKisiselBordro(ref table, SelectedBordro, bordro.OrderBy(s => s.Personel.Ad).ToList());
+            return table;
         }
         #endregion
         #region ckDYK_CheckedChanged

@@ -225,6 +225,18 @@ namespace EvsaVio
             }
         }
 
+        /// <summary>
+        /// Reads a date sent by SGK as text in the given culture ("dd.MM.yyyy" for tr-TR). Empty
+        /// or unreadable text gives null.
+        /// </summary>
+        private DateTime? ToDateTime(string deger, ref System.Globalization.CultureInfo kultur)
+        {
+            DateTime tarih;
+            if (!string.IsNullOrWhiteSpace(deger) && DateTime.TryParse(deger.Trim(), kultur, System.Globalization.DateTimeStyles.None, out tarih))
+                return tarih;
+            return null;
+        }
+
 
         private System.Collections.Generic.List<tblDevamsizlik> MEMDevamsizlikGetir(EvsaVioSrvs.HEM MEM, int PersonelID, DateTime BaslangicTarihi, DateTime BitisTarihi)
         {

@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Collections.Generic;
 using Jalsaza.Controller;
+using Kurs = Jalsaza.Controller.Kurs;
 using Jalsaza.App;
 using Jalsaza.Messages;
 using DevExpress.XtraEditors.Repository;
@@ -127,8 +128,8 @@ namespace EvsaVio
                 request.Add(takvim);
                 var baseDevamsizliklar = _daDevamsizlik.GetirTarihAraligiIle(request);
                 devamsizliklar = baseDevamsizliklar.Get<List<tblDevamsizlik>>();
-                ListtoDataTableConverter converter = new ListtoDataTableConverter();
-                DataTable dt = converter.ToDataTable(devamsizliklar);
+                LinqToDataTable converter = new LinqToDataTable();
+                DataTable dt = converter.LINQToDataTable(devamsizliklar);
                 // This must run before the user edits, so that devamsizliklarMEM holds the records
                 // that Save will update by HEMDevamsizlikID.
                 MEMDevamsizlikGetir();

@@ -196,10 +196,10 @@ namespace EvsaVio
 
             Kurs controlerController = new Jalsaza.Controller.Kurs();
             ResponseMessage responseMessageKurs = controlerController.Getir(new RequestMessage());
-            ListtoDataTableConverter converter = new ListtoDataTableConverter();
+            LinqToDataTable converter = new LinqToDataTable();
             // Courses are shown in name order. The list is converted to a DataTable for the
             // lookup's data source.
-            DataTable dt = converter.ToDataTable(responseMessageKurs.Get<List<tblKurs>>().OrderBy(d => d.KursAdi).ToList());
+            DataTable dt = converter.LINQToDataTable(responseMessageKurs.Get<List<tblKurs>>().OrderBy(d => d.KursAdi).ToList());
             this.cmbKurs.Properties.DataSource = dt;
 
 

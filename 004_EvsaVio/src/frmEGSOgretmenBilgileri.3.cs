@@ -333,7 +333,7 @@ namespace EvsaVio
             servisParams.Token = "SERVICE_TOKEN_PLACEHOLDER";
             servisParams.UserName = SelectedKurumBilgileri.ServisKullaniciAdi;
             // The stored service password is decrypted before it is sent with the login.
-            servisParams.Password = Decrypt(SelectedKurumBilgileri.ServisSifre, "DECRYPTION_KEY_PLACEHOLDER");
+            servisParams.Password = General.Decrypt(SelectedKurumBilgileri.ServisSifre, "DECRYPTION_KEY_PLACEHOLDER");
 
             // A result of 0 is treated as a failed login. MEM and daPersonelMEM are then never
             // set, so updates skip the central sync.

@@ -256,8 +256,8 @@ namespace EvsaVio
             XtraReport dahareport = XtraReport.FromFile(_reportYolu, true);
 
 
-            ListtoDataTableConverter converter = new ListtoDataTableConverter();
-            DataTable dt = converter.ToDataTable(list);
+            LinqToDataTable converter = new LinqToDataTable();
+            DataTable dt = converter.LINQToDataTable(list);
 
             KurumParametreleri kurumParametreleri = new KurumParametreleri();
             ResponseMessage response = kurumParametreleri.GetirAktif(new RequestMessage());
@@ -573,12 +573,12 @@ namespace EvsaVio
         private void btnPDFDokum_Click(object sender, EventArgs e)
         {
             // With no row selected, a null reference code is passed through.
-            Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.Giriş, _selectedSGKGiris?.SGKReferansKodu);            
+            Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.IseGiris, _selectedSGKGiris?.SGKReferansKodu);            
         }
 
         private void btnCikisDokum_Click(object sender, EventArgs e)
         {
-            Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.Çıkış, _selectedHatirlatma?.SGKReferansKodu);
+            Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.IstenCikis, _selectedHatirlatma?.SGKReferansKodu);
         }
 
         protected override void Dispose(bool disposing)

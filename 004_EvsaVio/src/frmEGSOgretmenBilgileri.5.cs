@@ -10,7 +10,7 @@ namespace EvsaVio
     {
         private void loadDefault()
         {
-            this.lkeHasta.Properties.DataSource = App.MainDatabase.tblParametre.Where(d =>d.ParametreGrup.Equals("Personel Bilgileri") && d.Parametre.Equals("Hastalik")).ToList();
+            this.lkeHasta.Properties.DataSource = new HalkEgitimDataContext(Jalsaza.App.GeneralED.GetBaglantiString()).tblParametres.Where(d => d.PBaslikKodu.Equals("Hastalik")).ToList();
             this.lkeHasta.Properties.DisplayMember = "Deger1";
             // Value and display are both Deger1, so the selected value is the shown text itself,
             // not a key.
@@ -20,7 +20,7 @@ namespace EvsaVio
             this.lkeHasta.Properties.PopulateColumns();
 
 
-            this.lkeIl.Properties.DataSource = App.MainDatabase.tblParametre.Where(d => d.ParametreGrup.Equals("EGS") && d.Parametre.Equals("İL")).ToList();
+            this.lkeIl.Properties.DataSource = new HalkEgitimDataContext(Jalsaza.App.GeneralED.GetBaglantiString()).tblParametres.Where(d => d.PBaslikKodu.Equals("İL")).ToList();
             this.lkeIl.Properties.DisplayMember = "Deger1";
             this.lkeIl.Properties.ValueMember = "Deger1";
             this.lkeIl.Properties.PopulateColumns();

@@ -226,7 +226,7 @@ namespace EvsaVio
         int HEMID = 0;
         HEM MEM = null;
 
-        readonly Personel daPersonelMEM = new Personel();
+        Personel daPersonelMEM = new Personel();
 
         /// <summary>
         /// Decides whether SetForms hides the fields that do not apply to staff paid by daily

@@ -2,6 +2,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Jalsaza.App;
 using Jalsaza.Controller;
+using Kurs = Jalsaza.Controller.Kurs;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
 using System;

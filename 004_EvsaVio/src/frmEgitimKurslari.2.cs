@@ -150,8 +150,8 @@ namespace EvsaVio
             if (File.Exists(a.Tag.ToString()))
             {
                 XtraReport report = XtraReport.FromFile(a.Tag.ToString(), true);
-                ListtoDataTableConverter converter = new ListtoDataTableConverter();
-                var dtresult = converter.ToDataTable(GorevlendirmeBelgesi);
+                LinqToDataTable converter = new LinqToDataTable();
+                var dtresult = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
                 // Extra columns are added after the list is converted so the report fields can
                 // bind to them; every row gets the same values.
@@ -225,8 +225,8 @@ namespace EvsaVio
             else
             {
                 XtraReport report = new XtraReport();
-                ListtoDataTableConverter converter = new ListtoDataTableConverter();
-                var dtresult = converter.ToDataTable(GorevlendirmeBelgesi);
+                LinqToDataTable converter = new LinqToDataTable();
+                var dtresult = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
                 // Unlike the branch with a layout file, this table gets no HalkEgitimMerkeziNo
                 // column.

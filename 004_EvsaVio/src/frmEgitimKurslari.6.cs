@@ -23,13 +23,13 @@ namespace EvsaVio
         private XtraReport GorevlendirmeBelgesiReport()
         {
             XtraReport report = XtraReport.FromFile("GorevlendirmeBelgesi.repx", true);
-            ListtoDataTableConverter converter = new ListtoDataTableConverter();
+            LinqToDataTable converter = new LinqToDataTable();
             // Two separate tables are built from the same list so dt can be enumerated while rows
             // are removed from dtEgitimKurslari; removing from the table being enumerated would
             // break the foreach.
-            DataTable dtEgitimKurslari = converter.ToDataTable(GorevlendirmeBelgesi);
+            DataTable dtEgitimKurslari = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
-            DataTable dt = converter.ToDataTable(GorevlendirmeBelgesi);
+            DataTable dt = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
             int yy = 0;
             int sayac = 0;

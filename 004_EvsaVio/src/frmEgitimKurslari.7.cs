@@ -12,13 +12,13 @@ namespace EvsaVio
         private DevExpress.XtraReports.UI.XtraReport DenetlemeBelgesiReport()
         {
             DevExpress.XtraReports.UI.XtraReport report = DevExpress.XtraReports.UI.XtraReport.FromFile("DenetlemeFormu.repx", true);
-            ListtoDataTableConverter converter = new ListtoDataTableConverter();
-            DataTable dt = converter.ToDataTable(GorevlendirmeBelgesi);
+            LinqToDataTable converter = new LinqToDataTable();
+            DataTable dt = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
             // A second copy is walked so rows can be removed from dt without changing the
             // collection being enumerated; both tables come from the same list, so row positions
             // match.
-            DataTable dtGun = converter.ToDataTable(GorevlendirmeBelgesi);
+            DataTable dtGun = converter.LINQToDataTable(GorevlendirmeBelgesi);
             int i = 0;
             int silinenSayisi = 0;
             foreach (DataRow dr in dtGun.Rows)

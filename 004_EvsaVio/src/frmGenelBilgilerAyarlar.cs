@@ -211,6 +211,13 @@ namespace EvsaVio
         private readonly Dictionary<int, string> gunler = new Dictionary<int, string>();
 
         /// <summary>
+        /// The calendar shows the current year. AYLAR holds the Turkish month names from January;
+        /// the culture's list ends with a thirteenth, empty name.
+        /// </summary>
+        private int YIL = DateTime.Now.Year;
+        private string[] AYLAR = new System.Globalization.CultureInfo("tr-TR").DateTimeFormat.MonthNames;
+
+        /// <summary>
         /// Lower bound for calendar row height, in pixels; one such height is also held back before
         /// rows share the space.
         /// </summary>

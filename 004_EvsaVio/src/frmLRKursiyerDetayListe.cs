@@ -11,6 +11,7 @@ using System.Data;
 using System.IO;
 using Jalsaza.EntityFramework;
 using Jalsaza.Controller;
+using Kurs = Jalsaza.Controller.Kurs;
 using System.Security.Policy;
 using EvsaVio.EvsaVioSrvs;
 using DevExpress.XtraGrid.Columns;
@@ -26,7 +27,7 @@ namespace EvsaVio
         /// enables sending to its teachers.
         /// </summary>
         int? kursID = null;
-        public frmLRKursiyerDetayListe(int? KursID)
+        public frmLRKursiyerDetayListe(int? KursID = null)
         {
             InitializeComponent();
             // KurslariGetir must run first, because KursiyerGetir resolves assigned course names

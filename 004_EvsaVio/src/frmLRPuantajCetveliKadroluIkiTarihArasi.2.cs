@@ -12,7 +12,7 @@ using DevExpress.XtraBars;
 using Jalsaza;
 
 namespace EvsaVio {
-    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi: System.Windows.Forms.Form, IFormKey {
+    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi: System.Windows.Forms.Form, Jalsaza.App.IFormKey {
         public void InitDetailsBasedOnXRTable(XtraReport rep) {
             // Usable width is the page width minus the left and right margins. Every table, column
             // and footer position below is measured against it.

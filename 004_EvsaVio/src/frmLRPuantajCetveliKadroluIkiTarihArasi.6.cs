@@ -23,7 +23,7 @@ using HtmlAgilityPack;
 
 namespace EvsaVio
 {
-    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi : Form, IFormKey
+    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi : Form, Jalsaza.App.IFormKey
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace EvsaVio
 {
-    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi : System.Windows.Forms.Form, IFormKey
+    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi : System.Windows.Forms.Form, Jalsaza.App.IFormKey
     {
 
         /// <summary>

@@ -24,7 +24,7 @@ using System.Drawing.Printing;
 
 namespace EvsaVio
 {
-    public partial class frmLRPuantajCetvelikiTarihArasi : Form, IFormKey
+    public partial class frmLRPuantajCetvelikiTarihArasi : Form, Jalsaza.App.IFormKey
     {
         private void richText1_BeforePrint(object sender, PrintEventArgs e)
         {

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace EvsaVio
 {
-    public partial class frmLRPuantajCetvelikiTarihArasi : Form, IFormKey
+    public partial class frmLRPuantajCetvelikiTarihArasi : Form, Jalsaza.App.IFormKey
     {
         private int GetPersonelEkDersSaat(tblPersonel pers, List<tblDevamsizlik> devams)
         {
