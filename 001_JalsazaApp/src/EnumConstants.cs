@@ -65,6 +65,8 @@ namespace Jalsaza.App
         Stajyer = 6,
         [Description("İUP")]
         IUP = 7,
+
+        // Other names that the screens use for the same values.
         [Description("Normal")]
         Ogretmen = Normal,
         [Description("Normal")]
@@ -170,6 +172,8 @@ namespace Jalsaza.App
         OgrKisHiz25Fazla = 25,
         [Description("DYK Yüksek Lisans Görevi")]
         DYKYuksekLisans = 26,
+
+        // Other names that the screens use for the same values.
         [Description("Yönetim Görevi")]
         YonetimGorevi = YonetimGoreviEkle,
         [Description("Belleticilik Görevi")]
@@ -245,6 +249,7 @@ namespace Jalsaza.App
 
         Hafta = Haftasonu,
 
+        // Other names that the screens use for the same values.
         YariYil = Somestr,
 
         ArditArdinaFazla = Tatil,
