@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Jalsaza.App.General;
+using static Jalsaza.App.General;
 using Jalsaza.EntityFramework;
 using Jalsaza.Controller;
 using Jalsaza.Messages;
@@ -10,8 +10,6 @@ using System.IO;
 using System.Data;
 using DevExpress.XtraReports.UI;
 using Jalsaza.EntityFramework;
-using Jalsaza.App.Controls;
-using Jalsaza.App.Query;
 using DevExpress.Utils;
 
 namespace EvsaVio
@@ -152,8 +150,8 @@ namespace EvsaVio
             if (File.Exists(a.Tag.ToString()))
             {
                 XtraReport report = XtraReport.FromFile(a.Tag.ToString(), true);
-                ListtoDataTableConverter converter = new ListtoDataTableConverter();
-                var dtresult = converter.ToDataTable(GorevlendirmeBelgesi);
+                LinqToDataTable converter = new LinqToDataTable();
+                var dtresult = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
                 // Extra columns are added after the list is converted so the report fields can
                 // bind to them; every row gets the same values.
@@ -227,8 +225,8 @@ namespace EvsaVio
             else
             {
                 XtraReport report = new XtraReport();
-                ListtoDataTableConverter converter = new ListtoDataTableConverter();
-                var dtresult = converter.ToDataTable(GorevlendirmeBelgesi);
+                LinqToDataTable converter = new LinqToDataTable();
+                var dtresult = converter.LINQToDataTable(GorevlendirmeBelgesi);
 
                 // Unlike the branch with a layout file, this table gets no HalkEgitimMerkeziNo
                 // column.

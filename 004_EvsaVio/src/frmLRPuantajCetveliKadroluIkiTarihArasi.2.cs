@@ -4,22 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Jalsaza.UIControl;
 using Jalsaza.Controller;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Jalsaza.Messages;
-using Jalsaza.Object;
-using Jalsaza.Template;
-using Jalsaza.Properties;
 using DevExpress.XtraBars;
-using Microsoft.VisualBasic.PowerPacks;
 using Jalsaza;
-using EvsaVio.My;
-using EvsaVio.Controller;
 
 namespace EvsaVio {
-    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi: System.Windows.Forms.Form, IFormKey {
+    public partial class frmLRPuantajCetveliKadroluIkiTarihArasi: System.Windows.Forms.Form, Jalsaza.App.IFormKey {
         public void InitDetailsBasedOnXRTable(XtraReport rep) {
             // Usable width is the page width minus the left and right margins. Every table, column
             // and footer position below is measured against it.

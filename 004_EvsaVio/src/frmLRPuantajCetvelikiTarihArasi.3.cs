@@ -9,12 +9,9 @@ using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using System.Data.Linq;
 using static System.Net.Mime.MediaTypeNames;
-using System.Web.Configuration;
-using Microsoft.Win32.TaskScheduler;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports.Native.Printing;
-using OfficeOpenXml;
 using DevExpress.XtraPdfViewer;
 using FastReport.Data;
 using DevExpress.XtraSplashScreen;
@@ -27,7 +24,7 @@ using System.Drawing.Printing;
 
 namespace EvsaVio
 {
-    public partial class frmLRPuantajCetvelikiTarihArasi : Form, IFormKey
+    public partial class frmLRPuantajCetvelikiTarihArasi : Form, Jalsaza.App.IFormKey
     {
         private void richText1_BeforePrint(object sender, PrintEventArgs e)
         {
