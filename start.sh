@@ -1,0 +1,32 @@
+#!/usr/bin/env bash
+# Starts the program as a user starts it: the SQL Server stand-in with a fresh database and the
+# maker's web service stand-in (both on 127.0.0.1), DATA\config.dat beside EvsaVio.exe pointing
+# at the database, then EvsaVio.exe under mono (on a virtual display when none is set).
+# Everything it makes lives in run/ (ignored by git).
+set -eo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Jalsaza.slnx -nologo -v q
+root="$PWD"
+run="$root/run"
+bin="$root/004_EvsaVio/bin/Debug"
+rm -rf "$run"
+mkdir -p "$run/service" "$bin/DATA"
+sqlport="${SQL_PORT:-14330}"
+svcport="${SERVICE_PORT:-18080}"
+mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe "$sqlport" "$run/evsavio.db" 002_JalsazaEntityFramework/sql > "$run/sqlserver.log" 2>&1 &
+sql=$!
+mono stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe "$svcport" "$run/service" > "$run/service.log" 2>&1 &
+svc=$!
+trap 'kill $sql $svc ${xvfb:-} 2>/dev/null' EXIT
+for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$sqlport") 2>/dev/null && break; sleep 0.2; done
+# config.dat: six lines, each encrypted with the code's own GeneralED.Encrypt under the key it reads them with.
+csharp -r:"$bin/Jalsaza.App.dll" -e "System.IO.File.WriteAllLines(\"$bin/DATA/config.dat\", System.Array.ConvertAll(new[] { \"127.0.0.1,$sqlport\", \"False\", \"False\", \"sa\", \"standin\", \"Evsavio\" }, l => Jalsaza.App.GeneralED.Encrypt(l, \"CONFIG_KEY_PLACEHOLDER\")));"
+if [ -z "$DISPLAY" ]; then
+  Xvfb :${XVFB_DISPLAY:-99} -screen 0 1600x1000x24 -nolisten tcp 2>/dev/null &
+  xvfb=$!
+  export DISPLAY=":${XVFB_DISPLAY:-99}"
+  sleep 1
+fi
+cd "$bin"
+mono EvsaVio.exe
