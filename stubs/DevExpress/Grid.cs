@@ -592,8 +592,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowShowHide { get; set; } = true;
         public bool FixedWidth { get; set; }
         /// <summary>A DevExpress.Utils.DefaultBoolean value, kept (the grid does not sort or group).</summary>
-        public object AllowSort { get; set; }
-        public object AllowGroup { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
     }
 
     public class GridColumn
@@ -612,7 +612,7 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
         public UnboundColumnType UnboundType { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
 

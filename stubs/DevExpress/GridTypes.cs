@@ -223,14 +223,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowAutoFilter { get; set; } = true;
         public FilterPopupMode FilterPopupMode { get; set; }
     }
-
-    /// <summary>How a column shows its values: FormatString is used as the values' format.</summary>
-    public class FormatInfo
-    {
-        /// <summary>A DevExpress.Utils.FormatType value, kept.</summary>
-        public object FormatType { get; set; }
-        public string FormatString { get; set; } = "";
-    }
 }
 
 namespace DevExpress.Data
