@@ -1,25 +1,81 @@
 // Stand-in for the DevExpress editors and form: own code written from the callers in this
 // repository, each control being the nearest WinForms control.
+using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
     public enum FormBorderEffect { Default, Glow }
 
-    public enum ImageLocation { Default, TopCenter }
+    public enum ImageLocation { Default, TopCenter, MiddleLeft }
 
     public class XtraForm : Form
     {
         public FormBorderEffect FormBorderEffect { get; set; }
     }
 
+    public class XtraUserControl : UserControl
+    {
+    }
+
     public class PanelControl : Panel, ISupportInitialize
+    {
+        public new BorderStyles BorderStyle { get; set; }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    /// <summary>A captioned box; the caption is the Text.</summary>
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public class XtraScrollableControl : Panel
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+    }
+
+    /// <summary>One side of a SplitContainerControl, filling the split container's panel.</summary>
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+    }
+
+    public class SplitContainerControl : SplitContainer
+    {
+        public SplitContainerControl()
+        {
+            base.Panel1.Controls.Add(Panel1);
+            base.Panel2.Controls.Add(Panel2);
+        }
+
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+
+        /// <summary>True (the default) puts the panels side by side.</summary>
+        public bool Horizontal
+        {
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        }
+
+        public int SplitterPosition
+        {
+            get { return SplitterDistance; }
+            set { SplitterDistance = value; }
+        }
     }
 
     public class SimpleButton : Button
@@ -27,6 +83,29 @@ namespace DevExpress.XtraEditors
         public new ImageCollection ImageList { get; set; }
         public new int ImageIndex { get; set; } = -1;
         public ImageLocation ImageLocation { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public bool ShowFocusRectangle { get; set; } = true;
+    }
+
+    /// <summary>A button's image settings; kept.</summary>
+    public class SimpleButtonImageOptions
+    {
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public ImageLocation Location { get; set; }
+    }
+
+    /// <summary>A button whose click drops down its DropDownControl when that is a menu.</summary>
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            (DropDownControl as ContextMenuStrip)?.Show(this, new Point(0, Height));
+        }
     }
 
     public class LabelControl : Label
@@ -36,11 +115,76 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(owner, text, caption, buttons, icon);
+        }
+    }
+
+    /// <summary>
+    /// A text box holding an EditValue: setting it shows its text, typing makes the text (parsed
+    /// by the editor) the value. EditValueChanged fires on each change.
+    /// </summary>
     public class TextEdit : TextBox
     {
-        public TextEdit() { Properties = new RepositoryItemTextEdit(this); }
+        object editValue;
+        bool showing;
+
+        public TextEdit() { Properties = CreateProperties(); }
 
         public RepositoryItemTextEdit Properties { get; }
+
+        internal virtual RepositoryItemTextEdit CreateProperties() { return new RepositoryItemTextEdit(this); }
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                object old = editValue;
+                editValue = value;
+                string text = FormatValue(value);
+                if (Text != text)
+                {
+                    showing = true;
+                    Text = text;
+                    showing = false;
+                }
+                if (!Equals(old, value)) OnEditValueChanged(EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        /// <summary>Shows a value: the text that it is shown with.</summary>
+        internal virtual string FormatValue(object value) { return Convert.ToString(value); }
+
+        /// <summary>The value that a typed text stands for.</summary>
+        internal virtual object ParseText(string text) { return text; }
+
+        protected virtual void OnEditValueChanged(EventArgs e) { EditValueChanged?.Invoke(this, e); }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!showing)
+            {
+                editValue = ParseText(Text);
+                OnEditValueChanged(EventArgs.Empty);
+            }
+            base.OnTextChanged(e);
+        }
     }
 
     public class MemoEdit : TextEdit
@@ -55,37 +199,73 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>An editor's settings, also used as the in-place editor of a grid column.</summary>
-    public class RepositoryItem : Component
+    /// <summary>
+    /// An editor's settings, also used as the in-place editor of a grid column. Settings that
+    /// act on the editor (ReadOnly, items, limits) reach the editor that owns them, if any.
+    /// </summary>
+    public class RepositoryItem : Component, ISupportInitialize
     {
+        bool readOnly;
+
+        public RepositoryItem() { }
+
+        internal RepositoryItem(Control owner) { OwnerEdit = owner; }
+
+        /// <summary>The editor whose settings these are; null for a grid column's editor.</summary>
+        internal Control OwnerEdit { get; }
+
+        public bool ReadOnly
+        {
+            get { return readOnly; }
+            set
+            {
+                readOnly = value;
+                if (OwnerEdit is TextBoxBase text) text.ReadOnly = value;
+                else if (OwnerEdit is UpDownBase spin) spin.ReadOnly = value;
+                else if (OwnerEdit is CheckBox check) check.AutoCheck = !value;
+                else if (OwnerEdit != null) OwnerEdit.Enabled = !value;
+            }
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public string NullText { get; set; } = "";
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+
+        public BorderStyles BorderStyle { get; set; }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 
     public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
     {
         public void AddRange(RepositoryItem[] items) { foreach (var item in items) Add(item); }
     }
-
-    /// <summary>The editor's settings; ReadOnly acts on the editor that owns them.</summary>
-    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
-    {
-        readonly TextBox owner;
-
-        internal RepositoryItemTextEdit(TextBox owner) { this.owner = owner; }
-
-        public bool ReadOnly
-        {
-            get { return owner.ReadOnly; }
-            set { owner.ReadOnly = value; }
-        }
-
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
-    }
 }
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+
+    /// <summary>An error provider whose errors also carry a kind.</summary>
     public class DXErrorProvider : ErrorProvider
     {
+        public DXErrorProvider() { }
+
+        public DXErrorProvider(IContainer container) : base(container) { }
+
+        public DXErrorProvider(ContainerControl parentControl) : base(parentControl) { }
+
+        public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorText); }
+
+        public void ClearErrors() { Clear(); }
     }
+}
+
+// The callers name this namespace only in a using directive; a namespace exists once it holds a type.
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    static class NamespaceMarker { }
 }

@@ -1,0 +1,188 @@
+// Stand-in for the DevExpress editor parts (items, buttons, lookup columns and their kinds): own
+// code written from the callers in this repository.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, DropDown, Plus, Minus, Delete, OK, Undo, Redo, Search, Clear }
+
+    /// <summary>Standard lets the user type; the others let the value be chosen only.</summary>
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+
+    public enum StyleIndeterminate { Inactive, Unchecked, Grayed }
+
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+
+    /// <summary>An editor's item list that tells its editor when it changes.</summary>
+    public class EditorCollection<T> : Collection<T>
+    {
+        internal event EventHandler Changed;
+
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items) Items.Add(item);
+            OnChanged();
+        }
+
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); OnChanged(); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+    }
+
+    public class ComboBoxItemCollection : EditorCollection<object>
+    {
+        public new int Add(object item)
+        {
+            base.Add(item);
+            return Count - 1;
+        }
+    }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Combo) { }
+
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+
+        public ButtonPredefines Kind { get; set; }
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+    }
+
+    public class EditorButtonCollection : EditorCollection<EditorButton>
+    {
+    }
+
+    /// <summary>An item of a checked list: its value, the text shown and whether it is checked.</summary>
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+
+        public CheckedListBoxItem(object value) : this(value, null) { }
+
+        public CheckedListBoxItem(object value, string description) : this(value, description, CheckState.Unchecked) { }
+
+        public CheckedListBoxItem(object value, string description, CheckState checkState)
+        {
+            Value = value;
+            Description = description;
+            CheckState = checkState;
+        }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool Enabled { get; set; } = true;
+
+        public bool Checked
+        {
+            get { return CheckState == CheckState.Checked; }
+            set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+        }
+
+        public override string ToString() { return Description ?? Convert.ToString(Value); }
+    }
+
+    public class CheckedListBoxItemCollection : EditorCollection<CheckedListBoxItem>
+    {
+        public int Add(object value)
+        {
+            Add(new CheckedListBoxItem(value));
+            return Count - 1;
+        }
+
+        public int Add(object value, string description)
+        {
+            Add(new CheckedListBoxItem(value, description));
+            return Count - 1;
+        }
+
+        public int Add(object value, string description, CheckState checkState, bool enabled)
+        {
+            Add(new CheckedListBoxItem(value, description, checkState) { Enabled = enabled });
+            return Count - 1;
+        }
+
+        public int Add(object value, bool isChecked)
+        {
+            Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked));
+            return Count - 1;
+        }
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; } = true;
+    }
+
+    public class RadioGroupItemCollection : EditorCollection<RadioGroupItem>
+    {
+    }
+
+    /// <summary>A column of a lookup's drop-down list: a field of the rows and its caption.</summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+
+        public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
+
+        public LookUpColumnInfo(string fieldName, string caption)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+        }
+
+        public LookUpColumnInfo(string fieldName, int width) : this(fieldName, fieldName) { Width = width; }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+
+        /// <summary>formatType is a DevExpress.Utils.FormatType, alignment a DevExpress.Utils.HorzAlignment.</summary>
+        public LookUpColumnInfo(string fieldName, string caption, int width, object formatType, string formatString, bool visible, object alignment)
+            : this(fieldName, caption, width)
+        {
+            FormatType = formatType;
+            FormatString = formatString;
+            Visible = visible;
+            Alignment = alignment;
+        }
+
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; } = 20;
+        public object FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public object Alignment { get; set; }
+    }
+
+    public class LookUpColumnInfoCollection : EditorCollection<LookUpColumnInfo>
+    {
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get
+            {
+                foreach (LookUpColumnInfo column in this) if (column.FieldName == fieldName) return column;
+                return null;
+            }
+        }
+    }
+}
