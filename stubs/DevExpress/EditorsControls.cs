@@ -39,11 +39,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ComboBoxItemCollection : EditorCollection<object>
     {
-        public new int Add(object item)
-        {
-            base.Add(item);
-            return Count - 1;
-        }
     }
 
     public class EditorButton
@@ -53,9 +48,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
     }
 
     public class EditorButtonCollection : EditorCollection<EditorButton>
@@ -81,7 +73,6 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
 
         public bool Checked
         {
@@ -94,29 +85,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : EditorCollection<CheckedListBoxItem>
     {
-        public int Add(object value)
-        {
-            Add(new CheckedListBoxItem(value));
-            return Count - 1;
-        }
-
-        public int Add(object value, string description)
-        {
-            Add(new CheckedListBoxItem(value, description));
-            return Count - 1;
-        }
-
-        public int Add(object value, string description, CheckState checkState, bool enabled)
-        {
-            Add(new CheckedListBoxItem(value, description, checkState) { Enabled = enabled });
-            return Count - 1;
-        }
-
-        public int Add(object value, bool isChecked)
-        {
-            Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked));
-            return Count - 1;
-        }
+        public void Add(object value) { Add(new CheckedListBoxItem(value)); }
     }
 
     public class RadioGroupItem
@@ -131,7 +100,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
     }
 
     public class RadioGroupItemCollection : EditorCollection<RadioGroupItem>
@@ -141,24 +109,17 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a lookup's drop-down list: a field of the rows and its caption.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-
-        public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
-
         public LookUpColumnInfo(string fieldName, string caption)
         {
             FieldName = fieldName;
             Caption = caption;
         }
 
-        public LookUpColumnInfo(string fieldName, int width) : this(fieldName, fieldName) { Width = width; }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
-
         /// <summary>formatType is a DevExpress.Utils.FormatType, alignment a DevExpress.Utils.HorzAlignment.</summary>
         public LookUpColumnInfo(string fieldName, string caption, int width, object formatType, string formatString, bool visible, object alignment)
-            : this(fieldName, caption, width)
+            : this(fieldName, caption)
         {
+            Width = width;
             FormatType = formatType;
             FormatString = formatString;
             Visible = visible;

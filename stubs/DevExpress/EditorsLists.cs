@@ -136,11 +136,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The row whose value member equals the key, or null.</summary>
         public object GetDataSourceRowByKeyValue(object keyValue) { return Properties.GetDataSourceRowByKeyValue(keyValue); }
 
-        /// <summary>The chosen row, or null.</summary>
-        public object GetSelectedDataRow() { return (SelectedItem as Row)?.Item; }
-
-        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEdit.Member(GetSelectedDataRow(), fieldName); }
-
         void Bind()
         {
             if (boundList != null) boundList.ListChanged -= ListChanged;
@@ -192,7 +187,8 @@ namespace DevExpress.XtraEditors
 
         internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemCheckedComboBoxEdit(this); }
 
-        string Separator { get { return Properties.SeparatorChar + " "; } }
+        const char SeparatorChar = ',';
+        const string Separator = ", ";
 
         /// <summary>The checked items' values, joined.</summary>
         public override object EditValue
@@ -203,20 +199,16 @@ namespace DevExpress.XtraEditors
 
         public void SetEditValue(object value) { EditValue = value; }
 
-        public void CheckAll() { SetAll(true); }
-
-        public void UnCheckAll() { SetAll(false); }
-
-        void SetAll(bool check)
+        public void CheckAll()
         {
-            foreach (CheckedListBoxItem item in Properties.Items) item.Checked = check;
+            foreach (CheckedListBoxItem item in Properties.Items) item.Checked = true;
             RefreshEditValue();
         }
 
         /// <summary>Checks the items whose values the text lists, and shows their descriptions.</summary>
         internal override string FormatValue(object value)
         {
-            var values = new HashSet<string>(Convert.ToString(value).Split(Properties.SeparatorChar).Select(v => v.Trim()));
+            var values = new HashSet<string>(Convert.ToString(value).Split(SeparatorChar).Select(v => v.Trim()));
             foreach (CheckedListBoxItem item in Properties.Items) item.Checked = values.Contains(Convert.ToString(item.Value));
             return string.Join(Separator, Properties.Items.Where(i => i.Checked));
         }
@@ -302,7 +294,6 @@ namespace DevExpress.XtraEditors
                 var button = new RadioButton
                 {
                     Text = Properties.Items[i].Description,
-                    Enabled = Properties.Items[i].Enabled,
                     Checked = i == selectedIndex,
                     Bounds = new Rectangle(i % columns * Width / columns, i / columns * Height / Math.Max(1, rows), Width / columns, Height / Math.Max(1, rows)),
                 };

@@ -31,12 +31,6 @@ namespace DevExpress.XtraEditors.Repository
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
         public void Set(string name, object value) { values[name] = value; }
-
-        public object Get(string name)
-        {
-            object value;
-            return values.TryGetValue(name, out value) ? value : null;
-        }
     }
 
     /// <summary>The editor's settings; ReadOnly and MaxLength act on the editor that owns them.</summary>
@@ -117,7 +111,6 @@ namespace DevExpress.XtraEditors.Repository
         internal RepositoryItemCheckedComboBoxEdit(Control owner) : base(owner) { }
 
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public char SeparatorChar { get; set; } = ',';
     }
 
     /// <summary>The list behind a lookup: its rows, the member shown and the member kept as value.</summary>
@@ -234,7 +227,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public decimal MinValue { get { return minValue; } set { minValue = value; ApplyLimits(); } }
         public decimal MaxValue { get { return maxValue; } set { maxValue = value; ApplyLimits(); } }
-        public decimal Increment { get; set; } = 1;
 
         public bool IsFloatValue
         {
@@ -261,8 +253,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemCalcEdit() { }
 
         internal RepositoryItemCalcEdit(Control owner) : base(owner) { }
-
-        public int Precision { get; set; } = 6;
     }
 
     /// <summary>A check box; its Caption is the owning check box's text.</summary>
@@ -286,7 +276,6 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>Check editors sharing a non-negative index in one container act as radio buttons.</summary>
         public int RadioGroupIndex { get; set; } = -1;
-        public bool AllowGrayed { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
@@ -322,7 +311,5 @@ namespace DevExpress.XtraEditors.Repository
                         : value == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
             }
         }
-
-        public bool ShowMenu { get; set; } = true;
     }
 }

@@ -17,6 +17,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class CheckEdit : CheckBox
     {
+        CheckState handledState;
+
         public CheckEdit()
         {
             Properties = new RepositoryItemCheckEdit(this);
@@ -36,15 +38,30 @@ namespace DevExpress.XtraEditors
             set
             {
                 CheckState = Equals(value, Properties.ValueChecked) ? CheckState.Checked
-                    : Equals(value, Properties.ValueUnchecked) || !Properties.AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
+                    : Equals(value, Properties.ValueGrayed) && !Equals(value, Properties.ValueUnchecked) ? CheckState.Indeterminate : CheckState.Unchecked;
             }
         }
 
         public event EventHandler EditValueChanged;
 
+        // Mono raises only one of CheckedChanged and CheckStateChanged for some changes, so both
+        // lead here, and a state is handled once.
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            StateChanged();
+        }
+
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
+            StateChanged();
+        }
+
+        void StateChanged()
+        {
+            if (CheckState == handledState) return;
+            handledState = CheckState;
             if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (Control control in Parent.Controls)
                     if (control != this && control is CheckEdit other && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex)
@@ -54,8 +71,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A date and time picker whose EditValue may be null (shown empty); DateTime answers
-    /// DateTime.MinValue then.
+    /// A date and time picker whose EditValue may be null (shown empty, as it starts); DateTime
+    /// answers DateTime.MinValue then.
     /// </summary>
     public class DateTimeEditBase : DateTimePicker
     {
@@ -67,9 +84,7 @@ namespace DevExpress.XtraEditors
         {
             this.format = format;
             Format = DateTimePickerFormat.Custom;
-            CustomFormat = format;
-            base.Value = DateTime.Today;
-            editValue = base.Value;
+            CustomFormat = " ";
         }
 
         [Bindable(true)]
@@ -110,6 +125,13 @@ namespace DevExpress.XtraEditors
         {
             if (!showing) EditValue = base.Value;
             base.OnValueChanged(e);
+        }
+
+        /// <summary>Closing the calendar on the date it opened at still chooses that date.</summary>
+        protected override void OnCloseUp(EventArgs e)
+        {
+            base.OnCloseUp(e);
+            if (editValue == null) EditValue = base.Value;
         }
     }
 

@@ -16,18 +16,13 @@ namespace DevExpress.XtraPdfViewer
         public PdfViewer()
         {
             Controls.Add(status);
-            CloseDocument();
+            status.Text = "Belge yok";
         }
 
         public bool IsDocumentOpened { get; private set; }
         public int PageCount { get; private set; }
-        public string DocumentFilePath { get; private set; }
 
-        public void LoadDocument(string path)
-        {
-            LoadDocument(File.ReadAllBytes(path));
-            DocumentFilePath = path;
-        }
+        public void LoadDocument(string path) { LoadDocument(File.ReadAllBytes(path)); }
 
         public void LoadDocument(Stream stream)
         {
@@ -43,16 +38,7 @@ namespace DevExpress.XtraPdfViewer
             if (!text.StartsWith("%PDF")) throw new ArgumentException("Not a PDF document.");
             PageCount = Regex.Matches(text, @"/Type\s*/Page(?![A-Za-z])").Count;
             IsDocumentOpened = true;
-            DocumentFilePath = null;
             status.Text = "PDF: " + PageCount + " sayfa";
-        }
-
-        public void CloseDocument()
-        {
-            IsDocumentOpened = false;
-            PageCount = 0;
-            DocumentFilePath = null;
-            status.Text = "Belge yok";
         }
     }
 }

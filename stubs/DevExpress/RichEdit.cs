@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress rich text editing: own code written from the callers in this
-// repository. The document server holds a document's plain text and RTF in a RichTextBox.
+// repository. The document server holds a document's text in a RichTextBox.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
@@ -21,12 +21,6 @@ namespace DevExpress.XtraRichEdit
             set { box.Text = value; }
         }
 
-        public string RtfText
-        {
-            get { return box.Rtf; }
-            set { box.Rtf = value; }
-        }
-
         public void Dispose() { box.Dispose(); }
     }
 }
@@ -44,12 +38,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         {
             get { return box.Text; }
             set { box.Text = value; }
-        }
-
-        public string RtfText
-        {
-            get { return box.Rtf; }
-            set { box.Rtf = value; }
         }
     }
 }

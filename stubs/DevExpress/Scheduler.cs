@@ -11,8 +11,6 @@ namespace DevExpress.XtraScheduler
 {
     public class TimeRuler
     {
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class TimeRulerCollection : Collection<TimeRuler>

@@ -120,11 +120,5 @@ namespace DevExpress.XtraTab
                     owner.TabPages.Insert(Math.Min(ownerIndex, owner.TabPages.Count), this);
             }
         }
-
-        public bool PageEnabled
-        {
-            get { return Enabled; }
-            set { Enabled = value; }
-        }
     }
 }

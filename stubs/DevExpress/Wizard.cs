@@ -21,10 +21,7 @@ namespace DevExpress.XtraWizard
         public Direction Direction { get; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
-        public ErrorIconType ErrorIconType { get; set; }
     }
-
-    public enum ErrorIconType { Error, Warning, Information, None }
 
     public delegate void WizardPageValidatingEventHandler(object sender, WizardPageValidatingEventArgs e);
 
@@ -80,12 +77,6 @@ namespace DevExpress.XtraWizard
             Visible = false;
         }
 
-        public string DescriptionText { get; set; }
-        public bool AllowNext { get; set; } = true;
-        public bool AllowBack { get; set; } = true;
-        public bool AllowFinish { get; set; } = true;
-        public bool AllowCancel { get; set; } = true;
-
         public event EventHandler PageInit;
         public event EventHandler PageCommit;
         public event WizardPageValidatingEventHandler PageValidating;
@@ -109,14 +100,10 @@ namespace DevExpress.XtraWizard
 
     public class WelcomeWizardPage : BaseWizardPage
     {
-        public string IntroductionText { get; set; }
-        public string ProceedText { get; set; }
     }
 
     public class CompletionWizardPage : BaseWizardPage
     {
-        public string FinishText { get; set; }
-        public string ProceedText { get; set; }
     }
 
     /// <summary>The wizard's pages in order; each added page becomes a child of the wizard.</summary>
@@ -130,6 +117,7 @@ namespace DevExpress.XtraWizard
 
         protected override void InsertItem(int index, BaseWizardPage item)
         {
+            if (Contains(item)) return;
             base.InsertItem(index, item);
             if (item.Parent != owner) owner.Controls.Add(item);
             owner.ShowSelected();
@@ -172,16 +160,7 @@ namespace DevExpress.XtraWizard
             set { MoveTo(value, Pages.IndexOf(value) < SelectedPageIndex ? Direction.Backward : Direction.Forward); }
         }
 
-        public int SelectedPageIndex
-        {
-            get { return selectedPage == null ? -1 : Pages.IndexOf(selectedPage); }
-            set { SelectedPage = Pages[value]; }
-        }
-
-        public string NextText { get { return next.Text; } set { next.Text = value; } }
-        public string PreviousText { get { return back.Text; } set { back.Text = value; } }
-        public string FinishText { get { return finish.Text; } set { finish.Text = value; } }
-        public string CancelText { get { return cancel.Text; } set { cancel.Text = value; } }
+        int SelectedPageIndex { get { return selectedPage == null ? -1 : Pages.IndexOf(selectedPage); } }
 
         public event WizardPageChangingEventHandler SelectedPageChanging;
         public event WizardPageChangedEventHandler SelectedPageChanged;
@@ -231,10 +210,9 @@ namespace DevExpress.XtraWizard
             if (selectedPage == null && Pages.Count > 0) selectedPage = Pages[0];
             foreach (var page in Pages) page.Visible = page == selectedPage;
             int index = SelectedPageIndex;
-            back.Enabled = index > 0 && selectedPage.AllowBack;
-            next.Enabled = index < Pages.Count - 1 && selectedPage.AllowNext;
-            finish.Enabled = index == Pages.Count - 1 && selectedPage.AllowFinish;
-            cancel.Enabled = selectedPage?.AllowCancel ?? true;
+            back.Enabled = index > 0;
+            next.Enabled = index < Pages.Count - 1;
+            finish.Enabled = index == Pages.Count - 1;
         }
 
         void Finish()
