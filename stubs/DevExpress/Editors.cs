@@ -57,6 +57,7 @@ namespace DevExpress.XtraEditors
     {
         public SplitContainerControl()
         {
+            FixedPanel = FixedPanel.Panel1;
             base.Panel1.Controls.Add(Panel1);
             base.Panel2.Controls.Add(Panel2);
         }
@@ -74,7 +75,7 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition
         {
             get { return SplitterDistance; }
-            set { SplitterDistance = value; }
+            set { SplitterDistance = Math.Max(value, Panel1MinSize); }
         }
     }
 

@@ -82,12 +82,6 @@ namespace DevExpress.XtraScheduler
             set { ShowToday = value; }
         }
 
-        public bool ShowWeekNumbers
-        {
-            get { return base.ShowWeekNumbers; }
-            set { base.ShowWeekNumbers = value; }
-        }
-
         protected override void OnDateSelected(DateRangeEventArgs e)
         {
             base.OnDateSelected(e);
