@@ -115,8 +115,8 @@ namespace DevExpress.XtraEditors.Controls
             Caption = caption;
         }
 
-        /// <summary>formatType is a DevExpress.Utils.FormatType, alignment a DevExpress.Utils.HorzAlignment.</summary>
-        public LookUpColumnInfo(string fieldName, string caption, int width, object formatType, string formatString, bool visible, object alignment)
+        /// <summary>The column as the designer writes it.</summary>
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
             : this(fieldName, caption)
         {
             Width = width;
@@ -129,10 +129,10 @@ namespace DevExpress.XtraEditors.Controls
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
-        public object FormatType { get; set; }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
         public bool Visible { get; set; } = true;
-        public object Alignment { get; set; }
+        public DevExpress.Utils.HorzAlignment Alignment { get; set; }
     }
 
     public class LookUpColumnInfoCollection : EditorCollection<LookUpColumnInfo>

@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties { get; }
 
         /// <summary>The bar manager whose menus the editor would use; kept.</summary>
-        public object MenuManager { get; set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
         [Bindable(true)]
         public object EditValue

@@ -44,7 +44,7 @@ namespace DevExpress.XtraScheduler
         DateTime start = DateTime.Today;
 
         public SchedulerStorage Storage { get; set; }
-        public object MenuManager { get; set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();
 
         public DateTime Start
