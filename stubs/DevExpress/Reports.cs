@@ -1,9 +1,9 @@
-// Stand-in for the DevExpress report classes (XtraReport, bands, XR controls, parameters, the
-// designer): own code written from the callers in this repository. A report is not laid out or
-// drawn: CreateDocument turns it into a plain table (see ReportRenderer), which the preview window
+// Stand-in for the DevExpress report classes (XtraReport, bands, XR controls, the designer): own
+// code written from the callers in this repository. A report is not laid out or drawn:
+// CreateDocument turns it into pages of plain rows (see ReportRenderer), which the preview window
 // lists and the exports write (see PlainExport).
 //
-// The layout file (.repx) read by FromFile/LoadLayout and written by SaveLayout is plain XML:
+// The layout file (.repx) that FromFile reads and the designer writes back is plain XML:
 //
 //   <Report Name="KursDefteri" Caption="Kurs Defteri" Landscape="true">
 //     <Field Name="AdSoyad" Caption="Adı Soyadı" />          the data fields listed, in order
@@ -13,8 +13,8 @@
 //                                                            BandKind name, ReportHeader if left out)
 //   </Report>
 //
-// Everything but Name may be left out; a report with no fields lists every column (or public
-// property) of its data source.
+// Everything but Name may be left out. The fields shown are the listed ones and those that
+// controls bind (DataBindings); with none, every column (or public property) of the data source.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -39,7 +39,7 @@ namespace DevExpress.XtraReports.UI
 
     public class PrintOnPageEventArgs : EventArgs
     {
-        public PrintOnPageEventArgs(int pageIndex, int pageCount)
+        internal PrintOnPageEventArgs(int pageIndex, int pageCount)
         {
             PageIndex = pageIndex;
             PageCount = pageCount;
@@ -52,7 +52,7 @@ namespace DevExpress.XtraReports.UI
     /// <summary>A data binding of a control's property to a field of the report's data.</summary>
     public class XRBinding
     {
-        public XRBinding(string propertyName, object dataSource, string dataMember)
+        internal XRBinding(string propertyName, object dataSource, string dataMember)
         {
             PropertyName = propertyName;
             DataSource = dataSource;
@@ -87,10 +87,8 @@ namespace DevExpress.XtraReports.UI
     {
         XRControlCollection controls;
 
-        public XRControl() { }
-
         public string Name { get; set; }
-        public virtual string Text { get; set; } = "";
+        public string Text { get; set; } = "";
         internal XRControl Parent { get; set; }
         public XRControlCollection Controls { get { return controls ?? (controls = new XRControlCollection(this)); } }
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
@@ -133,9 +131,12 @@ namespace DevExpress.XtraReports.UI
         public void BeginInit() { }
         public void EndInit() { }
 
+        /// <summary>The controls inside: a table's rows, a row's cells, else Controls.</summary>
+        internal virtual IEnumerable<XRControl> Children { get { return Controls; } }
+
         internal IEnumerable<XRControl> Descendants()
         {
-            foreach (var control in Controls)
+            foreach (var control in Children)
             {
                 yield return control;
                 foreach (var inner in control.Descendants()) yield return inner;
@@ -203,6 +204,8 @@ namespace DevExpress.XtraReports.UI
 
         public XRTableCellCollection Cells { get; }
 
+        internal override IEnumerable<XRControl> Children { get { return Cells; } }
+
         public static XRTableRow CreateRow(float height, int cellCount)
         {
             var row = new XRTableRow { HeightF = height };
@@ -229,6 +232,8 @@ namespace DevExpress.XtraReports.UI
         public XRTable() { Rows = new XRTableRowCollection(this); }
 
         public XRTableRowCollection Rows { get; }
+
+        internal override IEnumerable<XRControl> Children { get { return Rows; } }
 
         public static XRTable CreateTable(RectangleF bounds, int rowCount, int columnCount)
         {
@@ -385,7 +390,7 @@ namespace DevExpress.XtraReports.UI
         public void CreateDocument(bool buildPagesInBackground)
         {
             Pages.Clear();
-            Pages.Add(ReportRenderer.Render(this));
+            Pages.AddRange(ReportRenderer.Render(this));
         }
 
         PrintingSystemBase Document()
@@ -398,21 +403,24 @@ namespace DevExpress.XtraReports.UI
         public void ExportToPdf(string path) { Document().ExportToPdf(path); }
     }
 
-    /// <summary>Turns a report into its plain table: static texts of the bands before the data,
-    /// the data source's rows in the fields, then the texts of the bands after.</summary>
+    /// <summary>Turns a report into two pages of plain rows: the static texts of the bands before
+    /// the data and the data source's rows in the fields (the Detail band's own texts after them),
+    /// then a closing page with the texts of the bands after the Detail band.</summary>
     static class ReportRenderer
     {
-        internal static Page Render(XtraReport report)
+        internal static Page[] Render(XtraReport report)
         {
-            var page = new Page();
+            var body = new Page();
+            var closing = new Page();
             var bands = report.Bands.OrderBy(b => b.Kind).ToList();
-            foreach (var band in bands.Where(b => b.Kind < BandKind.Detail)) AddTexts(page.Rows, band);
-            var fields = report.Fields.Select(f => new ReportField(f.Name, f.Caption)).ToList();
+            foreach (var band in bands.Where(b => b.Kind < BandKind.Detail)) AddTexts(body.Rows, band);
+            var fields = report.Fields.ToList();
             foreach (var member in bands.SelectMany(b => b.Descendants()).Select(c => c.TextMember).Where(m => m != null))
                 if (!fields.Any(f => f.Name == member)) fields.Add(new ReportField(member, null));
-            AddData(page.Rows, report.DataSource, report.DataMember, fields);
-            foreach (var band in bands.Where(b => b.Kind >= BandKind.Detail)) AddTexts(page.Rows, band);
-            return page;
+            AddData(body.Rows, report.DataSource, report.DataMember, fields);
+            foreach (var band in bands.Where(b => b.Kind == BandKind.Detail)) AddTexts(body.Rows, band);
+            foreach (var band in bands.Where(b => b.Kind > BandKind.Detail)) AddTexts(closing.Rows, band);
+            return new[] { body, closing };
         }
 
         /// <summary>Each static text becomes a row: a table row gives its cells' texts, any other control one cell.</summary>
