@@ -16,7 +16,24 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
+
         public FormBorderEffect FormBorderEffect { get; set; }
+        public FormIconOptions IconOptions { get; }
+    }
+
+    /// <summary>The form's icon; a null (blank) icon keeps the default one.</summary>
+    public class FormIconOptions
+    {
+        readonly Form owner;
+
+        internal FormIconOptions(Form owner) { this.owner = owner; }
+
+        public System.Drawing.Icon Icon
+        {
+            get { return owner.Icon; }
+            set { if (value != null) owner.Icon = value; }
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -86,7 +103,7 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public bool ShowFocusRectangle { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowFocusRectangle { get; set; }
     }
 
     /// <summary>A button's image settings; kept.</summary>

@@ -39,6 +39,12 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ComboBoxItemCollection : EditorCollection<object>
     {
+        public void AddRange(System.Collections.ICollection items)
+        {
+            foreach (object item in items) Items.Add(item);
+            OnChanged();
+        }
+
     }
 
     public class EditorButton

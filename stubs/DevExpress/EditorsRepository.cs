@@ -45,6 +45,12 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
 
+        public char PasswordChar
+        {
+            get { return (OwnerEdit as TextBox)?.PasswordChar ?? '\0'; }
+            set { if (OwnerEdit is TextBox text) text.PasswordChar = value; }
+        }
+
         public int MaxLength
         {
             get { return maxLength; }

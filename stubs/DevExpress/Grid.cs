@@ -394,21 +394,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowRibbonPrintPreview() { ShowPreview(false); }
         public void Print() { ShowPreview(true); }
 
-        /// <summary>
-        /// Writes the table with the rows that the options' sheet header handler adds put above
-        /// it (see GridExport).
-        /// </summary>
-        public void ExportToXls(string filePath, object options)
-        {
-            IList<IList<string>> table = GridExport.WithSheetHeader(options, ExportHeaders(), ExportRows());
-            PlainExport.WriteXls(filePath, ExportTitle, table[0], table.Skip(1).ToList());
-        }
+        /// <summary>The export with options: the rows that its CustomizeSheetHeader adds go above the table.</summary>
+        public void ExportToXls(string filePath, XlsExportOptionsEx options) { PlainExport.WriteXls(filePath, ExportTitle, ExportHeaders(), ExportRows(), options); }
 
-        public void ExportToXlsx(string filePath, object options)
-        {
-            IList<IList<string>> table = GridExport.WithSheetHeader(options, ExportHeaders(), ExportRows());
-            PlainExport.WriteXlsx(filePath, ExportTitle, table[0], table.Skip(1).ToList());
-        }
+        public void ExportToXlsx(string filePath, XlsxExportOptionsEx options) { PlainExport.WriteXlsx(filePath, ExportTitle, ExportHeaders(), ExportRows(), options); }
 
         internal void ShowPreview(bool modal) { PlainExport.ShowPreview(ExportTitle, ExportHeaders(), ExportRows(), modal); }
 

@@ -107,3 +107,9 @@ namespace DevExpress.Utils.VisualEffects
     // The callers only import this namespace; this type makes it exist.
     internal static class NamespaceMarker { }
 }
+
+namespace DevExpress.Accessibility
+{
+    // The callers only import this namespace; this type makes it exist.
+    internal static class NamespaceMarker { }
+}
