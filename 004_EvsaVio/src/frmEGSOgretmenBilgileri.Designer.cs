@@ -750,7 +750,7 @@ namespace EvsaVio
             this.panelControl3.Controls.Add(this.ckBESKesinti);
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(900, 290);
+            this.panelControl3.Size = new System.Drawing.Size(900, 300);
             // 
             // labelControl8
             // 

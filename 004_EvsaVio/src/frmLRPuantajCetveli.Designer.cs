@@ -21,6 +21,8 @@ namespace EvsaVio
             this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.btnHepsiniSec = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSecimiKaldir = new DevExpress.XtraEditors.SimpleButton();
             this.btnHesapla = new DevExpress.XtraEditors.SimpleButton();
             this.dropDownButton2 = new DevExpress.XtraEditors.DropDownButton();
             this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton();
@@ -31,8 +33,6 @@ namespace EvsaVio
             this.cmbTakvimBaslangici = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbAy = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbYil = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.btnHepsiniSec = new DevExpress.XtraEditors.SimpleButton();
-            this.btnSecimiKaldir = new DevExpress.XtraEditors.SimpleButton();
             this.previewControl = new FastReport.Preview.PreviewControl();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.btnKadroluPuantajRaporu = new DevExpress.XtraBars.BarButtonItem();
@@ -167,27 +167,43 @@ namespace EvsaVio
             this.panelControl1.Controls.Add(this.cmbTakvimBaslangici);
             this.panelControl1.Controls.Add(this.cmbAy);
             this.panelControl1.Controls.Add(this.cmbYil);
-            this.panelControl1.Controls.Add(this.btnHepsiniSec);
-            this.panelControl1.Controls.Add(this.btnSecimiKaldir);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(1000, 46);
+            this.panelControl1.Size = new System.Drawing.Size(1000, 88);
             // 
             // panelControl2
             // 
+            this.panelControl2.Controls.Add(this.btnHepsiniSec);
+            this.panelControl2.Controls.Add(this.btnSecimiKaldir);
             this.panelControl2.Controls.Add(this.btnHesapla);
             this.panelControl2.Controls.Add(this.dropDownButton2);
             this.panelControl2.Controls.Add(this.dropDownButton1);
             this.panelControl2.Controls.Add(this.btnKadroluHesapla);
             this.panelControl2.Controls.Add(this.btnKadrosuzHesapla);
             this.panelControl2.Controls.Add(this.btnKapat);
-            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(362, 46);
+            this.panelControl2.Size = new System.Drawing.Size(1000, 46);
+            // 
+            // btnHepsiniSec
+            // 
+            this.btnHepsiniSec.Location = new System.Drawing.Point(8, 8);
+            this.btnHepsiniSec.Name = "btnHepsiniSec";
+            this.btnHepsiniSec.Size = new System.Drawing.Size(110, 30);
+            this.btnHepsiniSec.Text = "Hepsini Seç";
+            this.btnHepsiniSec.Click += new System.EventHandler(this.btnHepsiniSec_Click);
+            // 
+            // btnSecimiKaldir
+            // 
+            this.btnSecimiKaldir.Location = new System.Drawing.Point(126, 8);
+            this.btnSecimiKaldir.Name = "btnSecimiKaldir";
+            this.btnSecimiKaldir.Size = new System.Drawing.Size(110, 30);
+            this.btnSecimiKaldir.Text = "Seçimi Kaldır";
+            this.btnSecimiKaldir.Click += new System.EventHandler(this.btnSecimiKaldir_Click);
             // 
             // btnHesapla
             // 
-            this.btnHesapla.Location = new System.Drawing.Point(8, 8);
+            this.btnHesapla.Location = new System.Drawing.Point(244, 8);
             this.btnHesapla.Name = "btnHesapla";
             this.btnHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnHesapla.Text = "Hesapla";
@@ -196,7 +212,7 @@ namespace EvsaVio
             // dropDownButton2
             // 
             this.dropDownButton2.DropDownControl = this.popupMenu2;
-            this.dropDownButton2.Location = new System.Drawing.Point(126, 8);
+            this.dropDownButton2.Location = new System.Drawing.Point(362, 8);
             this.dropDownButton2.Name = "dropDownButton2";
             this.dropDownButton2.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton2.Text = "Yazdır";
@@ -204,7 +220,7 @@ namespace EvsaVio
             // dropDownButton1
             // 
             this.dropDownButton1.DropDownControl = this.popupMenu1;
-            this.dropDownButton1.Location = new System.Drawing.Point(244, 8);
+            this.dropDownButton1.Location = new System.Drawing.Point(480, 8);
             this.dropDownButton1.Name = "dropDownButton1";
             this.dropDownButton1.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton1.Text = "Tasarla";
@@ -212,7 +228,7 @@ namespace EvsaVio
             // 
             // btnKadroluHesapla
             // 
-            this.btnKadroluHesapla.Location = new System.Drawing.Point(244, 8);
+            this.btnKadroluHesapla.Location = new System.Drawing.Point(480, 8);
             this.btnKadroluHesapla.Name = "btnKadroluHesapla";
             this.btnKadroluHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadroluHesapla.Text = "Kadrolu Hesapla";
@@ -221,7 +237,7 @@ namespace EvsaVio
             // 
             // btnKadrosuzHesapla
             // 
-            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(244, 8);
+            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(480, 8);
             this.btnKadrosuzHesapla.Name = "btnKadrosuzHesapla";
             this.btnKadrosuzHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadrosuzHesapla.Text = "Kadrosuz Hesapla";
@@ -230,7 +246,7 @@ namespace EvsaVio
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(244, 8);
+            this.btnKapat.Location = new System.Drawing.Point(480, 8);
             this.btnKapat.Name = "btnKapat";
             this.btnKapat.Size = new System.Drawing.Size(110, 30);
             this.btnKapat.Text = "Kapat";
@@ -294,22 +310,6 @@ namespace EvsaVio
             "2030"});
             this.cmbYil.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbYil.Size = new System.Drawing.Size(70, 20);
-            // 
-            // btnHepsiniSec
-            // 
-            this.btnHepsiniSec.Location = new System.Drawing.Point(400, 8);
-            this.btnHepsiniSec.Name = "btnHepsiniSec";
-            this.btnHepsiniSec.Size = new System.Drawing.Size(110, 30);
-            this.btnHepsiniSec.Text = "Hepsini Seç";
-            this.btnHepsiniSec.Click += new System.EventHandler(this.btnHepsiniSec_Click);
-            // 
-            // btnSecimiKaldir
-            // 
-            this.btnSecimiKaldir.Location = new System.Drawing.Point(518, 8);
-            this.btnSecimiKaldir.Name = "btnSecimiKaldir";
-            this.btnSecimiKaldir.Size = new System.Drawing.Size(110, 30);
-            this.btnSecimiKaldir.Text = "Seçimi Kaldır";
-            this.btnSecimiKaldir.Click += new System.EventHandler(this.btnSecimiKaldir_Click);
             // 
             // previewControl
             // 
