@@ -58,6 +58,7 @@ namespace Jalsaza.Messages
             // 
             // imgCollection
             // 
+            this.imgCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCollection.ImageStream")));
             this.imgCollection.Images.SetKeyName(0, "ignore.png");
             this.imgCollection.Images.SetKeyName(1, "no.png");
             this.imgCollection.Images.SetKeyName(2, "ok.png");
@@ -96,6 +97,7 @@ namespace Jalsaza.Messages
             this.Controls.Add(this.pnlContainer);
             this.FormBorderEffect = DevExpress.XtraEditors.FormBorderEffect.Glow;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(475, 222);

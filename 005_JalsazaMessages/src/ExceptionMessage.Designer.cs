@@ -41,12 +41,14 @@ namespace Jalsaza.Messages
             // 
             // imgCollection
             // 
+            this.imgCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCollection.ImageStream")));
             this.imgCollection.Images.SetKeyName(0, "detail.png");
             this.imgCollection.Images.SetKeyName(1, "ok.png");
             this.imgCollection.Images.SetKeyName(2, "send.png");
             // 
             // sbtnDetay
             // 
+            this.sbtnDetay.Image = ((System.Drawing.Image)(resources.GetObject("sbtnDetay.Image")));
             this.sbtnDetay.ImageIndex = 2;
             this.sbtnDetay.ImageList = this.imgCollection;
             this.sbtnDetay.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
@@ -75,6 +77,7 @@ namespace Jalsaza.Messages
             // 
             // sbtnGonder
             // 
+            this.sbtnGonder.Image = ((System.Drawing.Image)(resources.GetObject("sbtnGonder.Image")));
             this.sbtnGonder.ImageIndex = 2;
             this.sbtnGonder.ImageList = this.imgCollection;
             this.sbtnGonder.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
@@ -96,6 +99,7 @@ namespace Jalsaza.Messages
             this.Controls.Add(this.sbtnDetay);
             this.Controls.Add(this.sbtnTamam);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ExceptionMessage";

@@ -40,6 +40,7 @@ namespace Jalsaza.Messages
             // 
             // imgCollection
             // 
+            this.imgCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCollection.ImageStream")));
             this.imgCollection.Images.SetKeyName(0, "ok.png");
             // 
             // pnlContainer
@@ -67,6 +68,7 @@ namespace Jalsaza.Messages
             this.Controls.Add(this.sbtnTamam);
             this.Controls.Add(this.pnlContainer);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(475, 544);
             this.MinimizeBox = false;

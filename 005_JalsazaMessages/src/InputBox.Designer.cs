@@ -55,6 +55,7 @@ namespace Jalsaza.Messages
             // 
             // imgCollection
             // 
+            this.imgCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCollection.ImageStream")));
             this.imgCollection.Images.SetKeyName(0, "ok.png");
             // 
             // eProvider
@@ -69,6 +70,7 @@ namespace Jalsaza.Messages
             this.Controls.Add(this.sbtnTamam);
             this.Controls.Add(this.lblDegerBaslik);
             this.Controls.Add(this.txtDeger);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(214, 151);
             this.MinimizeBox = false;

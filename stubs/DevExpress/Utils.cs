@@ -71,8 +71,15 @@ namespace DevExpress.Utils
 
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
 
+        /// <summary>The images' stream from the resource file; blank art, so it is kept only.</summary>
+        public ImageCollectionStreamer ImageStream { get; set; }
+
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+    }
+
+    public class ImageCollectionStreamer
+    {
     }
 
     /// <summary>
