@@ -19,7 +19,8 @@ if [ -z "$DISPLAY" ]; then
   export DISPLAY=":$(head -1 "$displayfile")"
 fi
 status=0
-mono "$out/xunit.console.exe" "$out/Jalsaza.Tests.dll" -noappdomain -xml "$out/results.xml" "$@" || status=$?
+# WinForms under mono runs on one thread at a time: the test collections run one after another.
+mono "$out/xunit.console.exe" "$out/Jalsaza.Tests.dll" -noappdomain -parallel none -xml "$out/results.xml" "$@" || status=$?
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

@@ -12,20 +12,33 @@ namespace Jalsaza.Tests
     /// <summary>
     /// Starts the SQL Server stand-in on a free loopback port with a new database loaded from
     /// 002_JalsazaEntityFramework/sql, and writes DATA\config.dat beside the runner, as the program reads it.
+    /// Starts the maker's service stand-in too, and points the program's THServis setting at it.
     /// </summary>
     public class DatabaseFixture : IDisposable
     {
-        readonly Process _server;
-        readonly string _db;
+        readonly Process _server, _service;
+        readonly string _db, _serviceData;
         public readonly int Port;
+
+        static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
 
         public DatabaseFixture()
         {
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Port = FreePort();
+            int servicePort = FreePort();
+            _serviceData = Path.Combine(Path.GetTempPath(), "jalsaza-service-" + servicePort);
+            Directory.CreateDirectory(_serviceData);
+            _service = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe") + "\" " + servicePort + " \"" + _serviceData + "\"") { UseShellExecute = false });
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(EvsaVio.frmAnaSayfa).Assembly.GetType("EvsaVio.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["EvsaVio_EvsaVioSrvs_THServis"] = "http://127.0.0.1:" + servicePort + "/THServis.asmx";
             string db = _db = Path.Combine(Path.GetTempPath(), "jalsaza-test-" + Port + ".db");
             Delete();
             _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "002_JalsazaEntityFramework/sql") + "\""))
@@ -50,8 +63,10 @@ namespace Jalsaza.Tests
 
         public void Dispose()
         {
-            if (!_server.HasExited) { _server.Kill(); _server.WaitForExit(); }
+            foreach (var p in new[] { _server, _service })
+                if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
             Delete();
+            Directory.Delete(_serviceData, true);
         }
     }
 

@@ -142,18 +142,18 @@ namespace Jalsaza.Tests
                 form => Find<SimpleButton>(form, button).PerformClick());
         }
 
-        static T Find<T>(Form form, string name) where T : Control
+        internal static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        static void Answer<TForm>(Action show, Action<TForm> answer) where TForm : Form
+        internal static void Answer<TForm>(Action show, Action<TForm> answer) where TForm : Form
         {
             Answer<TForm, object>(() => { show(); return null; }, answer);
         }
 
         /// <summary>Runs show, answering the dialog of type TForm once it is on screen.</summary>
-        static T Answer<TForm, T>(Func<T> show, Action<TForm> answer) where TForm : Form
+        internal static T Answer<TForm, T>(Func<T> show, Action<TForm> answer) where TForm : Form
         {
             Exception failure = null;
             using (var timer = new Timer { Interval = 50 })
