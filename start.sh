@@ -13,7 +13,8 @@ bin="$root/004_EvsaVio/bin/Debug"
 rm -rf "$run"
 mkdir -p "$run/service" "$bin/DATA"
 sqlport="${SQL_PORT:-14330}"
-svcport="${SERVICE_PORT:-18080}"
+# The port that App.config names for the maker's service.
+svcport=18080
 mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe "$sqlport" "$run/evsavio.db" 002_JalsazaEntityFramework/sql > "$run/sqlserver.log" 2>&1 &
 sql=$!
 mono stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe "$svcport" "$run/service" > "$run/service.log" 2>&1 &
