@@ -118,10 +118,6 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class BarStaticItem : BarItem
-    {
-    }
-
     /// <summary>A two-state item; with a GroupIndex, checking it unchecks the others of its group first.</summary>
     public class BarCheckItem : BarItem
     {

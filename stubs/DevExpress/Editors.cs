@@ -36,10 +36,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class XtraUserControl : UserControl
-    {
-    }
-
     public class PanelControl : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; }
@@ -131,23 +127,6 @@ namespace DevExpress.XtraEditors
         public LabelControl() { AutoSize = true; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(text, caption, buttons, icon);
-        }
-
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(owner, text, caption, buttons, icon);
-        }
     }
 
     /// <summary>

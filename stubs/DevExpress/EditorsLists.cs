@@ -197,7 +197,6 @@ namespace DevExpress.XtraEditors
             set { base.EditValue = value; }
         }
 
-        public void SetEditValue(object value) { EditValue = value; }
 
         public void CheckAll()
         {

@@ -97,10 +97,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool IncrementalSearch { get; set; }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-    }
-
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { }

@@ -240,10 +240,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 
-        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
-
-        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
 
         /// <summary>The focused row's value in the grid's current column.</summary>
@@ -257,7 +253,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
 
@@ -297,16 +292,6 @@ namespace DevExpress.XtraGrid.Views.Base
             int[] selected = grid == null ? new int[0] : grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
             return selected.Length > 0 || focusedRowHandle < 0 ? selected : new[] { focusedRowHandle };
         }
-
-        public void SelectRow(int rowHandle)
-        {
-            DataGridView grid = ShownGrid;
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true;
-        }
-
-        public void RefreshData() { GridControl?.RefreshView(); }
-
-        public void BestFitColumns() { ShownGrid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
 
         /// <summary>Makes one column per field of the data source's items, in place of the present ones.</summary>
         public void PopulateColumns()

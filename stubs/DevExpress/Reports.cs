@@ -481,18 +481,6 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>Previews a printing system's document.</summary>
-    public class PrintTool
-    {
-        readonly PrintingSystemBase printingSystem;
-
-        public PrintTool(PrintingSystemBase printingSystem) { this.printingSystem = printingSystem; }
-
-        public PrinterSettings PrinterSettings { get; } = new PrinterSettings();
-
-        public void ShowPreviewDialog() { printingSystem.ShowPreview(true); }
-    }
-
     /// <summary>The designer: an editable list of the layout's fields; Kaydet writes the .repx back.</summary>
     public class ReportDesignTool
     {

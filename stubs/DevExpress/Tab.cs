@@ -55,12 +55,6 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
-        }
-
         public TabHeaderLocation HeaderLocation
         {
             get { return headerLocation; }

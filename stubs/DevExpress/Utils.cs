@@ -51,16 +51,6 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-
-        public string GetDisplayText(object value)
-        {
-            if (value == null || value is DBNull) return "";
-            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
-            var formattable = value as IFormattable;
-            if (formattable == null) return value.ToString();
-            string format = FormatString.Contains("{") ? null : FormatString;
-            return format != null ? formattable.ToString(format, null) : string.Format(FormatString, value);
-        }
     }
 
     public class ImageCollection : Component, ISupportInitialize

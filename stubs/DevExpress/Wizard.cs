@@ -98,14 +98,6 @@ namespace DevExpress.XtraWizard
     {
     }
 
-    public class WelcomeWizardPage : BaseWizardPage
-    {
-    }
-
-    public class CompletionWizardPage : BaseWizardPage
-    {
-    }
-
     /// <summary>The wizard's pages in order; each added page becomes a child of the wizard.</summary>
     public class WizardPageCollection : Collection<BaseWizardPage>
     {
