@@ -31,6 +31,8 @@ namespace Jalsaza.Tests
 
         public DatabaseFixture()
         {
+            // The screens load their report layouts by bare name from the working folder, as beside the exe.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
             Port = FreePort();
             int servicePort = FreePort();
