@@ -377,7 +377,7 @@ namespace EvsaVio
 
         private static string HtmlSayfasıAl()
         {
-            var myUri = "http://www2.diyanet.gov.tr/DinHizmetleriGenelMudurlugu/Sayfalar/2016Y%C4%B1l%C4%B1ResmiTatilG%C3%BCnleri.aspx";
+            var myUri = Properties.Settings.Default.ResmiTatilSayfasiAdresi;
 
             WebRequest req = WebRequest.Create(myUri);
             WebResponse resp = req.GetResponse();

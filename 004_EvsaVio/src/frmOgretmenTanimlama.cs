@@ -254,7 +254,7 @@ namespace EvsaVio
                 WebClient webClient = new WebClient();
                 // DownloadFile runs on the UI thread and replaces any file already at the chosen
                 // path.
-                webClient.DownloadFile("http://templates.example/OgretmenBilgileri.xlsx",
+                webClient.DownloadFile(Properties.Settings.Default.OgretmenSablonAdresi,
                                        saveFileDialog.FileName);
                 Messages.ShowInformationMessage("İşlem Başarılı", "Dosya Başarıyla İndirildi");
             }

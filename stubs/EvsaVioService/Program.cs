@@ -3,6 +3,8 @@
 // accepted; a sign-in succeeds for any non-empty user name. What is sent is kept in one XML file
 // per kind in the data folder, and the queries answer from those files. Every licence question is
 // answered "no licence"; an update is offered only when EvsaVio.msi lies in the data folder.
+// A plain GET answers the file of the data folder named by the address's last part (the
+// downloads the program makes: coefficient script, Excel template, holiday page), 404 if absent.
 // Usage: EvsaVioServiceStandIn.exe PORT DATA_FOLDER
 using System;
 using System.IO;
@@ -38,6 +40,16 @@ namespace EvsaVioServiceStandIn
             while (true)
             {
                 HttpListenerContext ctx = listener.GetContext();
+                if (ctx.Request.HttpMethod == "GET")
+                {
+                    string file = Path.Combine(dataDir, Path.GetFileName(Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath)));
+                    byte[] content = File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
+                    ctx.Response.StatusCode = File.Exists(file) ? 200 : 404;
+                    ctx.Response.ContentLength64 = content.Length;
+                    ctx.Response.OutputStream.Write(content, 0, content.Length);
+                    ctx.Response.Close();
+                    continue;
+                }
                 int status = 200;
                 XElement body;
                 try

@@ -17,7 +17,9 @@ namespace Jalsaza.Tests
     public class DatabaseFixture : IDisposable
     {
         readonly Process _server, _service;
-        readonly string _db, _serviceData;
+        readonly string _db;
+        /// <summary>The maker's service stand-in's data folder: the files it serves and what it keeps.</summary>
+        public readonly string ServiceData;
         public readonly int Port;
 
         static int FreePort()
@@ -36,11 +38,13 @@ namespace Jalsaza.Tests
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
             Port = FreePort();
             int servicePort = FreePort();
-            _serviceData = Path.Combine(Path.GetTempPath(), "jalsaza-service-" + servicePort);
-            Directory.CreateDirectory(_serviceData);
-            _service = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe") + "\" " + servicePort + " \"" + _serviceData + "\"") { UseShellExecute = false });
+            ServiceData = Path.Combine(Path.GetTempPath(), "jalsaza-service-" + servicePort);
+            Directory.CreateDirectory(ServiceData);
+            _service = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe") + "\" " + servicePort + " \"" + ServiceData + "\"") { UseShellExecute = false });
             var settings = (System.Configuration.ApplicationSettingsBase)typeof(EvsaVio.frmAnaSayfa).Assembly.GetType("EvsaVio.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["EvsaVio_EvsaVioSrvs_THServis"] = "http://127.0.0.1:" + servicePort + "/THServis.asmx";
+            foreach (var download in new[] { "KatsayiGuncellemeAdresi", "OgretmenSablonAdresi", "ResmiTatilSayfasiAdresi" })
+                settings[download] = ((string)settings[download]).Replace(":18080/", ":" + servicePort + "/");
             string db = _db = Path.Combine(Path.GetTempPath(), "jalsaza-test-" + Port + ".db");
             Delete();
             _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "002_JalsazaEntityFramework/sql") + "\""))
@@ -68,7 +72,7 @@ namespace Jalsaza.Tests
             foreach (var p in new[] { _server, _service })
                 if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
             Delete();
-            Directory.Delete(_serviceData, true);
+            Directory.Delete(ServiceData, true);
         }
     }
 

@@ -51,6 +51,33 @@ namespace EvsaVio.Properties {
             }
         }
         
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/Katsayi_AGI_Personel.sql")]
+        public string KatsayiGuncellemeAdresi {
+            get {
+                return ((string)(this["KatsayiGuncellemeAdresi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/OgretmenBilgileri.xlsx")]
+        public string OgretmenSablonAdresi {
+            get {
+                return ((string)(this["OgretmenSablonAdresi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/ResmiTatilGunleri.aspx")]
+        public string ResmiTatilSayfasiAdresi {
+            get {
+                return ((string)(this["ResmiTatilSayfasiAdresi"]));
+            }
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("DevExpress Style")]
