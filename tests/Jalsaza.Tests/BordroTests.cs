@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using EvsaVio;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+using Xunit;
+using static Jalsaza.Tests.DialogTests;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>The payroll screen and its calculation, and the payroll list reports.</summary>
+    [Collection("Database")]
+    public class BordroTests
+    {
+        static T Ekle<T>(Func<RequestMessage, ResponseMessage> controller, T deger)
+        {
+            var rm = new RequestMessage();
+            rm.Add(deger);
+            var sonuc = controller(rm);
+            Assert.True(sonuc.OperationResult == null || sonuc.OperationResult.IsSucceeded);
+            return deger;
+        }
+
+        static void LoginAsAdmin()
+        {
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
+                Find<TextEdit>(login, "txtSifre").Text = "admin";
+                Find<SimpleButton>(login, "btnGiris").PerformClick();
+            }
+        }
+
+        /// <summary>
+        /// Coefficients as 04_data.sql has them (2026: minimum wage 33030, daily 1101, stamp duty
+        /// 0.00759, brackets 15/20/27/35/40 %), a staff type with its rates and SGK shares, and a
+        /// January definition on them.
+        /// </summary>
+        static tblPersonelBordroTanim Tanim(string tur, DateTime baslangic)
+        {
+            var katsayi = Ekle(new Katsayi().Ekle, new tblKatsayi
+            {
+                KatsayiTanimi = "Bordro Testi " + tur, KatsayiButceYili = 2026, KatsayiAsgariUcretBrutTutari = 33030m, KatsayiAsgariUcretGunlukTutari = 1101m,
+                KatsayiSakatlikIndirimi1Derece = 12000m, KatsayiSakatlikIndirimi2Derece = 6900m, KatsayiSakatlikIndirimi3Derece = 2900m, KatsayiDamgaVergisiOrani = 0.00759m,
+                KatsayiGelirVergisiDilim1Baslangic = 0m, KatsayiGelirVergisiDilim1Bitis = 190000m, KatsayiGelirVergisiDilim1Oran = 15m,
+                KatsayiGelirVergisiDilim2Baslangic = 190000m, KatsayiGelirVergisiDilim2Bitis = 400000m, KatsayiGelirVergisiDilim2Oran = 20m,
+                KatsayiGelirVergisiDilim3Baslangic = 400000m, KatsayiGelirVergisiDilim3Bitis = 1500000m, KatsayiGelirVergisiDilim3Oran = 27m,
+                KatsayiGelirVergisiDilim4Baslangic = 1500000m, KatsayiGelirVergisiDilim4Bitis = 5300000m, KatsayiGelirVergisiDilim4Oran = 35m,
+                KatsayiGelirVergisiDilim5Baslangic = 5300000m, KatsayiGelirVergisiDilim5Bitis = 99999999.99m, KatsayiGelirVergisiDilim5Oran = 40m,
+            });
+            Ekle(new PersonelKatsayi().Ekle, new tblPersonelKatsayi { KatsayiID = katsayi.KatsayiidNo, PersonelTuru = tur, GunduzSaatUcreti = 200, GeceSaatUcreti = 250, SGKGelirOrani = 15m, SGKGiderOrani1 = 21.75m, SGKGiderOrani2 = 2m });
+            return Ekle(new PersonelBordroTanim().Ekle, new tblPersonelBordroTanim
+            {
+                KatsayiID = katsayi.KatsayiidNo, Tanimi = tur + " " + baslangic.ToString("MM.yyyy"), Baslangic = baslangic, Bitis = baslangic.AddMonths(1).AddDays(-1), Yili = baslangic.Year, Ayi = "Ocak"
+            });
+        }
+
+        static tblPersonel Personel(string ad, string tur)
+        {
+            var rm = new RequestMessage();
+            var personel = new tblPersonel { Ad = ad, Soyad = "Bordro", Tur = tur, TcKimlikNo = "99" + ad.Length, Donem = General.UserInformation.Donem, Arsiv = false };
+            rm.Add(personel);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Ekle(rm);
+            return personel;
+        }
+
+        static void Devam(tblPersonel personel, DateTime tarih, int gunduz, int gece)
+        {
+            Ekle(new Devamsizlik().EkleCoklu, new List<tblDevamsizlik> { new tblDevamsizlik { DevamsizlikPersonelID = personel.ID, DevamsizlikTarih = tarih, DevamsizlikGunduz = gunduz, DevamsizlikGece = gece,
+                DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0, DevamsizlikTipi = "Ücretli" } });
+        }
+
+        static List<tblPersonelBordro> Bordrolar(tblPersonel personel)
+        {
+            return new PersonelBordro().GetirPersonelIdIle(Istek(new tblPersonelBordro { PersonelID = personel.ID })).Get<List<tblPersonelBordro>>();
+        }
+
+        static RequestMessage Istek(object deger)
+        {
+            var rm = new RequestMessage();
+            rm.Add(deger);
+            return rm;
+        }
+
+        /// <summary>Opens the screen and answers its definition picker with the given definition.</summary>
+        static frmPersonelBordro Ac(OgretmenTur tur, tblPersonelBordroTanim tanim)
+        {
+            var form = new frmPersonelBordro(tur);
+            Answer<frmPersonelBordroTanimlamalari>(() => form.Show(), picker =>
+            {
+                var view = (GridView)Find<GridControl>(picker, "gcBordroTanimlamalari").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((tblPersonelBordroTanim)view.GetRow(i)).ID == tanim.ID);
+                Find<SimpleButton>(picker, "btnSec").PerformClick();
+            });
+            return form;
+        }
+
+        [Fact]
+        public void PayrollScreenComputesSavesRefusesASecondAndDeletesTheTickedStaffsPayroll()
+        {
+            LoginAsAdmin();
+            var tanim = Tanim("Bordro Ekran Usta Öğretici", new DateTime(2026, 1, 1));
+            var personel = Personel("Ekranci", "Bordro Ekran Usta Öğretici");
+            Devam(personel, new DateTime(2026, 1, 5), 10, 4);
+            Devam(personel, new DateTime(2026, 2, 5), 6, 0);
+            using (var form = Ac(OgretmenTur.Ogretmen, tanim))
+            {
+                var gvPersonel = (GridView)Find<GridControl>(form, "gcPersonel").MainView;
+                int satir = Enumerable.Range(0, gvPersonel.RowCount).Single(i => ((Bordro)gvPersonel.GetRow(i)).Personel.ID == personel.ID);
+                Assert.Equal(10d, gvPersonel.GetRowCellValue(satir, "PersonelBordro.GunduzSaat"));
+                gvPersonel.SetRowCellValue(satir, gvPersonel.Columns.Single(c => c.FieldName == "Personel.Sec"), "1");
+                Find<SimpleButton>(form, "btnHesapla").PerformClick();
+                var gvBordro = (GridView)Find<GridControl>(form, "gcBordro").MainView;
+                var hesaplanan = ((Bordro)gvBordro.GetRow(0)).PersonelBordro;
+                Assert.Equal(3000m, hesaplanan.GelirToplami);
+
+                Find<SimpleButton>(form, "btnKaydet").PerformClick();
+                var kayitli = Bordrolar(personel).Single();
+                Assert.Equal(tanim.ID, kayitli.TanimID);
+                Assert.Equal(hesaplanan.EleGecen, kayitli.EleGecen);
+
+                string uyari = null;
+                Answer<InformationMessage>(() => Find<SimpleButton>(form, "btnHesapla").PerformClick(), m => { uyari = Find<LabelControl>(m, "lblMesaj").Text; Find<SimpleButton>(m, "sbtnTamam").PerformClick(); });
+                Assert.Contains("zaten var", uyari);
+
+                gvBordro.FocusedRowHandle = Enumerable.Range(0, gvBordro.RowCount).Single(i => ((Bordro)gvBordro.GetRow(i)).Personel.ID == personel.ID);
+                Answer<ConfirmationMessage>(() => Find<SimpleButton>(form, "btnSil").PerformClick(), m => Find<SimpleButton>(m, "sbtnEvet").PerformClick());
+                Assert.Empty(Bordrolar(personel));
+            }
+        }
+    }
+}
