@@ -262,14 +262,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmLRBordroListeRaporlari : XtraForm
-    {
-        public frmLRBordroListeRaporlari(string baslik, string raporDosyasi)
-        {
-            Text = baslik;
-        }
-    }
-
     public class frmLRGorevlendirmeBelgesi : XtraForm
     {
         public frmLRGorevlendirmeBelgesi()

@@ -136,5 +136,68 @@ namespace Jalsaza.Tests
                 Assert.Empty(Bordrolar(personel));
             }
         }
+
+        /// <summary>Saved payroll lines of two people, one with enforcement, alimony and disability.</summary>
+        [Fact]
+        public void EachPayrollListReportOfTheRibbonListsAndPrintsTheLinesWithItsDeduction()
+        {
+            LoginAsAdmin();
+            string tur = "Bordro Liste Usta Öğretici";
+            var tanim = Tanim(tur, new DateTime(2026, 1, 1));
+            var kesintili = Personel("Listeli Kesintili", tur);
+            var sade = Personel("Listeli Sade", tur);
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonelIcraKesintisi { PersonelID = kesintili.ID, DosyaNo = "2026/7", Toplam = 1000m, Kalan = 1000m, Aktif = true });
+            new PersonelIcraKesintisi().Ekle(rm);
+            kesintili.NafakaKesintisi = true;
+            kesintili.NafakaTutari = 500m;
+            kesintili.SakatlikDurumu = "1. Derece";
+            var form = new frmPersonelBordro(OgretmenTur.Ogretmen) { SelectedTanim = tanim };
+            var katsayi = form.GetKatSayiById(tanim.KatsayiID.Value);
+            foreach (var p in new[] { kesintili, sade })
+            {
+                var devam = new List<DevamsizlikEgitimKursuPartial> { new DevamsizlikEgitimKursuPartial { Devamsizlik = new tblDevamsizlik { DevamsizlikPersonelID = p.ID, DevamsizlikGunduz = 50, DevamsizlikTipi = "Ücretli" } } };
+                var icralar = form.GetPersonelIcraKesintilerByID(new List<int> { p.ID });
+                Ekle(new PersonelBordro().Ekle, form.BordroHesapla(p, devam, new List<tblAgiTanim>(), katsayi, null, null, icralar, null, null));
+            }
+
+            LoginAsAdmin();
+            frmAnaSayfa main = null;
+            Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, m => Find<SimpleButton>(m, "sbtnHayir").PerformClick());
+            try
+            {
+                foreach (var liste in new[] { new { Oge = "bbiIcraKesintisiListesi", Baslik = "İcra Kesintisi Listesi", Hepsi = false },
+                    new { Oge = "bbiDamgaVergisiListesi", Baslik = "Damga Vergisi Listesi", Hepsi = true },
+                    new { Oge = "bbiGelirVergisiListesi", Baslik = "Gelir Vergisi Listesi", Hepsi = true },
+                    new { Oge = "bbiGelirVergisiMatrahlariListesi", Baslik = "Gelir Vergisi Matrahları Listesi", Hepsi = true },
+                    new { Oge = "bbiNafakaKesintisiListesi", Baslik = "Nafaka Kesintisi Listesi", Hepsi = false },
+                    new { Oge = "bbiSakatlikIndirimiListesi", Baslik = "Sakatlık İndirimi Listesi", Hepsi = false } })
+                {
+                    var oge = (DevExpress.XtraBars.BarItem)typeof(frmAnaSayfa).GetField(liste.Oge, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
+                    Answer<frmPersonelBordroTanimlamalari>(() => oge.PerformClick(), picker =>
+                    {
+                        var view = (GridView)Find<GridControl>(picker, "gcBordroTanimlamalari").MainView;
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((tblPersonelBordroTanim)view.GetRow(i)).ID == tanim.ID);
+                        Find<SimpleButton>(picker, "btnSec").PerformClick();
+                    });
+                    var rapor = main.MdiChildren.OfType<frmLRBordroListeRaporlari>().Single();
+                    Assert.Equal(liste.Baslik, rapor.Text);
+                    var grid = (GridView)Find<GridControl>(rapor, "gcBordro").MainView;
+                    var adlar = Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "AdSoyad")).ToList();
+                    Assert.Equal(liste.Hepsi ? new object[] { "Listeli Kesintili Bordro", "Listeli Sade Bordro" } : new object[] { "Listeli Kesintili Bordro" }, adlar);
+
+                    Find<SimpleButton>(rapor, "btnYazdir").PerformClick();
+                    var onizleme = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Text == liste.Baslik && !(f is frmLRBordroListeRaporlari));
+                    var hucreler = ((System.Windows.Forms.DataGridView)onizleme.Controls[0]).Rows.Cast<System.Windows.Forms.DataGridViewRow>().SelectMany(r => r.Cells.Cast<System.Windows.Forms.DataGridViewCell>()).Select(c => c.Value as string).ToList();
+                    Assert.Contains("Listeli Kesintili Bordro", hucreler);
+                    onizleme.Close();
+                    rapor.Close();
+                }
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
     }
 }

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+
+namespace EvsaVio
+{
+    /// <summary>
+    /// The payroll list reports (icra, stamp duty, income tax, tax bases, alimony, disability,
+    /// AGİ): the picked definitions' saved payroll lines, those with the report's deduction
+    /// only, listed and printed through the .repx named by the ribbon item.
+    /// </summary>
+    public partial class frmLRBordroListeRaporlari : XtraForm
+    {
+        static readonly string[] Alanlar = { "Sira", "TcKimlikNo", "AdSoyad", "Donem", "Tur", "MedeniHali", "EsDurumu", "CocukSayisi", "SakatlikDurumu", "GelirToplami", "SGKMatrahi", "SGKGelir",
+            "SakatlikIndirimi", "GelirVergisiMatrahi", "ToplamMatrah", "GelirVergisiHesaplanan", "GelirVergisiIstisna", "GelirVergisi", "DamgarVergisiHesaplanan", "DamgaVergisiIstisna",
+            "DamgaVergisi", "YillikAsgariUcretTutari", "AsgariGecimIndirimOrani", "AsgariGecimIndirimi", "IcraKesintisiDosyaNo1", "IcraKesintisi", "NafakaKesintisi", "EleGecen" };
+
+        /// <summary>The deduction a list is about: only lines that have it are listed.</summary>
+        static readonly Dictionary<string, string> Kesintiler = new Dictionary<string, string> {
+            { "IcraKesintisiListesi.repx", "IcraKesintisi" }, { "NafakaKesintisiListesi.repx", "NafakaKesintisi" }, { "SakatlikIndirimiListesi.repx", "SakatlikIndirimi" },
+            { "AsgariGecimIndirimListesi.repx", "AsgariGecimIndirimi" }, { "AGIDetayliListesi.repx", "AsgariGecimIndirimi" } };
+
+        readonly string RaporAdi;
+        List<tblPersonelBordroTanim> SelectedTanims = new List<tblPersonelBordroTanim>();
+        DataTable dtRapor = new DataTable();
+
+        public frmLRBordroListeRaporlari(string baslik, string raporDosyasi)
+        {
+            InitializeComponent();
+            Text = baslik;
+            RaporAdi = raporDosyasi;
+            btnYazdir.Tag = btnTasarla.Tag = raporDosyasi;
+        }
+
+        private void frmLRBordroListeRaporlari_Load(object sender, EventArgs e)
+        {
+            btnBordroSec_Click(sender, e);
+        }
+
+        private void btnBordroSec_Click(object sender, EventArgs e)
+        {
+            var sec = new frmPersonelBordroTanimlamalari("Hepsi", true);
+            sec.ShowDialog();
+            if (!sec._selectedPersonelBordroTanims.Any()) return;
+            SelectedTanims = sec._selectedPersonelBordroTanims;
+            RaporDuzenle();
+        }
+
+        /// <summary>The saved lines of the picked definitions as a table of the report's fields.</summary>
+        void RaporDuzenle()
+        {
+            var rm = new RequestMessage();
+            rm.Add(SelectedTanims);
+            var response = new PersonelBordro().GetirPersonelBordroDetayTanimIdIle(rm);
+            if (response.OperationResult != null && !response.OperationResult.IsSucceeded)
+            {
+                Messages.ShowExceptionMessage("Hata", "Personel Bordrosu getirilirken hata oluştu.");
+                return;
+            }
+            string kesinti;
+            Kesintiler.TryGetValue(RaporAdi, out kesinti);
+            dtRapor = new DataTable();
+            foreach (var alan in Alanlar)
+                dtRapor.Columns.Add(alan, typeof(object));
+            int sira = 1;
+            foreach (var b in response.Get<List<Bordro>>().OrderBy(b => b.AdSoyad))
+            {
+                if (kesinti != null && !(Convert.ToDecimal(Deger(b, kesinti) ?? 0m) > 0)) continue;
+                b.Sira = sira++;
+                dtRapor.Rows.Add(Alanlar.Select(a => Deger(b, a) ?? DBNull.Value).ToArray());
+            }
+            gcBordro.DataSource = null;
+            gvBordro.Columns.Clear();
+            gcBordro.DataSource = dtRapor;
+        }
+
+        static object Deger(Bordro b, string alan)
+        {
+            if (alan == "Donem") return b.PersonelBordroTanim.Ayi + " " + b.PersonelBordroTanim.Yili;
+            return new object[] { b, b.PersonelBordro, b.Personel }.Select(o => o.GetType().GetProperty(alan)?.GetValue(o)).FirstOrDefault(v => v != null);
+        }
+
+        private void btnYazdir_Click(object sender, EventArgs e)
+        {
+            string rapor = ((SimpleButton)sender).Tag.ToString();
+            if (!File.Exists(rapor)) return;
+            XtraReport xt = XtraReport.FromFile(rapor, true);
+            xt.DataSource = dtRapor;
+            xt.ShowPreview();
+        }
+
+        private void btnTasarla_Click(object sender, EventArgs e)
+        {
+            string rapor = ((SimpleButton)sender).Tag.ToString();
+            if (!File.Exists(rapor)) return;
+            XtraReport xt = XtraReport.FromFile(rapor, true);
+            xt.DataSource = dtRapor;
+            new ReportDesignTool(xt).ShowDesigner();
+        }
+
+        private void btnKapat_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
