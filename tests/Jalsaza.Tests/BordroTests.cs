@@ -199,5 +199,121 @@ namespace Jalsaza.Tests
                 main.Dispose();
             }
         }
+
+        /// <summary>A March definition and a calculation over in-memory staff and attendance.</summary>
+        class Hesap
+        {
+            public readonly frmPersonelBordro Form;
+            public readonly tblKatsayi Katsayi;
+            public readonly string Tur;
+            int id = 990000;
+
+            public Hesap(string tur)
+            {
+                Tur = tur;
+                Form = new frmPersonelBordro(OgretmenTur.Ogretmen) { SelectedTanim = Tanim(tur, new DateTime(2026, 3, 1)) };
+                Katsayi = Form.GetKatSayiById(Form.SelectedTanim.KatsayiID.Value);
+            }
+
+            public tblPersonel Personel() { return new tblPersonel { ID = ++id, Tur = Tur }; }
+
+            /// <summary>The line of a person with the given day hours (200 an hour).</summary>
+            public tblPersonelBordro Bordro(tblPersonel p, int gunduzSaat, List<tblGecmisTahakkuk> tahakkuk = null, List<viewPersonelBordro> onceki = null,
+                List<tblPersonelIcraKesintisi> icra = null, tblHatirlatma cikis = null, tblSGKGiri giris = null)
+            {
+                var devam = new List<DevamsizlikEgitimKursuPartial> { new DevamsizlikEgitimKursuPartial { Devamsizlik = new tblDevamsizlik { DevamsizlikPersonelID = p.ID, DevamsizlikGunduz = gunduzSaat, DevamsizlikTipi = "Ücretli" } } };
+                return Form.BordroHesapla(p, devam, new List<tblAgiTanim>(), Katsayi, tahakkuk, onceki, icra, cikis, giris);
+            }
+        }
+
+        [Fact]
+        public void IncomeTaxRunsThroughTheBracketsOnTheYearsRunningBase()
+        {
+            var h = new Hesap("Bordro Dilim Usta Öğretici");
+            var p = h.Personel();
+            // 10000 gross, 1500 employee SGK: a base of 8500.
+            var ilk = h.Bordro(p, 50);
+            Assert.Equal(8500m, ilk.GelirVergisiMatrahi);
+            Assert.Equal(1275m, ilk.GelirVergisiHesaplanan);
+            // Past accruals of the year bring the base to 185000: 5000 at 15 %, 3500 at 20 %.
+            var tahakkuk = new List<tblGecmisTahakkuk> { new tblGecmisTahakkuk { PersonelId = p.ID, Yil = 2026, Ay = 1, Tahakkuk = 100000m }, new tblGecmisTahakkuk { PersonelId = p.ID, Yil = 2026, Ay = 3, Tahakkuk = 85000m, IlgiliAyBordrodaKullan = true },
+                new tblGecmisTahakkuk { PersonelId = p.ID, Yil = 2026, Ay = 3, Tahakkuk = 50000m }, new tblGecmisTahakkuk { PersonelId = p.ID, Yil = 2025, Ay = 1, Tahakkuk = 50000m } };
+            Assert.Equal(1450m, h.Bordro(p, 50, tahakkuk).GelirVergisiHesaplanan);
+            // An earlier payroll of the year already past 190000: all at 20 %.
+            var onceki = new List<viewPersonelBordro> { new viewPersonelBordro { PersonelID = p.ID, Yili = 2026, Bitis = new DateTime(2026, 2, 28), GelirVergisiMatrahi = 195000m } };
+            Assert.Equal(1700m, h.Bordro(p, 50, null, onceki).GelirVergisiHesaplanan);
+        }
+
+        [Fact]
+        public void MinimumWageExemptsIncomeTaxAndStampDutyForTheDaysWorkedButNeverBeyondWhatIsDue()
+        {
+            var h = new Hesap("Bordro İstisna Usta Öğretici");
+            // 3000 gross over a daily minimum wage of 1101: 2 days.
+            var b = h.Bordro(h.Personel(), 15);
+            Assert.Equal(2m, b.CalistigiGun);
+            Assert.Equal(382.50m, b.GelirVergisiHesaplanan);
+            decimal asgariMatrah = 33030m - 4954.50m;
+            Assert.Equal(Math.Round(asgariMatrah * 2 / 30 * 0.15m, 2), b.GelirVergisiIstisna);
+            Assert.Equal(b.GelirVergisiHesaplanan - b.GelirVergisiIstisna, b.GelirVergisi);
+            Assert.Equal(22.77m, b.DamgarVergisiHesaplanan);
+            Assert.Equal(Math.Round(33030m * 2 / 30 * 0.00759m, 2), b.DamgaVergisiIstisna);
+            Assert.Equal(b.DamgarVergisiHesaplanan - b.DamgaVergisiIstisna, b.DamgaVergisi);
+
+            // A first-degree disability takes 12000 off the base; what is left is under the exemption.
+            var engelli = h.Personel();
+            engelli.SakatlikDurumu = "1. Derece";
+            var e = h.Bordro(engelli, 75);
+            Assert.Equal(12000m, e.SakatlikIndirimi);
+            Assert.Equal(15000m * 0.85m - 12000m, e.GelirVergisiMatrahi);
+            Assert.Equal(e.GelirVergisiHesaplanan, e.GelirVergisiIstisna);
+            Assert.Equal(0m, e.GelirVergisi);
+        }
+
+        [Fact]
+        public void SgkSharesAndDaysAreBoundedByTheEntryAndTheExit()
+        {
+            var h = new Hesap("Bordro SGK Usta Öğretici");
+            var p = h.Personel();
+            var b = h.Bordro(p, 50);
+            Assert.Equal(10000m, b.SGKMatrahi);
+            Assert.Equal(1500m, b.SGKGelir);
+            Assert.Equal(2175m, b.SGKGider1);
+            Assert.Equal(200m, b.SGKGider2);
+            Assert.Equal(2375m, b.SGKGider);
+            Assert.Equal(9m, b.CalistigiGun);
+
+            // 30000 is 27 days of minimum wage; an entry on the 10th leaves 22 days of March, an
+            // exit on the 20th 11.
+            Assert.Equal(27m, h.Bordro(p, 150).CalistigiGun);
+            var giris = new tblSGKGiri { PersonelID = p.ID, GirisTarihi = new DateTime(2026, 3, 10) };
+            Assert.Equal(22m, h.Bordro(p, 150, giris: giris).CalistigiGun);
+            Assert.Equal(11m, h.Bordro(p, 150, giris: giris, cikis: new tblHatirlatma { CikisTarihi = new DateTime(2026, 3, 20), HatirlatmaKullaniciID = p.ID }).CalistigiGun);
+        }
+
+        [Fact]
+        public void EnforcementTakesTheActiveFilesRestUpToAQuarterOfTheNetAndNoHoursGiveAnEmptyLine()
+        {
+            var h = new Hesap("Bordro İcra Usta Öğretici");
+            var p = h.Personel();
+            var icra = new List<tblPersonelIcraKesintisi> { new tblPersonelIcraKesintisi { ID = 1, PersonelID = p.ID, DosyaNo = "2026/1", Kalan = 1000m, Aktif = true } };
+            var b = h.Bordro(p, 50, icra: icra);
+            Assert.Equal(1000m, b.IcraKesintisi);
+            Assert.Equal("2026/1", b.IcraKesintisiDosyaNo1);
+            Assert.Equal(b.GelirToplami - b.KesintiToplami, b.EleGecen);
+            Assert.Equal(b.SGKGelir + b.GelirVergisi + b.DamgaVergisi + 1000m, b.KesintiToplami);
+
+            icra[0].Kalan = 50000m;
+            b = h.Bordro(p, 50, icra: icra);
+            Assert.Equal(Math.Round((b.GelirToplami.Value - b.SGKGelir.Value - b.GelirVergisi.Value - b.DamgaVergisi.Value) / 4, 2), b.IcraKesintisi);
+            icra[0].Aktif = false;
+            Assert.Equal(0m, h.Bordro(p, 50, icra: icra).IcraKesintisi);
+
+            // No hours: nothing earned, no days, no tax, and nothing to deduct alimony or icra from.
+            p.NafakaKesintisi = true;
+            p.NafakaTutari = 500m;
+            icra[0].Aktif = true;
+            var bos = h.Bordro(p, 0, icra: icra);
+            Assert.Equal(new decimal?[] { 0, 0, 0, 0, 0, 0, 0, 0 }, new[] { bos.GelirToplami, bos.CalistigiGun, bos.SGKGelir, bos.GelirVergisi, bos.DamgaVergisi, bos.NafakaKesintisi, bos.IcraKesintisi, bos.EleGecen });
+        }
     }
 }
