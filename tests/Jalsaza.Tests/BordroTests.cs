@@ -315,5 +315,36 @@ namespace Jalsaza.Tests
             var bos = h.Bordro(p, 0, icra: icra);
             Assert.Equal(new decimal?[] { 0, 0, 0, 0, 0, 0, 0, 0 }, new[] { bos.GelirToplami, bos.CalistigiGun, bos.SGKGelir, bos.GelirVergisi, bos.DamgaVergisi, bos.NafakaKesintisi, bos.IcraKesintisi, bos.EleGecen });
         }
+
+        [Fact]
+        public void SgkExitOfTheTeacherCardComputesTheLastPayrollThroughTheSameCalculation()
+        {
+            LoginAsAdmin();
+            string tur = "Bordro Çıkış Usta Öğretici";
+            Tanim(tur, new DateTime(2026, 3, 1));
+            var personel = Personel("Cikisci", tur);
+            personel.MeslekKodu = "2320.01";
+            Devam(personel, new DateTime(2026, 3, 2), 100, 0);
+            var hatirlatma = new tblHatirlatma { CikisTarihi = new DateTime(2026, 3, 20), BordroBaslangicTarihi = new DateTime(2026, 3, 1), BordroBitisTarihi = new DateTime(2026, 3, 31), BordroYili = 2026 };
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // The screen writes and reads its dates as dd.MM.yyyy, the Turkish form.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                using (var form = new EvsaVio.Forms.frmSGKCikis(personel, hatirlatma))
+                {
+                    form.Show();
+                    Find<SimpleButton>(form, "btnBordroHesapla").PerformClick();
+                    // 20000 gross is 18 days of minimum wage, two short of an exit on the 20th.
+                    Assert.Equal("20000", Find<TextEdit>(form, "txtBordroUcreti").Text);
+                    Assert.Equal("18", Find<TextEdit>(form, "txtGunSayisi").Text);
+                    Assert.Equal("2", Find<TextEdit>(form, "txtEksikGun").Text);
+                    }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            }
+        }
     }
 }
