@@ -339,7 +339,7 @@ namespace Jalsaza.Tests
                     Assert.Equal("20000", Find<TextEdit>(form, "txtBordroUcreti").Text);
                     Assert.Equal("18", Find<TextEdit>(form, "txtGunSayisi").Text);
                     Assert.Equal("2", Find<TextEdit>(form, "txtEksikGun").Text);
-                    }
+                }
             }
             finally
             {
