@@ -166,12 +166,12 @@ namespace EvsaVio
             // 
             // gcPersonel
             // 
-            this.gcPersonel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gcPersonel.Dock = System.Windows.Forms.DockStyle.Left;
             this.gcPersonel.Location = new System.Drawing.Point(0, 40);
             this.gcPersonel.MainView = this.gvPersonel;
             this.gcPersonel.Name = "gcPersonel";
             this.gcPersonel.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemCheckEdit1 });
-            this.gcPersonel.Size = new System.Drawing.Size(1000, 250);
+            this.gcPersonel.Size = new System.Drawing.Size(420, 610);
             this.gcPersonel.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvPersonel });
             // 
             // gvPersonel
@@ -253,10 +253,10 @@ namespace EvsaVio
             // gcBordro
             // 
             this.gcBordro.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcBordro.Location = new System.Drawing.Point(0, 40);
+            this.gcBordro.Location = new System.Drawing.Point(420, 40);
             this.gcBordro.MainView = this.gvBordro;
             this.gcBordro.Name = "gcBordro";
-            this.gcBordro.Size = new System.Drawing.Size(1000, 360);
+            this.gcBordro.Size = new System.Drawing.Size(580, 610);
             this.gcBordro.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvBordro });
             // 
             // gvBordro

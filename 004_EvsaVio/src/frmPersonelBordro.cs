@@ -192,12 +192,13 @@ namespace EvsaVio
             return pb;
         }
 
-        /// <summary>Whether a staff type belongs to this screen, as PersonelBordroTanim.GetirByDonem splits them.</summary>
+        /// <summary>Whether a staff type belongs to this screen: the named kinds by name, the teachers' screen takes the rest.</summary>
         bool TurUyar(string tur)
         {
-            string t = (tur ?? "").ToLower(), aranan = Enums.GetEnumDescription(ogretmenTur).ToLower();
-            if (ogretmenTur == OgretmenTur.Normal) return !t.Contains("sözleşmeli") && !t.Contains("ücretli") && !t.Contains("stajyer");
-            return t.Contains(aranan);
+            var turkce = new System.Globalization.CultureInfo("tr-TR");
+            string t = (tur ?? "").ToLower(turkce);
+            if (ogretmenTur == OgretmenTur.Normal) return new[] { "sözleşmeli", "ücretli", "stajyer", "typ", "iup" }.All(n => !t.Contains(n));
+            return t.Contains(Enums.GetEnumDescription(ogretmenTur).ToLower(turkce));
         }
 
         private void frmPersonelBordro_Load(object sender, EventArgs e)

@@ -333,7 +333,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ApplyOptions(grid);
             if (grid.Columns.Count > 0)
                 for (int i = 0; i < rows.Count; i++)
-                    grid.Rows.Add(shownColumns.Select(c => GetRowCellValue(i, c)).ToArray());
+                    grid.Rows.Add(shownColumns.Select((c, k) => Shown(grid, k, GetRowCellValue(i, c))).ToArray());
             updating = false;
             (this as GridView)?.CalcRowHeights();
 
@@ -346,7 +346,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid == null || rowHandle < 0 || rowHandle >= grid.Rows.Count) return;
             updating = true;
             for (int i = 0; i < shownColumns.Count; i++)
-                grid[i, rowHandle].Value = GetRowCellValue(rowHandle, shownColumns[i]);
+                grid[i, rowHandle].Value = Shown(grid, i, GetRowCellValue(rowHandle, shownColumns[i]));
             updating = false;
         }
 
@@ -369,7 +369,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void GridCellEdited(int rowIndex, int columnIndex)
         {
-            if (!updating) SetRowCellValue(rowIndex, shownColumns[columnIndex], GridControl.Grid[columnIndex, rowIndex].Value);
+            if (updating) return;
+            object value = GridControl.Grid[columnIndex, rowIndex].Value;
+            var check = GridControl.Grid.Columns[columnIndex] as DataGridViewCheckBoxColumn;
+            if (check != null) value = (value is bool ? (bool)value : value is CheckState ? (CheckState)value == CheckState.Checked : Equals(value, check.TrueValue)) ? check.TrueValue : check.FalseValue;
+            SetRowCellValue(rowIndex, shownColumns[columnIndex], value);
+        }
+
+        /// <summary>Mono draws a check box from a bool only: a check editor's checked value (such as "1") is shown as true.</summary>
+        static object Shown(DataGridView grid, int columnIndex, object value)
+        {
+            var check = grid.Columns[columnIndex] as DataGridViewCheckBoxColumn;
+            return check == null || value is bool ? value : Equals(value, check.TrueValue);
         }
 
         public void ExportToXls(string filePath) { PlainExport.WriteXls(filePath, ExportTitle, ExportHeaders(), ExportRows()); }
