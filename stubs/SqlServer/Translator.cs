@@ -390,7 +390,9 @@ namespace SqlServerStandIn
                 case "LEFT": return new Tx("SUBSTR(" + A(0) + ", 1, " + A(1) + ")", T(0).IsString ? T(0) : SqlType.NVarChar);
                 case "RIGHT": return new Tx("tsql_right(" + A(0) + ", " + A(1) + ")", T(0).IsString ? T(0) : SqlType.NVarChar);
                 case "CHARINDEX": return new Tx("tsql_charindex(" + A(0) + ", " + A(1) + ", " + (a.Count > 2 ? A(2) : "1") + ")", SqlType.Int);
-                case "UPPER": case "LOWER": case "LTRIM": case "RTRIM": case "REPLACE":
+                case "UPPER": case "LOWER": // SQLite's own change only ASCII letters; SQL Server's change every letter (Ü, Ö, Ç...).
+                    return new Tx("tsql_" + f.Name.ToLowerInvariant() + "(" + A(0) + ")", T(0).IsString ? T(0) : SqlType.NVarChar);
+                case "LTRIM": case "RTRIM": case "REPLACE":
                     return new Tx(f.Name + "(" + string.Join(", ", a.Select(x => x.Sql)) + ")", T(0).IsString ? T(0) : SqlType.NVarChar);
                 case "TRIM": return new Tx("TRIM(" + A(0) + ")", T(0));
                 case "REVERSE": case "SPACE": case "REPLICATE":

@@ -283,6 +283,12 @@ namespace SqlServerStandIn
             }
         }
 
+        [SqliteFunction(Name = "tsql_lower", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Lower : SqliteFunction { public override object Invoke(object[] a) { return Null(a) ? null : Convert.ToString(a[0], Inv).ToLowerInvariant(); } }
+
+        [SqliteFunction(Name = "tsql_upper", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class Upper : SqliteFunction { public override object Invoke(object[] a) { return Null(a) ? null : Convert.ToString(a[0], Inv).ToUpperInvariant(); } }
+
         [SqliteFunction(Name = "tsql_reverse", Arguments = 1, FuncType = FunctionType.Scalar)]
         public class Reverse : SqliteFunction
         {
