@@ -41,7 +41,7 @@ namespace Jalsaza.Controller
         /// 18 to 24 a course record. Any other value, a missing id, or any exception gives an empty
         /// string.
         /// </summary>
-        private string AciklamaGetir(int? KayitID, int? YetkiID)
+        public string AciklamaGetir(int? KayitID, int? YetkiID)
         {
             try
             {

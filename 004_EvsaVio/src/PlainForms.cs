@@ -68,14 +68,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmDonemTanimlama : XtraForm
-    {
-        public frmDonemTanimlama(bool secim)
-        {
-            Text = "Dönem";
-        }
-    }
-
     public class frmEGSBordroTanimBilgileri : XtraForm
     {
         public frmEGSBordroTanimBilgileri(tblPersonelBordroTanim tanim, int islem)
@@ -198,30 +190,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmImzaYetkilileri : XtraForm
-    {
-        public frmImzaYetkilileri()
-        {
-            Text = "İmza Yetkilileri";
-        }
-    }
-
-    public class frmKullaniciIslemleri : XtraForm
-    {
-        public frmKullaniciIslemleri()
-        {
-            Text = "Kullanıcı Tanımlama";
-        }
-    }
-
-    public class frmKullaniciYetki : XtraForm
-    {
-        public frmKullaniciYetki()
-        {
-            Text = "Kullanıcı Yetkilendirme";
-        }
-    }
-
     public class frmKursMerkeziTanimlama : XtraForm
     {
         public frmKursMerkeziTanimlama(int islem)
@@ -235,22 +203,6 @@ namespace EvsaVio
         public frmKursTanimlama()
         {
             Text = "Kurs Tanımlama";
-        }
-    }
-
-    public class frmKurumBilgileri : XtraForm
-    {
-        public frmKurumBilgileri()
-        {
-            Text = "Kurum Bilgileri";
-        }
-    }
-
-    public class frmKurumParametreleri : XtraForm
-    {
-        public frmKurumParametreleri()
-        {
-            Text = "Kurum Parametreleri";
         }
     }
 
@@ -291,14 +243,6 @@ namespace EvsaVio
         public frmLRKBSVeriAktarim()
         {
             Text = "KBS Veri Aktarım";
-        }
-    }
-
-    public class frmLRKullaniciLog : XtraForm
-    {
-        public frmLRKullaniciLog()
-        {
-            Text = "Kullanıcı Logları";
         }
     }
 

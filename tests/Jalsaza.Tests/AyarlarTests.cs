@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using EvsaVio;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+using Xunit;
+using static Jalsaza.Tests.DialogTests;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>Settings screens: institution, signers, parameters, terms, calendar, users, rights, logs, backups.</summary>
+    [Collection("Database")]
+    public class AyarlarTests
+    {
+        readonly DatabaseFixture _fixture;
+
+        public AyarlarTests(DatabaseFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        /// <summary>Presses the button and closes the information message it shows; returns its text.</summary>
+        static string Tamam(Form form, string button)
+        {
+            string text = null;
+            Answer<InformationMessage>(() => Find<SimpleButton>(form, button).PerformClick(), m =>
+            {
+                text = Find<LabelControl>(m, "lblMesaj").Text;
+                Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+            });
+            return text;
+        }
+
+        static void Evet(Form form, string button)
+        {
+            Answer<ConfirmationMessage>(() => Find<SimpleButton>(form, button).PerformClick(), m => Find<SimpleButton>(m, "sbtnEvet").PerformClick());
+        }
+
+        static GridView View(Form form, string grid)
+        {
+            return (GridView)Find<GridControl>(form, grid).MainView;
+        }
+
+        static void Odakla<T>(GridView view, Func<T, bool> which)
+        {
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => which((T)view.GetRow(i)));
+        }
+
+        static T Aktif<T>(ResponseMessage response) { return response.Get<T>(); }
+
+        [Fact]
+        public void InstitutionSignersAndParametersAreSavedAndReadBack()
+        {
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            var imza = new ImzaYetkilileri().GetirAktif(new RequestMessage()).Get<tblImzaYetkilileri>();
+            var parametre = new KurumParametreleri().GetirAktif(new RequestMessage()).Get<tblKurumParametreleri>();
+            try
+            {
+                using (var form = new frmKurumBilgileri())
+                {
+                    form.Show();
+                    Find<TextEdit>(form, "txtVergiNo").Text = "1234567890";
+                    Find<TextEdit>(form, "txtWeb").Text = "hem.example";
+                    Find<TextEdit>(form, "txtSmsSifre").Text = "gizli";
+                    Find<CheckEdit>(form, "ckMailGonder").Checked = true;
+                    Assert.Equal("Kurum bilgileri başarıyla kaydedildi.", Tamam(form, "btnKaydet"));
+                }
+                var kayitli = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+                Assert.Equal("1234567890", kayitli.VergiNo);
+                Assert.True(kayitli.MailGonder);
+                Assert.Equal("gizli", General.Decrypt(kayitli.SmsSifre, "ENCRYPTION_KEY_PLACEHOLDER"));
+                Assert.Equal(kurum.Adi, kayitli.Adi);
+                using (var form = new frmKurumBilgileri())
+                {
+                    Assert.Equal("hem.example", Find<TextEdit>(form, "txtWeb").Text);
+                    Assert.True(Find<CheckEdit>(form, "ckMailGonder").Checked);
+                }
+
+                using (var form = new frmImzaYetkilileri())
+                {
+                    form.Show();
+                    Find<TextEdit>(form, "txtMudur").Text = "AYŞE AYARLAR";
+                    Find<TextEdit>(form, "txtHarcamaYetkilisiUnvan").Text = "Müdür";
+                    Assert.Equal("İmza yetkilileri başarıyla kaydedildi.", Tamam(form, "btnKaydet"));
+                }
+                Assert.Equal("AYŞE AYARLAR", new ImzaYetkilileri().GetirAktif(new RequestMessage()).Get<tblImzaYetkilileri>().Mudur);
+                using (var form = new frmImzaYetkilileri())
+                    Assert.Equal("Müdür", Find<TextEdit>(form, "txtHarcamaYetkilisiUnvan").Text);
+
+                using (var form = new frmKurumParametreleri())
+                {
+                    form.Show();
+                    Assert.Equal(parametre.KurumUnvan, Find<TextEdit>(form, "txtKurumUnvan").Text);
+                    Find<TextEdit>(form, "txtOnaylardaGorunecekIlce").Text = "AYARLAR";
+                    Find<TimeEdit>(form, "timYarimGunTatilBaslangic").Time = DateTime.Today.AddHours(12).AddMinutes(30);
+                    Find<SpinEdit>(form, "spnOgleArasi").Value = 45;
+                    Assert.Equal("Kurum parametreleri başarıyla kaydedildi.", Tamam(form, "btnKaydet"));
+                }
+                var okunan = new KurumParametreleri().GetirAktif(new RequestMessage()).Get<tblKurumParametreleri>();
+                Assert.Equal("AYARLAR", okunan.OnaylardaGorunecekIlce);
+                Assert.Equal(new TimeSpan(12, 30, 0), okunan.YarimGunTatilBaslangic);
+                Assert.Equal(45, okunan.OgleArasi);
+                Assert.Equal(parametre.GunduzBaslangic, okunan.GunduzBaslangic);
+                using (var form = new frmKurumParametreleri())
+                    Assert.Equal(45m, Find<SpinEdit>(form, "spnOgleArasi").Value);
+            }
+            finally
+            {
+                foreach (object eski in new object[] { kurum, imza, parametre })
+                {
+                    var rm = new RequestMessage();
+                    rm.Add(eski);
+                    if (eski is tblKurumBilgileri) new KurumBilgileri().Guncelle(rm);
+                    else if (eski is tblImzaYetkilileri) new ImzaYetkilileri().Guncelle(rm);
+                    else new KurumParametreleri().Guncelle(rm);
+                }
+            }
+        }
+
+        [Fact]
+        public void ATermIsAddedMadeTheOnlyActiveOneAndDeleted()
+        {
+            var onceki = new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>();
+            string oncekiAdi = General.UserInformation.Donem;
+            using (var form = new frmDonemTanimlama(false))
+            {
+                form.Show();
+                Find<TextEdit>(form, "txtDonemAdi").Text = "2031-2032 AYARLAR DÖNEMİ";
+                Find<SimpleButton>(form, "btnEkle").PerformClick();
+                var view = View(form, "gcDonem");
+                Odakla<tblDonem>(view, d => d.Adi == "2031-2032 AYARLAR DÖNEMİ");
+                Find<SimpleButton>(form, "btnAktifYap").PerformClick();
+
+                var donemler = new Donem().GetirTblDonem(new RequestMessage()).Get<List<tblDonem>>();
+                Assert.Equal("2031-2032 AYARLAR DÖNEMİ", donemler.Single(d => d.Aktif).Adi);
+                Assert.Equal("2031-2032 AYARLAR DÖNEMİ", General.UserInformation.Donem);
+
+                // The earlier term made active again; the test term deleted.
+                Odakla<tblDonem>(view, d => d.DonemIdNo == onceki.DonemIdNo);
+                Find<SimpleButton>(form, "btnAktifYap").PerformClick();
+                Odakla<tblDonem>(view, d => d.Adi == "2031-2032 AYARLAR DÖNEMİ");
+                Evet(form, "btnSil");
+                Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), i => ((tblDonem)view.GetRow(i)).Adi == "2031-2032 AYARLAR DÖNEMİ");
+            }
+            var sonra = new Donem().GetirTblDonem(new RequestMessage()).Get<List<tblDonem>>();
+            Assert.Equal(onceki.DonemIdNo, sonra.Single(d => d.Aktif).DonemIdNo);
+            General.UserInformation.Donem = oncekiAdi;
+        }
+
+        static BarItemVisibility Gorunum(frmAnaSayfa main, string item)
+        {
+            return ((BarItem)typeof(frmAnaSayfa).GetField(item, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main)).Visibility;
+        }
+
+        static frmAnaSayfa AnaSayfa()
+        {
+            frmAnaSayfa main = null;
+            // A first start asks whether to update the coefficients: answered Hayır.
+            Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, form => Find<SimpleButton>(form, "sbtnHayir").PerformClick());
+            return main;
+        }
+
+        static void GirisYap(string kullaniciAdi, string sifre)
+        {
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = kullaniciAdi;
+                Find<TextEdit>(login, "txtSifre").Text = sifre;
+                Find<SimpleButton>(login, "btnGiris").PerformClick();
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+        }
+
+        static void Yetkilendir(string kullaniciAdi, params string[] yetkiler)
+        {
+            using (var form = new frmKullaniciYetki())
+            {
+                form.Show();
+                var cmb = Find<LookUpEdit>(form, "cmbKullanici");
+                cmb.EditValue = new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>().Single(k => k.KullaniciAdi == kullaniciAdi).ID;
+                var view = View(form, "gcYetkiler");
+                foreach (KulYetki yetki in (List<KulYetki>)Find<GridControl>(form, "gcYetkiler").DataSource)
+                    yetki.YetkiIzni = yetkiler.Contains(yetki.ModulAdi) ? "1" : "0";
+                Tamam(form, "btnKaydet");
+            }
+        }
+
+        [Fact]
+        public void AUserIsAddedAndLogsInWithTheRightsGivenAndARightTakenAwayHidesItsItem()
+        {
+            using (var form = new frmKullaniciIslemleri())
+            {
+                form.Show();
+                Find<TextEdit>(form, "txtAd").Text = "Ayla";
+                Find<TextEdit>(form, "txtSoyad").Text = "Ayarlar";
+                Find<TextEdit>(form, "txtKullaniciAdi").Text = "ayla.ayarlar";
+                Find<TextEdit>(form, "txtSifre").Text = "s1fre";
+                Find<SimpleButton>(form, "btnEkle").PerformClick();
+                var view = View(form, "gcKullanici");
+                Assert.Contains(Enumerable.Range(0, view.RowCount), i => ((tblKullanici)view.GetRow(i)).KullaniciAdi == "ayla.ayarlar");
+            }
+            var kullanici = new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>().Single(k => k.KullaniciAdi == "ayla.ayarlar");
+            Assert.Equal("s1fre".MD5Sifrele(), kullanici.KullaniciSifresi);
+
+            Yetkilendir("ayla.ayarlar", "Takvim", "Dönem");
+            GirisYap("ayla.ayarlar", "s1fre");
+            Assert.Equal(kullanici.ID, General.UserInformation.Id);
+            var main = AnaSayfa();
+            try
+            {
+                Assert.Equal(BarItemVisibility.Always, Gorunum(main, "bbATakvim"));
+                Assert.Equal(BarItemVisibility.Always, Gorunum(main, "bbADonem"));
+                Assert.Equal(BarItemVisibility.Never, Gorunum(main, "bbAKurumBilgileri"));
+            }
+            finally { main.Dispose(); }
+
+            Yetkilendir("ayla.ayarlar", "Dönem");
+            GirisYap("ayla.ayarlar", "s1fre");
+            main = AnaSayfa();
+            try
+            {
+                Assert.Equal(BarItemVisibility.Never, Gorunum(main, "bbATakvim"));
+                Assert.Equal(BarItemVisibility.Always, Gorunum(main, "bbADonem"));
+            }
+            finally { main.Dispose(); }
+
+            // A log row written as this user is listed for them.
+            Log.LogEkle(3, 0);
+            using (var form = new frmLRKullaniciLog())
+            {
+                form.Show();
+                Assert.Equal(kullanici.ID, Find<LookUpEdit>(form, "cmbKullanici").EditValue);
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                var rows = (List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource;
+                var row = Assert.Single(rows);
+                Assert.Equal("ayla.ayarlar", row.KullaniciAdi);
+                Assert.Equal(new Modul().Getir(new RequestMessage()).Get<List<tblYetki>>().Single(y => y.ID == 3).YetkiAdi, row.YetkiAdi);
+                Find<DateEdit>(form, "dteBitis").DateTime = DateTime.Today.AddDays(-2);
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                Assert.Empty((List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource);
+            }
+
+            using (var form = new frmKullaniciIslemleri())
+            {
+                form.Show();
+                var view = View(form, "gcKullanici");
+                Odakla<tblKullanici>(view, k => k.KullaniciAdi == "ayla.ayarlar");
+                Find<TextEdit>(form, "txtSoyad").Text = "Ayarlarcı";
+                Find<SimpleButton>(form, "btnDuzenle").PerformClick();
+                Assert.Equal("Ayarlarcı", new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>().Single(k => k.KullaniciAdi == "ayla.ayarlar").Soyad);
+                Odakla<tblKullanici>(view, k => k.KullaniciAdi == "ayla.ayarlar");
+                Evet(form, "btnSil");
+            }
+            Assert.DoesNotContain(new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>(), k => k.KullaniciAdi == "ayla.ayarlar");
+            GirisYap("admin", "admin");
+        }
+    }
+}
