@@ -166,14 +166,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmGeriYukle : XtraForm
-    {
-        public frmGeriYukle()
-        {
-            Text = "Bilgileri Geri Yükle";
-        }
-    }
-
     public class frmHakkimizda : XtraForm
     {
         public frmHakkimizda()
@@ -325,22 +317,6 @@ namespace EvsaVio
         public frmLRTopluOnayCizelgesi()
         {
             Text = "Toplu Onay Çizelgesi";
-        }
-    }
-
-    public class frmManuelYedekleme : XtraForm
-    {
-        public frmManuelYedekleme()
-        {
-            Text = "Manuel Yedekleme";
-        }
-    }
-
-    public class frmOtomatikYedekleme : XtraForm
-    {
-        public frmOtomatikYedekleme()
-        {
-            Text = "Otomatik Yedekleme";
         }
     }
 

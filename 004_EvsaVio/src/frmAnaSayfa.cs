@@ -438,6 +438,8 @@ namespace EvsaVio
                         File.Delete("DATA\\Notification_01.01.2026.conf");
                 }
 
+                frmOtomatikYedekleme.ZamaniGeldiyseYedekle();
+
                 notifyEvsavio.BalloonTipTitle = "TürkHem";
                 notifyEvsavio.BalloonTipText = "Değişiklikler Başarıyla Yüklendi.";
                 notifyEvsavio.ShowBalloonTip(3000);

@@ -216,8 +216,53 @@ namespace SqlServerStandIn
                     yield return new StmtResult();
                     yield break;
                 case NoOpStmt _: yield return new StmtResult(); yield break;
+                case BackupStmt b:
+                    {
+                        string path = Convert.ToString(Evaluate(tr.Expr(b.Disk, new Scope(null)).Sql, ps));
+                        if (b.Restore) Restore(path);
+                        else
+                        {
+                            // The backup is a copy of the SQLite file, written whole (as WITH INIT would).
+                            File.Delete(path);
+                            using (var cmd = new SqliteCommand("VACUUM INTO @path", Conn)) { cmd.Parameters.AddWithValue("@path", path); cmd.ExecuteNonQuery(); }
+                        }
+                        yield return new StmtResult();
+                        yield break;
+                    }
             }
             throw new SqlError("Unsupported statement.", 102);
+        }
+
+        /// <summary>
+        /// Puts every table's rows back from a backup file, in one transaction, so that the other
+        /// sessions on the database read the restored rows.
+        /// </summary>
+        void Restore(string path)
+        {
+            if (!File.Exists(path)) throw new SqlError("Cannot open backup device '" + path + "'. Operating system error 2(The system cannot find the file specified.).", 3201);
+            using (var cmd = new SqliteCommand("ATTACH DATABASE @path AS yedek", Conn)) { cmd.Parameters.AddWithValue("@path", path); cmd.ExecuteNonQuery(); }
+            try
+            {
+                var tables = new List<string>();
+                using (var cmd = new SqliteCommand("SELECT name FROM yedek.sqlite_master WHERE type = 'table' AND name IN (SELECT name FROM main.sqlite_master WHERE type = 'table')", Conn))
+                using (var r = cmd.ExecuteReader()) while (r.Read()) tables.Add(r.GetString(0));
+                Begin();
+                foreach (var t in tables)
+                {
+                    Raw("DELETE FROM main." + Translator.Q(t));
+                    Raw("INSERT INTO main." + Translator.Q(t) + " SELECT * FROM yedek." + Translator.Q(t));
+                }
+                Commit();
+            }
+            catch (Exception)
+            {
+                if (TranCount > 0) Rollback();
+                throw;
+            }
+            finally
+            {
+                Raw("DETACH DATABASE yedek");
+            }
         }
 
         // The source text of the statement being run, kept in the catalog so a restart can read it back.

@@ -97,6 +97,8 @@ namespace SqlServerStandIn
     public class CreateProcStmt : Stmt { public List<string> Name; public List<ProcParam> Params = new List<ProcParam>(); public List<Stmt> Body = new List<Stmt>(); }
     public class ExecStmt : Stmt { public string ReturnVar; public List<string> Name; public List<KeyValuePair<string, Expr>> Args = new List<KeyValuePair<string, Expr>>(); }
     public class TruncateStmt : Stmt { public List<string> Table; }
+    /// <summary>BACKUP DATABASE db TO DISK = path / RESTORE DATABASE db FROM DISK = path; WITH options are read and ignored.</summary>
+    public class BackupStmt : Stmt { public bool Restore; public Expr Database, Disk; }
     public class TranStmt : Stmt { public string Action; }
     public class NoOpStmt : Stmt { }
 
@@ -115,7 +117,7 @@ namespace SqlServerStandIn
             "SELECT","FROM","WHERE","GROUP","BY","HAVING","ORDER","UNION","ALL","EXCEPT","INTERSECT","JOIN","INNER","LEFT","RIGHT","FULL","OUTER","CROSS",
             "ON","AS","AND","OR","NOT","IN","IS","NULL","LIKE","BETWEEN","CASE","WHEN","THEN","ELSE","END","EXISTS","TOP","DISTINCT","INSERT","INTO","VALUES",
             "UPDATE","SET","DELETE","CREATE","TABLE","VIEW","PROCEDURE","PROC","EXEC","EXECUTE","BEGIN","COMMIT","ROLLBACK","GO","DECLARE","WITH","ASC","DESC",
-            "ESCAPE","TRUNCATE","IF","RETURN","OVER","APPLY","DROP","ALTER","USE","PRINT","OPTION","SAVE" };
+            "ESCAPE","TRUNCATE","BACKUP","RESTORE","IF","RETURN","OVER","APPLY","DROP","ALTER","USE","PRINT","OPTION","SAVE" };
 
         readonly List<Token> _t = new List<Token>();
         int _p;
@@ -238,6 +240,19 @@ namespace SqlServerStandIn
             if (t.Is("DELETE")) return Delete();
             if (t.Is("TRUNCATE")) { _p++; Expect("TABLE"); return new TruncateStmt { Table = Name() }; }
             if (t.Is("EXEC") || t.Is("EXECUTE")) return Exec();
+            if (t.Is("BACKUP") || t.Is("RESTORE"))
+            {
+                _p++;
+                Expect("DATABASE");
+                var b = new BackupStmt { Restore = t.Is("RESTORE"), Database = Peek.Kind == 'v' ? Expression() : new Lit { Value = Ident() } };
+                Expect(b.Restore ? "FROM" : "TO");
+                Expect("DISK");
+                Expect("=");
+                b.Disk = Expression();
+                if (Accept("WITH"))
+                    while (Peek.Kind != 'e' && !Peek.Is("GO") && !(Peek.Kind == 'o' && Peek.Text == ";") && !StartsStatement(Peek)) _p++;
+                return b;
+            }
             if (t.Is("CREATE")) return Create();
             if (t.Is("BEGIN"))
             {

@@ -264,5 +264,81 @@ namespace Jalsaza.Tests
             Assert.DoesNotContain(new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>(), k => k.KullaniciAdi == "ayla.ayarlar");
             GirisYap("admin", "admin");
         }
+        [Fact]
+        public void ABackupRestoresTheEarlierState()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "ayarlar-yedek-" + Guid.NewGuid().ToString("N") + ".bak");
+            try
+            {
+                using (var form = new frmManuelYedekleme())
+                {
+                    form.Show();
+                    Find<TextEdit>(form, "txtDosya").Text = dosya;
+                    Assert.Equal("Bilgiler " + dosya + " dosyasına yedeklendi.", Tamam(form, "btnYedekle"));
+                }
+                Assert.True(File.Exists(dosya));
+
+                var rm = new RequestMessage();
+                rm.Add(new tblDonem { Adi = "AYARLAR YEDEK SONRASI", InsertKullaniciidNo = 1, InsertDate = DateTime.Now, Aktif = false });
+                new Donem().Ekle(rm);
+                Assert.Contains(new Donem().GetirTblDonem(new RequestMessage()).Get<List<tblDonem>>(), d => d.Adi == "AYARLAR YEDEK SONRASI");
+
+                using (var form = new frmGeriYukle())
+                {
+                    form.Show();
+                    Find<TextEdit>(form, "txtDosya").Text = dosya;
+                    string mesaj = null;
+                    Answer<InformationMessage>(() => Evet(form, "btnGeriYukle"), m =>
+                    {
+                        mesaj = Find<LabelControl>(m, "lblMesaj").Text;
+                        Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+                    });
+                    Assert.Equal("Bilgiler yedekten geri yüklendi.", mesaj);
+                }
+                Assert.DoesNotContain(new Donem().GetirTblDonem(new RequestMessage()).Get<List<tblDonem>>(), d => d.Adi == "AYARLAR YEDEK SONRASI");
+            }
+            finally
+            {
+                File.Delete(dosya);
+            }
+        }
+
+        [Fact]
+        public void ADueAutomaticBackupIsMadeAtStartOncePerPeriod()
+        {
+            string klasor = Path.Combine(Path.GetTempPath(), "ayarlar-otomatik-" + Guid.NewGuid().ToString("N"));
+            string ayarDosyasi = Path.Combine(Application.StartupPath, "DATA", "OtomatikYedekleme.dat");
+            try
+            {
+                using (var form = new frmOtomatikYedekleme())
+                {
+                    form.Show();
+                    Find<CheckEdit>(form, "chkOtomatikYedekleme").Checked = true;
+                    Find<ComboBoxEdit>(form, "cmbYedeklemeNasil").EditValue = "Tek dosyanın üzerine";
+                    Find<ComboBoxEdit>(form, "cmbYedeklemeNeZaman").EditValue = "Program açılışında";
+                    Find<ComboBoxEdit>(form, "cmbYedeklemeHangiGunler").EditValue = "Her gün";
+                    Find<ComboBoxEdit>(form, "cmbYedeklemeHangiSiklikla").EditValue = "Günde bir";
+                    Find<TextEdit>(form, "txtYedeklemeKlasoru").Text = klasor;
+                    Tamam(form, "btnKaydet");
+                }
+                using (var form = new frmOtomatikYedekleme())
+                    Assert.Equal("Tek dosyanın üzerine", Find<ComboBoxEdit>(form, "cmbYedeklemeNasil").EditValue);
+
+                GirisYap("admin", "admin");
+                AnaSayfa().Dispose();
+                string yedek = Path.Combine(klasor, "Evsavio.bak");
+                Assert.True(File.Exists(yedek));
+
+                // Made today already: the next start makes none.
+                File.Delete(yedek);
+                AnaSayfa().Dispose();
+                Assert.False(File.Exists(yedek));
+            }
+            finally
+            {
+                File.Delete(ayarDosyasi);
+                if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
+            }
+        }
     }
 }
