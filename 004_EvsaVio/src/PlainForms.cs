@@ -378,30 +378,6 @@ namespace EvsaVio
             Text = "Sabitler";
         }
     }
-
-    public class frmTakvim : XtraForm
-    {
-        public frmTakvim()
-        {
-            Text = "Takvim";
-        }
-
-        public void BindResmiTatiller(string yil)
-        {
-        }
-
-        public void Sifirla()
-        {
-        }
-
-        public void btnKaydet_Click(object sender, EventArgs e)
-        {
-        }
-
-        public void btnYillikResmiDiniTatilleriYukle_Click(object sender, EventArgs e)
-        {
-        }
-    }
 }
 
 namespace EvsaVio.Forms

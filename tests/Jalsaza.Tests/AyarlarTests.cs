@@ -340,5 +340,39 @@ namespace Jalsaza.Tests
                 if (Directory.Exists(klasor)) Directory.Delete(klasor, true);
             }
         }
+        [Fact]
+        public void TheCalendarKeepsAHolidayFromThePageAndOneEntered()
+        {
+            File.WriteAllText(Path.Combine(_fixture.ServiceData, "ResmiTatilGunleri.aspx"),
+                "<html><body><p><b class=\"ms-rteFontFace-5 ms-rteFontSize-2\">23 NİSAN</b> Ulusal Egemenlik</p>" +
+                "<p><b class=\"ms-rteFontFace-5 ms-rteFontSize-2\">Bayram</b></p></body></html>", System.Text.Encoding.UTF8);
+            var onceki = new Takvim().Getir(new RequestMessage()).Get<List<tblTakvim>>();
+            try
+            {
+                using (var form = new frmTakvim())
+                {
+                    form.Show();
+                    Find<SpinEdit>(form, "spnYil").Value = 2030;
+                    Find<TextEdit>(form, "txtKonu").Text = "Arife";
+                    Find<DateEdit>(form, "dteBaslangic").DateTime = new DateTime(2030, 10, 28);
+                    Find<ComboBoxEdit>(form, "cmbTur").EditValue = "YarimGunTatil";
+                    Find<SimpleButton>(form, "btnEkle").PerformClick();
+                    Find<SimpleButton>(form, "btnYillikResmiDiniTatilleriYukle").PerformClick();
+                    Assert.Equal("Takvim kaydedildi.", Tamam(form, "btnKaydet"));
+                }
+                var kayitli = new Takvim().Getir(new RequestMessage()).Get<List<tblTakvim>>().Where(t => t.BaslangicTarihi.Value.Year == 2030).ToList();
+                Assert.Equal(2, kayitli.Count);
+                Assert.Contains(kayitli, t => t.BaslangicTarihi == new DateTime(2030, 4, 23) && t.TarihTur == (int)TarihTurleri.ResmiTatil);
+                Assert.Contains(kayitli, t => t.Konu == "Arife" && t.BitisTarihi == new DateTime(2030, 10, 28) && t.TarihTur == (int)TarihTurleri.YarimGunTatil && t.EtiketId == (int)TarihTurleri.YarimGunTatil);
+                using (var form = new frmTakvim())
+                    Assert.Contains("Arife", Enumerable.Range(0, View(form, "gcTakvim").RowCount).Select(i => View(form, "gcTakvim").GetRowCellValue(i, "Konu")));
+            }
+            finally
+            {
+                var rm = new RequestMessage();
+                rm.Add(onceki);
+                new Takvim().Ekle(rm);
+            }
+        }
     }
 }
