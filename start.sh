@@ -23,6 +23,9 @@ trap 'kill $sql $svc ${xvfb:-} 2>/dev/null' EXIT
 for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$sqlport") 2>/dev/null && break; sleep 0.2; done
 # config.dat: six lines, each encrypted with the code's own GeneralED.Encrypt under the key it reads them with.
 csharp -r:"$bin/Jalsaza.App.dll" -e "System.IO.File.WriteAllLines(\"$bin/DATA/config.dat\", System.Array.ConvertAll(new[] { \"127.0.0.1,$sqlport\", \"False\", \"False\", \"sa\", \"standin\", \"Evsavio\" }, l => Jalsaza.App.GeneralED.Encrypt(l, \"CONFIG_KEY_PLACEHOLDER\")));"
+# meta.dat: the centre's id (HEMID) that the service stand-in gives at sign-in, encrypted as config.dat is (Güncellemeleri Denetle reads it).
+for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$svcport") 2>/dev/null && break; sleep 0.2; done
+csharp -r:"$bin/EvsaVio.exe" -r:System.Web.Services -r:"$bin/Jalsaza.App.dll" -e "System.IO.File.WriteAllText(\"$bin/DATA/meta.dat\", Jalsaza.App.GeneralED.Encrypt(new EvsaVio.EvsaVioSrvs.THServis { Url = \"http://127.0.0.1:$svcport/THServis.asmx\" }.HemGirisi(new EvsaVio.EvsaVioSrvs.HemBilgileri { UserName = \"evsavio\" }).ToString(), \"META_KEY_PLACEHOLDER\"));"
 if [ -z "$DISPLAY" ]; then
   Xvfb :${XVFB_DISPLAY:-99} -screen 0 1600x1000x24 -nolisten tcp 2>/dev/null &
   xvfb=$!

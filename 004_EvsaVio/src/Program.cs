@@ -14,6 +14,9 @@ namespace EvsaVio
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error that a screen doesn't catch (a support tool or browser that isn't there) is
+            // shown, as WinForms shows it on Windows, instead of ending the program under mono.
+            Application.ThreadException += (s, e) => Jalsaza.Messages.Messages.ShowExceptionMessage("Hata", e.Exception.Message, e.Exception);
 
             Demo demo = new Demo();
             if (demo.RegistryControl())

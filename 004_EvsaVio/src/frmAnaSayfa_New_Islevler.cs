@@ -270,8 +270,8 @@ namespace EvsaVio
         {
             notifyOnline.BalloonTipTitle = Baslik;
             notifyOnline.BalloonTipText = Icerik;
-            notifyOnline.ShowBalloonTip(50000);
             notifyOnline.Visible = true;
+            notifyOnline.ShowBalloonTip(50000);
         }
 
         private void notifyOnline_BalloonTipClicked(object sender, EventArgs e)

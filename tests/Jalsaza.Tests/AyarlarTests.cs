@@ -374,5 +374,72 @@ namespace Jalsaza.Tests
                 new Takvim().Ekle(rm);
             }
         }
+        static T Alan<T>(frmAnaSayfa main, string ad)
+        {
+            return (T)typeof(frmAnaSayfa).GetField(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
+        }
+
+        static void Cagir(frmAnaSayfa main, string ad)
+        {
+            typeof(frmAnaSayfa).GetMethod(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void UpdateCheckSaysUpToDateOrDownloadsAndAnOnlineNoticeIsShownAndConfirmed()
+        {
+            string data = Path.Combine(Application.StartupPath, "DATA");
+            string meta = Path.Combine(data, "meta.dat"), msi = Path.Combine(_fixture.ServiceData, "EvsaVio.msi"), inen = Path.Combine(data, "EvsaVio.msi");
+            string bildirimler = Path.Combine(_fixture.ServiceData, "Bildirimler.xml");
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            string servisKullanicisi = kurum.ServisKullaniciAdi;
+            File.WriteAllText(meta, GeneralED.Encrypt("7", "META_KEY_PLACEHOLDER"));
+            File.WriteAllText(bildirimler, "<Bildirimler><OnlineBildirim><BildirimID>41</BildirimID><Baslik>Duyuru</Baslik><Icerik>Yeni sürüm yakında.</Icerik></OnlineBildirim></Bildirimler>");
+            kurum.ServisKullaniciAdi = "ayarlar.hem";
+            var rm = new RequestMessage();
+            rm.Add(kurum);
+            new KurumBilgileri().Guncelle(rm);
+            GirisYap("admin", "admin");
+            var main = AnaSayfa();
+            try
+            {
+                var sayfalar = ProgramTestsAll(main).OfType<TabControl>().First();
+                sayfalar.SelectedTab = sayfalar.TabPages.Cast<TabPage>().Single(p => p.Text == "Yardım/Destek");
+                var guncelle = ProgramTestsAll(main).OfType<Button>().Single(b => b.Text == "Güncellemeleri Denetle");
+                string uyari = null;
+                Answer<InformationMessage>(() => guncelle.PerformClick(), m =>
+                {
+                    uyari = Find<LabelControl>(m, "lblMesaj").Text;
+                    Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+                });
+                Assert.Equal("Uygulamanız zaten günceldir.", uyari);
+
+                File.WriteAllBytes(msi, new byte[] { 1, 2, 3 });
+                guncelle.PerformClick();
+                Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(inen));
+
+                // The notices timer signs in with the institution's service user and shows each notice.
+                Cagir(main, "timer2_Tick");
+                var notify = Alan<NotifyIcon>(main, "notifyOnline");
+                Assert.Equal("Yeni sürüm yakında.", notify.BalloonTipText);
+                Assert.True(notify.Visible);
+                Cagir(main, "notifyOnline_Click");
+                Assert.Equal("true", (string)System.Xml.Linq.XElement.Load(bildirimler).Elements().Single().Attribute("onaylandi"));
+                Assert.False(notify.Visible);
+            }
+            finally
+            {
+                main.Dispose();
+                foreach (var f in new[] { meta, msi, inen, bildirimler }) File.Delete(f);
+                kurum.ServisKullaniciAdi = servisKullanicisi;
+                rm = new RequestMessage();
+                rm.Add(kurum);
+                new KurumBilgileri().Guncelle(rm);
+            }
+        }
+
+        static IEnumerable<Control> ProgramTestsAll(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(ProgramTestsAll(c)));
+        }
     }
 }
