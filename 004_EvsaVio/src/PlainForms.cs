@@ -68,14 +68,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmDonemTanimlama : XtraForm
-    {
-        public frmDonemTanimlama(bool secim)
-        {
-            Text = "Dönem";
-        }
-    }
-
     public class frmEGSBordroTanimBilgileri : XtraForm
     {
         public frmEGSBordroTanimBilgileri(tblPersonelBordroTanim tanim, int islem)
@@ -174,14 +166,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmGeriYukle : XtraForm
-    {
-        public frmGeriYukle()
-        {
-            Text = "Bilgileri Geri Yükle";
-        }
-    }
-
     public class frmHakkimizda : XtraForm
     {
         public frmHakkimizda()
@@ -198,30 +182,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmImzaYetkilileri : XtraForm
-    {
-        public frmImzaYetkilileri()
-        {
-            Text = "İmza Yetkilileri";
-        }
-    }
-
-    public class frmKullaniciIslemleri : XtraForm
-    {
-        public frmKullaniciIslemleri()
-        {
-            Text = "Kullanıcı Tanımlama";
-        }
-    }
-
-    public class frmKullaniciYetki : XtraForm
-    {
-        public frmKullaniciYetki()
-        {
-            Text = "Kullanıcı Yetkilendirme";
-        }
-    }
-
     public class frmKursMerkeziTanimlama : XtraForm
     {
         public frmKursMerkeziTanimlama(int islem)
@@ -235,22 +195,6 @@ namespace EvsaVio
         public frmKursTanimlama()
         {
             Text = "Kurs Tanımlama";
-        }
-    }
-
-    public class frmKurumBilgileri : XtraForm
-    {
-        public frmKurumBilgileri()
-        {
-            Text = "Kurum Bilgileri";
-        }
-    }
-
-    public class frmKurumParametreleri : XtraForm
-    {
-        public frmKurumParametreleri()
-        {
-            Text = "Kurum Parametreleri";
         }
     }
 
@@ -283,14 +227,6 @@ namespace EvsaVio
         public frmLRKBSVeriAktarim()
         {
             Text = "KBS Veri Aktarım";
-        }
-    }
-
-    public class frmLRKullaniciLog : XtraForm
-    {
-        public frmLRKullaniciLog()
-        {
-            Text = "Kullanıcı Logları";
         }
     }
 
@@ -376,22 +312,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmManuelYedekleme : XtraForm
-    {
-        public frmManuelYedekleme()
-        {
-            Text = "Manuel Yedekleme";
-        }
-    }
-
-    public class frmOtomatikYedekleme : XtraForm
-    {
-        public frmOtomatikYedekleme()
-        {
-            Text = "Otomatik Yedekleme";
-        }
-    }
-
     public class frmPDFViewer : XtraForm
     {
         public frmPDFViewer()
@@ -448,30 +368,6 @@ namespace EvsaVio
         public frmSabitler()
         {
             Text = "Sabitler";
-        }
-    }
-
-    public class frmTakvim : XtraForm
-    {
-        public frmTakvim()
-        {
-            Text = "Takvim";
-        }
-
-        public void BindResmiTatiller(string yil)
-        {
-        }
-
-        public void Sifirla()
-        {
-        }
-
-        public void btnKaydet_Click(object sender, EventArgs e)
-        {
-        }
-
-        public void btnYillikResmiDiniTatilleriYukle_Click(object sender, EventArgs e)
-        {
         }
     }
 }
