@@ -28,46 +28,6 @@ namespace EvsaVio
         public bool Durum { get; private set; }
     }
 
-    public class frmDevamGiris : XtraForm
-    {
-        public frmDevamGiris(string personelId, DateTime tarih)
-        {
-            Text = "Devam Ekle";
-        }
-    }
-
-    public class frmDevamsizlikGirisGunGun : XtraForm
-    {
-        public frmDevamsizlikGirisGunGun(List<SP_L_DEVAMSIZLIKResult> personeller, DateTime tarih, OgretmenTur ogretmenTur)
-        {
-            Text = "Gün Gün Toplu Devamsızlık Ekle";
-        }
-    }
-
-    public class frmDevamsizlikGirisToplu : XtraForm
-    {
-        public frmDevamsizlikGirisToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devamsızlık Ekle";
-        }
-    }
-
-    public class frmDevamsizlikSifirlaToplu : XtraForm
-    {
-        public frmDevamsizlikSifirlaToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devamsızlık Sil";
-        }
-    }
-
-    public class frmDevamsizlikSilToplu : XtraForm
-    {
-        public frmDevamsizlikSilToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devam Sil";
-        }
-    }
-
     public class frmDonemTanimlama : XtraForm
     {
         public frmDonemTanimlama(bool secim)
@@ -119,43 +79,6 @@ namespace EvsaVio
 
         public bool Durum { get; private set; }
         public EgitimKursuPartial selectedKurs { get; private set; }
-    }
-
-    public class frmEkGorevGiris : XtraForm
-    {
-        public frmEkGorevGiris(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih)
-        {
-            Text = "Ek Görev Ekle";
-        }
-
-        public frmEkGorevGiris(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih, OgretmenTur? ogretmenTur)
-        {
-            Text = "Ek Görev Ekle";
-        }
-    }
-
-    public class frmEkGorevGirisIlceMEM : XtraForm
-    {
-        public frmEkGorevGirisIlceMEM(string personelId, DateTime tarih)
-        {
-            Text = "MEB Sınav Görevi Ekle";
-        }
-    }
-
-    public class frmEkGorevGirisMaas : XtraForm
-    {
-        public frmEkGorevGirisMaas(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih)
-        {
-            Text = "Devam Ekle";
-        }
-    }
-
-    public class frmEkgorevGirisToplu : XtraForm
-    {
-        public frmEkgorevGirisToplu(List<SP_L_DEVAMSIZLIKResult> personeller, DevamsizlikEklemeTurleri tur, DateTime tarih, OgretmenTur ogretmenTur)
-        {
-            Text = "Toplu Devam Ekle";
-        }
     }
 
     public class frmExcelYukle : XtraForm

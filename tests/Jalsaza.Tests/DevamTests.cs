@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using EvsaVio;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+using Xunit;
+using static Jalsaza.Tests.DialogTests;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>Attendance entry (frmDevamDevamsizlikGirisleri and its dialogs) and the attendance books.</summary>
+    [Collection("Database")]
+    public class DevamTests
+    {
+        /// <summary>Weekdays of the current month, the month the screens open on.</summary>
+        static readonly List<DateTime> Gunler = Enumerable.Range(1, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month))
+            .Select(g => new DateTime(DateTime.Today.Year, DateTime.Today.Month, g))
+            .Where(g => g.DayOfWeek != DayOfWeek.Saturday && g.DayOfWeek != DayOfWeek.Sunday).ToList();
+
+        public DevamTests()
+        {
+            if (new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>() == null)
+            {
+                var rm = new RequestMessage();
+                rm.Add(new tblDonem { Adi = "2026-2027 EĞİTİM ÖĞRETİM YILI", InsertKullaniciidNo = 1, InsertDate = DateTime.Now, Aktif = true });
+                new Donem().Ekle(rm);
+            }
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
+                Find<TextEdit>(login, "txtSifre").Text = "admin";
+                Find<SimpleButton>(login, "btnGiris").PerformClick();
+            }
+        }
+
+        static tblPersonel PersonelEkle(string ad, string tur)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { Ad = ad, Soyad = "Devamtest", Tur = tur, Donem = General.UserInformation.Donem, Arsiv = false, MaasHaftalikSaat = 15, HaftalikSaatSinir = 30, TcKimlikNo = "9" + Math.Abs(ad.GetHashCode()).ToString().PadLeft(10, '0').Substring(0, 10) });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            return new Personel().Ekle(rm).Get<tblPersonel>();
+        }
+
+        /// <summary>An open course with one day row of 3 day hours for the person on the given day.</summary>
+        static tblEgitimKursu KursDersiEkle(tblPersonel personel, DateTime gun)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblEgitimKursu { Donem = General.UserInformation.Donem, KursDurumu = "Açık", KursBaslangicTarihi = gun, KursBitisTarihi = gun.AddMonths(1), ArsivMi = 0, KursNo = 7700 + personel.ID, OzelEgitimKursu = 0, TakviyeKursu = 0, OzelEgitim = 0, CezaEviKursu = 0, YuksekLisans = 0 });
+            var kurs = new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>();
+            rm = new RequestMessage();
+            rm.Add(new List<tblDevamsizlik> { new tblDevamsizlik { DevamsizlikKursID = kurs.ID, DevamsizlikPersonelID = personel.ID, DevamsizlikTarih = gun, DevamsizlikGunduz = 3, DevamsizlikGece = 0, DevamsizlikToplam = 3, DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0, DevamsizlikDevamsizToplam = 0 } });
+            new Devamsizlik().EkleCoklu(rm);
+            return kurs;
+        }
+
+        static List<tblDevamsizlik> Satirlar(tblPersonel personel)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblTakvim { EtiketId = personel.ID, BaslangicTarihi = Gunler[0].AddDays(-40), BitisTarihi = Gunler[0].AddDays(40) });
+            return new Devamsizlik().GetirTarihAraligiIle(rm).Get<List<tblDevamsizlik>>().OrderBy(d => d.DevamsizlikTarih).ToList();
+        }
+
+        static T Alan<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Opens the screen, lists the people whose surname is Devamtest and whose name starts with ad.</summary>
+        static frmDevamDevamsizlikGirisleri Ac(string ad, OgretmenTur? tur = null)
+        {
+            var form = new frmDevamDevamsizlikGirisleri(tur) { Size = new System.Drawing.Size(1600, 900) };
+            form.Show();
+            Find<TextEdit>(form, "txtAdi").Text = ad;
+            Find<TextEdit>(form, "txtSoyadi").Text = "Devamtest";
+            Find<SimpleButton>(form, "btnListele").PerformClick();
+            return form;
+        }
+
+        static SP_L_DEVAMSIZLIKResult Satir(frmDevamDevamsizlikGirisleri form, tblPersonel personel)
+        {
+            var view = (GridView)Find<GridControl>(form, "gcDevamsizlik").MainView;
+            return Enumerable.Range(0, view.RowCount).Select(i => (SP_L_DEVAMSIZLIKResult)view.GetRow(i)).Single(r => r.ID == personel.ID);
+        }
+
+        static string Gunduz(SP_L_DEVAMSIZLIKResult satir, DateTime gun)
+        {
+            return Convert.ToString(typeof(SP_L_DEVAMSIZLIKResult).GetProperty("G" + gun.Day + "Gunduz").GetValue(satir));
+        }
+
+        /// <summary>Right-clicks the person's cell of a day, as a user opening the menu, then clicks a menu item.</summary>
+        static void MenudenSec(frmDevamDevamsizlikGirisleri form, tblPersonel personel, DateTime gun, string item)
+        {
+            var grid = Find<GridControl>(form, "gcDevamsizlik");
+            var view = (GridView)grid.MainView;
+            int row = Enumerable.Range(0, view.RowCount).Single(i => ((SP_L_DEVAMSIZLIKResult)view.GetRow(i)).ID == personel.ID);
+            var dgv = grid.Controls.OfType<DataGridView>().Single();
+            var column = dgv.Columns.Cast<DataGridViewColumn>().Single(c => c.Name == "G" + gun.Day + "Gunduz");
+            dgv.FirstDisplayedScrollingColumnIndex = column.Index;
+            var cell = dgv.GetCellDisplayRectangle(column.Index, row, false);
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0) });
+            Alan<BarButtonItem>(form, item).PerformClick();
+        }
+
+        [Fact]
+        public void ExtraDutyAndAbsenceEnteredFromTheMenusLandInTheAttendanceGrid()
+        {
+            var personel = PersonelEkle("Ekgörevli", "Kadrolu Öğretmen");
+            KursDersiEkle(personel, Gunler[1]);
+            using (var form = Ac("Ekgörevli"))
+            {
+                Assert.Equal("3", Gunduz(Satir(form, personel), Gunler[1]));
+
+                Answer<frmEkGorevGiris>(() => MenudenSec(form, personel, Gunler[0], "btnYonetimGoreviEkle"), dialog =>
+                {
+                    Find<SpinEdit>(dialog, "seGunduz").Value = 2;
+                    Find<SpinEdit>(dialog, "seGece").Value = 1;
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                var satir = Satir(form, personel);
+                Assert.Equal("2", Gunduz(satir, Gunler[0]));
+                Assert.Equal("1", Convert.ToString(typeof(SP_L_DEVAMSIZLIKResult).GetProperty("G" + Gunler[0].Day + "Gece").GetValue(satir)));
+
+                Answer<frmDevamsizlikGiris>(() => MenudenSec(form, personel, Gunler[1], "btnDevamsizlikEkle"), dialog =>
+                {
+                    Find<CheckEdit>(dialog, "chkTumGuneUygula").Checked = true;
+                    Find<CheckEdit>(dialog, "chkIzin").Checked = true;
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                satir = Satir(form, personel);
+                Assert.Equal("0", Gunduz(satir, Gunler[1]));
+                Assert.Equal(5, satir.DevamGunduzToplam);
+                Assert.Equal(3, satir.DevamsizlikGunduzToplam);
+                Assert.Equal(2, satir.GenelGunduzToplam);
+            }
+            var satirlar = Satirlar(personel);
+            Assert.Equal(new[] { "Yönetim Görevi", "İzin" }, satirlar.Select(d => d.DevamsizlikTipi));
+        }
+    }
+}
