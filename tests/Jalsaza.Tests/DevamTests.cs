@@ -147,5 +147,54 @@ namespace Jalsaza.Tests
             var satirlar = Satirlar(personel);
             Assert.Equal(new[] { "Yönetim Görevi", "İzin" }, satirlar.Select(d => d.DevamsizlikTipi));
         }
+
+        [Fact]
+        public void AttendanceBookComesOutWithTheCourseRowsOfTheChosenTeacher()
+        {
+            var personel = PersonelEkle("Defterli", "Kadrolu Öğretmen");
+            KursDersiEkle(personel, Gunler[2]);
+            var baskasi = PersonelEkle("Defterdışı", "Kadrolu Öğretmen");
+            KursDersiEkle(baskasi, Gunler[2]);
+            // The book finds each day's rows by a date written as dd.MM.yyyy, as the Turkish culture reads it.
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+            using (var form = new frmLRDevamDevamsizlikDefterleri())
+            {
+                form.Show();
+                Assert.Equal(0, Find<ComboBoxEdit>(form, "cmbTakvimBaslangici").SelectedIndex);
+                var personeller = (List<tblPersonel>)Find<GridControl>(form, "gcOgretmenler").DataSource;
+                personeller.Single(p => p.ID == personel.ID).Sec = "1";
+                List<string[]> satirlar = null;
+                // The preview window that Yazdır opens is read and closed.
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var preview = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<FastReport.Preview.PreviewControl>()).FirstOrDefault(p => p.Visible);
+                        if (preview == null) return;
+                        timer.Stop();
+                        var grid = preview.Controls.OfType<DataGridView>().Single();
+                        satirlar = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList();
+                        preview.FindForm().Close();
+                    };
+                    timer.Start();
+                    Find<SimpleButton>(form, "btnYazdir").PerformClick();
+                }
+                var baslik = satirlar.Single(r => r.Contains("Adı Soyadı")).ToList();
+                var kisi = satirlar.Where(r => r.Contains("Defterli Devamtest")).ToList();
+                Assert.Equal(2, kisi.Count);
+                Assert.DoesNotContain(satirlar, r => r.Contains("Defterdışı Devamtest"));
+                Assert.Equal("3", kisi[0][baslik.IndexOf(Gunler[2].Day + " Devam")]);
+                Assert.Equal("3", kisi[0][baslik.IndexOf("Toplam Gündüz")]);
+                Assert.Equal("Gece", kisi[1][baslik.IndexOf("Gündüz/Gece")]);
+            }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            }
+        }
     }
 }
