@@ -11,8 +11,8 @@ using Jalsaza.Messages;
 namespace EvsaVio
 {
     /// <summary>
-    /// Deletes the course-free attendance ("Devam", as Toplu Devam Ekle writes it) of the people
-    /// ticked on the attendance screen over a date range.
+    /// Deletes the course-free attendance ("Devam", as Toplu Devam Ekle writes it, also when since
+    /// marked İzin, Rapor or Sevk) of the people ticked on the attendance screen over a date range.
     /// </summary>
     public partial class frmDevamsizlikSilToplu : XtraForm
     {
@@ -31,9 +31,9 @@ namespace EvsaVio
         {
             var devamsizliklar = frmDevamsizlikGirisToplu.DevamsizliklariGetir(_daDevamsizlik, _personeller, deTarih.DateTime, deTarihBitis.DateTime);
             if (devamsizliklar == null) return;
-            string devam = General.GetDescription(DevamsizlikEklemeTurleri.GUNLUK_UCRET_GUN);
+            var turler = new[] { General.GetDescription(DevamsizlikEklemeTurleri.GUNLUK_UCRET_GUN), "İzin", "Rapor", "Sevk", null };
             var request = new RequestMessage();
-            request.Add(devamsizliklar.Where(d => d.DevamsizlikKursID == null && d.DevamsizlikTipi == devam).ToList());
+            request.Add(devamsizliklar.Where(d => d.DevamsizlikKursID == null && turler.Contains(d.DevamsizlikTipi)).ToList());
             var response = _daDevamsizlik.SilToplu(request);
             if (response.OperationResult != null && response.OperationResult.IsSucceeded == false)
             { Messages.ShowExceptionMessage("Devam Bilgisi Silinirken Hata Oluştu", response.OperationResult.Items[0].Exception.Message); return; }

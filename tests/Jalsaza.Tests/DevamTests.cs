@@ -196,5 +196,78 @@ namespace Jalsaza.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
             }
         }
+
+        [Fact]
+        public void BulkButtonsChangeTheRowsOfTheTickedPeople()
+        {
+            var birinci = PersonelEkle("Toplubir", "Kadrolu Öğretmen");
+            var ikinci = PersonelEkle("Topluiki", "Kadrolu Öğretmen");
+            var secilmeyen = PersonelEkle("Toplusuz", "Kadrolu Öğretmen");
+            var gun = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Action<Form, DateTime, DateTime> tarihler = (dialog, baslangic, bitis) =>
+            {
+                Find<DateEdit>(dialog, "deTarih").DateTime = baslangic;
+                Find<DateEdit>(dialog, "deTarihBitis").DateTime = bitis;
+            };
+            using (var form = Ac("Toplu"))
+            {
+                // Each listing clears the ticks: the two people are ticked again before each button.
+                Action sec = () =>
+                {
+                    Find<SimpleButton>(form, "btnHepsiniSec").PerformClick();
+                    ((List<SP_L_DEVAMSIZLIKResult>)Find<GridControl>(form, "gcDevamsizlik").DataSource).Single(r => r.ID == secilmeyen.ID).Sec = "0";
+                };
+                sec();
+
+                Answer<frmEkgorevGirisToplu>(() => Find<SimpleButton>(form, "btnTopluDevamEkle").PerformClick(), dialog =>
+                {
+                    tarihler(dialog, gun, gun.AddDays(2));
+                    Find<SpinEdit>(dialog, "seGunduz").Value = 4;
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.Equal("4", Gunduz(Satir(form, ikinci), gun.AddDays(2)));
+                Assert.Equal("", Gunduz(Satir(form, secilmeyen), gun));
+
+                sec();
+                Answer<frmDevamsizlikGirisToplu>(() => Find<SimpleButton>(form, "btnTopluDevamsizlikEkle").PerformClick(), dialog =>
+                {
+                    tarihler(dialog, gun, gun.AddDays(1));
+                    Find<CheckEdit>(dialog, "chkRapor").Checked = true;
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.Equal("0", Gunduz(Satir(form, birinci), gun.AddDays(1)));
+                Assert.Equal(8, Satir(form, birinci).DevamsizlikGunduzToplam);
+
+                sec();
+                Answer<frmDevamsizlikGirisGunGun>(() => Find<SimpleButton>(form, "btnTopluDevamsizlikGunGun").PerformClick(), dialog =>
+                {
+                    Find<DateEdit>(dialog, "deTarih").DateTime = gun;
+                    Find<CheckedComboBoxEdit>(dialog, "cmbGunler").Properties.Items.Cast<CheckedListBoxItem>().Single(i => (DateTime)i.Value == gun.AddDays(2)).CheckState = CheckState.Checked;
+                    Find<CheckEdit>(dialog, "chkIzin").Checked = true;
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.Equal(new[] { "Rapor", "Rapor", "İzin" }, Satirlar(ikinci).Select(d => d.DevamsizlikTipi));
+
+                sec();
+                Answer<frmDevamsizlikSifirlaToplu>(() => Find<SimpleButton>(form, "btnDevamsizlikSifirla").PerformClick(), dialog =>
+                {
+                    tarihler(dialog, gun, gun);
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.Equal("4", Gunduz(Satir(form, birinci), gun));
+                Assert.Equal(new int?[] { 0, 4, 4 }, Satirlar(birinci).Select(d => d.DevamsizlikDevamsizGunduz));
+
+                sec();
+                Answer<frmDevamsizlikSilToplu>(() => Find<SimpleButton>(form, "btnTopluDevamsizlikSil").PerformClick(), dialog =>
+                {
+                    tarihler(dialog, gun, gun.AddDays(1));
+                    Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+                });
+                Assert.Equal("", Gunduz(Satir(form, birinci), gun));
+            }
+            Assert.Equal(new[] { gun.AddDays(2) }, Satirlar(birinci).Select(d => d.DevamsizlikTarih.Value));
+            Assert.Equal(new[] { "İzin" }, Satirlar(ikinci).Select(d => d.DevamsizlikTipi));
+            Assert.Empty(Satirlar(secilmeyen));
+        }
     }
 }
