@@ -269,5 +269,99 @@ namespace Jalsaza.Tests
             Assert.Equal(new[] { "İzin" }, Satirlar(ikinci).Select(d => d.DevamsizlikTipi));
             Assert.Empty(Satirlar(secilmeyen));
         }
+
+        /// <summary>Opens a dialog modally, fills it and presses its button.</summary>
+        static void Gir<TForm>(Func<TForm> yeni, Action<TForm> doldur) where TForm : Form
+        {
+            Answer<TForm>(() => { using (var dialog = yeni()) dialog.ShowDialog(); }, dialog =>
+            {
+                doldur(dialog);
+                Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void EachAttendanceKindWritesItsTypeAndTheGridCountsIt()
+        {
+            var personel = PersonelEkle("Türlü", "Kadrolu Öğretmen");
+            string id = personel.ID.ToString();
+            var gun = Gunler[3];
+            var kurs = KursDersiEkle(personel, gun);
+
+            // Every entry kind writes its description, the text the timesheets filter on.
+            var turler = Enum.GetValues(typeof(DevamsizlikEklemeTurleri)).Cast<DevamsizlikEklemeTurleri>().Distinct().ToList();
+            foreach (var tur in turler)
+                Gir(() => new frmEkGorevGiris(id, tur, gun, null), d => Find<SpinEdit>(d, "seGunduz").Value = 1);
+            var tipler = Satirlar(personel).Where(d => d.DevamsizlikKursID == null).Select(d => d.DevamsizlikTipi).ToList();
+            Assert.Equal(26, tipler.Distinct().Count());
+            Assert.Contains("Alan Şefi Görevi", tipler);
+            Assert.Contains("Hizmetiçi Görevi", tipler);
+            Assert.Contains("Ek Ders Yerine Geçen Gör. %25 Gece", tipler);
+            Assert.Contains("DYK Yüksek Lisans Görevi", tipler);
+            Assert.Contains("Devam", tipler);
+
+            // The district's exam duty writes the chosen role; the salary entry keeps the salary hours.
+            Gir(() => new frmEkGorevGirisIlceMEM(id, gun), d =>
+            {
+                Find<ComboBoxEdit>(d, "cmbGorev").SelectedItem = "Gözetmen";
+                Find<SpinEdit>(d, "seGunduz").Value = 2;
+            });
+            Gir(() => new frmEkGorevGirisMaas(id, DevamsizlikEklemeTurleri.Kursuz, gun), d =>
+            {
+                Find<SpinEdit>(d, "seGunduz").Value = 3;
+                Find<SpinEdit>(d, "seMaas").Value = 2;
+            });
+            // Course attendance asks for a course first, then writes a row of that course.
+            Gir(() => new frmDevamGiris(id, gun), d =>
+            {
+                string uyari = null;
+                Answer<InformationMessage>(() => Find<SimpleButton>(d, "btnKaydet").PerformClick(), m =>
+                {
+                    uyari = Find<LabelControl>(m, "lblMesaj").Text;
+                    Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+                });
+                Assert.Equal("Kurs seçiniz.", uyari);
+                Find<LookUpEdit>(d, "lueKurs").EditValue = kurs.ID;
+                Find<SpinEdit>(d, "seGece").Value = 2;
+            });
+            var satirlar = Satirlar(personel);
+            Assert.Contains(satirlar, d => d.DevamsizlikTipi == "Gözetmen" && d.DevamsizlikGunduz == 2);
+            Assert.Contains(satirlar, d => d.DevamsizlikTipi == "Devam" && d.DevamsizlikMaas == 2 && d.DevamsizlikGunduz == 3);
+            Assert.Contains(satirlar, d => d.DevamsizlikKursID == kurs.ID && d.DevamsizlikGece == 2 && d.DevamsizlikTipi == null);
+
+            // Staff with hours see the day's hours less the absent ones: 26 + 2 + 3 + 3 course hours.
+            using (var form = Ac("Türlü"))
+            {
+                var satir = Satir(form, personel);
+                Assert.Equal("34", Gunduz(satir, gun));
+                Assert.Equal(34, satir.DevamGunduzToplam);
+                Assert.Equal(36, satir.GenelToplam);
+            }
+
+            // Daily staff see a mark per day: + attended (or nothing entered), the absence's first
+            // letter, D for a day of no hours, H for the weekend.
+            var stajyer = PersonelEkle("Günlükçü", "Stajyer");
+            string sid = stajyer.ID.ToString();
+            Gir(() => new frmEkGorevGiris(sid, DevamsizlikEklemeTurleri.Kursuz, Gunler[0], OgretmenTur.Stajyer), d => Find<SpinEdit>(d, "seGunduz").Value = 8);
+            Gir(() => new frmEkGorevGiris(sid, DevamsizlikEklemeTurleri.Kursuz, Gunler[1], OgretmenTur.Stajyer), d => Find<SpinEdit>(d, "seGunduz").Value = 8);
+            Gir(() => new frmEkGorevGiris(sid, DevamsizlikEklemeTurleri.Kursuz, Gunler[2], OgretmenTur.Stajyer), d => { });
+            var secili = new List<SP_L_DEVAMSIZLIKResult> { new SP_L_DEVAMSIZLIKResult { ID = stajyer.ID } };
+            Gir(() => new frmDevamsizlikGirisToplu(secili), d =>
+            {
+                Find<DateEdit>(d, "deTarih").DateTime = Gunler[1];
+                Find<DateEdit>(d, "deTarihBitis").DateTime = Gunler[1];
+                Find<CheckEdit>(d, "chkIzin").Checked = true;
+            });
+            using (var form = Ac("Günlükçü", OgretmenTur.Stajyer))
+            {
+                var satir = Satir(form, stajyer);
+                Assert.Equal("+", Gunduz(satir, Gunler[0]));
+                Assert.Equal("İ", Gunduz(satir, Gunler[1]));
+                Assert.Equal("D", Gunduz(satir, Gunler[2]));
+                Assert.Equal("+", Gunduz(satir, Gunler[3]));
+                Assert.Equal("H", Gunduz(satir, Gunler.First(g => g.DayOfWeek == DayOfWeek.Friday).AddDays(1)));
+                Assert.Equal(8, satir.DevamsizlikGunduzToplam);
+            }
+        }
     }
 }
