@@ -114,7 +114,14 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return editValue == null ? "" : base.Text; }
-            set { base.Text = value; }
+            set
+            {
+                // Text set in code is a date in the current culture's form (or none).
+                DateTime date;
+                if (string.IsNullOrWhiteSpace(value)) EditValue = null;
+                else if (DateTime.TryParse(value, out date)) EditValue = date;
+                else base.Text = value;
+            }
         }
 
         public event EventHandler EditValueChanged;
