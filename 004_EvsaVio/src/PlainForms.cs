@@ -99,28 +99,6 @@ namespace EvsaVio
         public tblPersonelIcraKesintisi SelectedIcraKesinti { get; private set; }
     }
 
-    public class frmEgitimKurslariPersonelSec : XtraForm
-    {
-        public frmEgitimKurslariPersonelSec(List<tblEgitimPersonel> personeller)
-        {
-            Text = "Öğretmen Seç";
-            selectedPersonel = personeller[0];
-        }
-
-        public tblEgitimPersonel selectedPersonel { get; private set; }
-    }
-
-    public class frmEgitimKursuSec : XtraForm
-    {
-        public frmEgitimKursuSec()
-        {
-            Text = "Kurs Seç";
-        }
-
-        public bool Durum { get; private set; }
-        public EgitimKursuPartial selectedKurs { get; private set; }
-    }
-
     public class frmEkGorevGiris : XtraForm
     {
         public frmEkGorevGiris(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih)
@@ -524,44 +502,6 @@ namespace EvsaVio.Forms
         {
             Text = "Ödeme Emri Ayrıntı Bilgileri";
         }
-    }
-
-    public class frmEgitimKursKapatma : XtraForm
-    {
-        public frmEgitimKursKapatma(tblEgitimKursu kurs)
-        {
-            Text = "Kurs Kapatma";
-        }
-
-        public string CheckedValue { get; private set; } = "";
-        public bool DeDegismi { get; private set; }
-        public DateTime HesaplanmisKapanmaTarihi { get; private set; }
-        public DateTime KapanmaTarihi { get; private set; }
-        public List<tblDevamsizlik> dList { get; private set; } = new List<tblDevamsizlik>();
-    }
-
-    public class frmKurPlanDegisiklik : XtraForm
-    {
-        public frmKurPlanDegisiklik(tblEgitimKursu kurs, DateTime hesaplanmisKapanmaTarihi, DateTime kapanmaTarihi, List<tblDevamsizlik> devamsizliklar)
-        {
-            Text = "Kurs Plan Değişikliği";
-        }
-
-        public bool devam { get; private set; }
-        public List<tblDevamsizlik> dList { get; private set; } = new List<tblDevamsizlik>();
-    }
-
-    public class frmKursOnayla : XtraForm
-    {
-        public frmKursOnayla(int kursId, string halkEgitimMerkeziNo, List<tblEgitimPersonel> personeller)
-        {
-            Text = "Kurs Onayla";
-        }
-
-        public string EYayginNo { get; private set; } = "";
-        public string Hata { get; private set; } = "";
-        public bool IslemDurum { get; private set; }
-        public string KursNo { get; private set; } = "";
     }
 
     public class frmSGKGiris : XtraForm

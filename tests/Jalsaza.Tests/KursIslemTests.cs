@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using EvsaVio;
+using EvsaVio.Forms;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+using Xunit;
+using static Jalsaza.Tests.DialogTests;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>The course list's actions and dialogs, the course reports and lists, the trainee applications.</summary>
+    [Collection("Database")]
+    public class KursIslemTests
+    {
+        /// <summary>Signs in as admin, with an active term (the term tests may have left none).</summary>
+        public KursIslemTests()
+        {
+            if (new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>() == null)
+            {
+                var rm = new RequestMessage();
+                rm.Add(new tblDonem { Adi = "2026-2027 EĞİTİM ÖĞRETİM YILI", InsertKullaniciidNo = 1, InsertDate = DateTime.Now, Aktif = true });
+                new Donem().Ekle(rm);
+            }
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
+                Find<TextEdit>(login, "txtSifre").Text = "admin";
+                Find<SimpleButton>(login, "btnGiris").PerformClick();
+            }
+        }
+
+        /// <summary>A course of the active term, with attendance rows of 2 day hours on the given days from today.</summary>
+        static tblEgitimKursu AddCourse(string durum, int kursNo, params int[] devamGunleri)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblEgitimKursu
+            {
+                Donem = General.UserInformation.Donem, KursDurumu = durum, ArsivMi = 0, KursNo = kursNo, KursToplamSaati = 40,
+                KursBaslangicTarihi = DateTime.Today.AddDays(-10), KursBitisTarihi = DateTime.Today.AddDays(30), KursunAcildigiYer = "MERKEZ"
+            });
+            var kurs = new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>();
+            rm = new RequestMessage();
+            rm.Add(devamGunleri.Select(gun => new tblDevamsizlik { DevamsizlikKursID = kurs.ID, DevamsizlikTarih = DateTime.Today.AddDays(gun), DevamsizlikGunduz = 2, DevamsizlikGece = 0, DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0 }).ToList());
+            new Devamsizlik().EkleCoklu(rm);
+            return kurs;
+        }
+
+        static tblEgitimKursu Course(int id)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblEgitimKursu { ID = id });
+            return new EgitimKursu().GetirIdIle(rm).Get<tblEgitimKursu>();
+        }
+
+        static List<tblDevamsizlik> Attendance(int kursId)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblDevamsizlik { DevamsizlikKursID = kursId });
+            return new Devamsizlik().GetirKursIdIleBirlestirmeden(rm).Get<List<tblDevamsizlik>>();
+        }
+
+        static GridView View(Form form, string grid)
+        {
+            return (GridView)Find<GridControl>(form, grid).MainView;
+        }
+
+        /// <summary>Focuses the first row of the grid's view that matches.</summary>
+        static void Focus<T>(GridView view, Func<T, bool> match)
+        {
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => match((T)view.GetRow(i)));
+        }
+
+        /// <summary>
+        /// Runs action, answering each dialog it opens, also those opened while answering:
+        /// confirmations with Evet, messages with Tamam (their texts are returned), any other
+        /// dialog but the wait form with answer.
+        /// </summary>
+        static List<string> Run(Action action, Action<Form> answer = null)
+        {
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var messages = new List<string>();
+            Exception failure = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is frmWait) && !handled.Contains(f));
+                    if (form == null) return;
+                    handled.Add(form);
+                    // Answered after the tick returns: the answer may open further dialogs, and the
+                    // timer must go on ticking in their message loops.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            if (form is ConfirmationMessage)
+                                Find<SimpleButton>(form, "sbtnEvet").PerformClick();
+                            else if (form is InformationMessage || form is ExceptionMessage)
+                            {
+                                messages.Add(form.Controls.Find(form is InformationMessage ? "lblMesaj" : "meText", true).Single().Text);
+                                Find<SimpleButton>(form, "sbtnTamam").PerformClick();
+                            }
+                            else if (answer != null)
+                                answer(form);
+                            else
+                                form.Close();
+                        }
+                        catch (Exception ex) { failure = failure ?? ex; form.Close(); }
+                    }));
+                };
+                timer.Start();
+                action();
+            }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+            return messages;
+        }
+
+        static void Click(Form form, string button)
+        {
+            Find<SimpleButton>(form, button).PerformClick();
+        }
+
+        [Fact]
+        public void ApprovingClosingAndDeletingACourseThroughTheCourseList()
+        {
+            var kurs = AddCourse("Onay Bekliyor", 7101, -3, 4);
+            using (var form = new frmEgitimKurslari(0))
+            {
+                form.Show();
+                var view = View(form, "gcEgitimKurslari");
+                var filtre = Find<ComboBoxEdit>(form, "cmbFiltreleme");
+                filtre.SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(view, k => k.EgitimKursu.ID == kurs.ID);
+                var messages = Run(() => Click(form, "btnOnayla"), dialog =>
+                {
+                    Find<TextEdit>(dialog, "txtEYayginNo").Text = "EY-7101";
+                    Find<TextEdit>(dialog, "txtKursNo").Text = "7102";
+                    Click(dialog, "btnOnayla");
+                });
+                Assert.Contains("Kurs başarıyla güncellendi.", messages);
+                var saved = Course(kurs.ID);
+                Assert.Equal(("Açık", "EY-7101", 7102), (saved.KursDurumu, saved.HalkEgitimMerkeziNo, saved.KursNo));
+
+                filtre.SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(view, k => k.EgitimKursu.ID == kurs.ID);
+                messages = Run(() => Click(form, "btnKapat"), dialog =>
+                {
+                    if (dialog is frmEgitimKursKapatma)
+                    {
+                        Find<TextEdit>(dialog, "txtKapatmaNedeni").Text = "Kursiyer azlığı";
+                        Click(dialog, "btnTamam");
+                    }
+                    else
+                        Click(dialog, "btnKaydet");
+                });
+                Assert.Contains("Kurs kapatma işlemleri başarıyla tamamlandı.", messages);
+                saved = Course(kurs.ID);
+                Assert.Equal(("Kapalı", DateTime.Today, "Kursiyer azlığı"), (saved.KursDurumu, saved.KursKapatilmaTarihi, saved.KapatmaNedeni));
+                Assert.Equal((DateTime.Today, 2), (saved.KursBitisTarihi, saved.KursToplamSaati));
+                Assert.Equal(new[] { DateTime.Today.AddDays(-3) }, Attendance(kurs.ID).Select(d => d.DevamsizlikTarih.Value));
+
+                filtre.SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(view, k => k.EgitimKursu.ID == kurs.ID);
+                messages = Run(() => Click(form, "btnSil"));
+                Assert.Contains("Kurs başarıyla silindi.", messages);
+                Assert.Null(Course(kurs.ID));
+                Assert.Empty(Attendance(kurs.ID));
+                filtre.SelectedIndex = 0;
+                Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), i => ((EgitimKursuPartial)view.GetRow(i)).EgitimKursu.ID == kurs.ID);
+            }
+        }
+
+        [Fact]
+        public void ApprovalClosingDateAndPlanChangeRules()
+        {
+            var kurs = AddCourse("Açık", 7201, -6, -2, 5);
+            using (var onay = new frmKursOnayla(kurs.ID, "", new List<tblEgitimPersonel>()))
+            {
+                onay.Show();
+                Assert.Equal("7201", Find<TextEdit>(onay, "txtKursNo").Text);
+                Assert.Equal(new[] { "e-Yaygın numarasını giriniz." }, Run(() => Click(onay, "btnOnayla")));
+                Find<TextEdit>(onay, "txtEYayginNo").Text = "EY-7201";
+                Find<TextEdit>(onay, "txtKursNo").Text = "72A";
+                Assert.Equal(new[] { "Kurs No sayı olmalıdır." }, Run(() => Click(onay, "btnOnayla")));
+                Assert.False(onay.IslemDurum);
+                Click(onay, "btnVazgec");
+                Assert.Equal(("", false), (onay.Hata, onay.IslemDurum));
+            }
+
+            using (var kapatma = new frmEgitimKursKapatma(kurs))
+            {
+                kapatma.Show();
+                var tarih = Find<DateEdit>(kapatma, "dtKapanmaTarihi");
+                foreach (int gun in new[] { -11, 31 })
+                {
+                    tarih.DateTime = DateTime.Today.AddDays(gun);
+                    Assert.Equal(new[] { "Kapanma tarihi kursun başlangıç ve bitiş tarihleri arasında olmalıdır." }, Run(() => Click(kapatma, "btnTamam")));
+                    Assert.True(kapatma.Visible);
+                }
+                tarih.DateTime = DateTime.Today;
+                Find<RadioGroup>(kapatma, "rgIslem").EditValue = "2";
+                Run(() => Click(kapatma, "btnTamam"));
+                Assert.False(kapatma.Visible);
+                Assert.Equal(("2", false, DateTime.Today, DateTime.Today.AddDays(-2)), (kapatma.CheckedValue, kapatma.DeDegismi, kapatma.KapanmaTarihi, kapatma.HesaplanmisKapanmaTarihi));
+                Assert.Equal(3, kapatma.dList.Count);
+                Assert.Equal("Açık", Course(kurs.ID).KursDurumu);
+
+                using (var plan = new frmKurPlanDegisiklik(kurs, kapatma.HesaplanmisKapanmaTarihi, kapatma.KapanmaTarihi, kapatma.dList))
+                {
+                    plan.Show();
+                    Assert.Equal(4, Find<SpinEdit>(plan, "spnToplamSaat").Value);
+                    Find<DateEdit>(plan, "dtBitisTarihi").DateTime = DateTime.Today.AddDays(-11);
+                    Assert.Equal(new[] { "Bitiş tarihi kursun başlangıç tarihinden önce olamaz." }, Run(() => Click(plan, "btnKaydet")));
+                    Assert.False(plan.devam);
+                    Find<DateEdit>(plan, "dtBitisTarihi").DateTime = DateTime.Today.AddDays(2);
+                    Run(() => Click(plan, "btnKaydet"));
+                    Assert.True(plan.devam);
+                    Assert.Same(kapatma.dList, plan.dList);
+                    Assert.Equal((DateTime.Today.AddDays(2), 4), (Course(kurs.ID).KursBitisTarihi, Course(kurs.ID).KursToplamSaati));
+                }
+            }
+        }
+    }
+}
