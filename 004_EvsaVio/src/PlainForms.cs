@@ -222,22 +222,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmKursMerkeziTanimlama : XtraForm
-    {
-        public frmKursMerkeziTanimlama(int islem)
-        {
-            Text = "Kurs Merkezi Tanımlama";
-        }
-    }
-
-    public class frmKursTanimlama : XtraForm
-    {
-        public frmKursTanimlama()
-        {
-            Text = "Kurs Tanımlama";
-        }
-    }
-
     public class frmKurumBilgileri : XtraForm
     {
         public frmKurumBilgileri()
@@ -315,14 +299,6 @@ namespace EvsaVio
         public frmLRKursSerbestListe()
         {
             Text = "Kurs Serbest Listeleri";
-        }
-    }
-
-    public class frmLRKursiyerTanimlama : XtraForm
-    {
-        public frmLRKursiyerTanimlama()
-        {
-            Text = "Kursiyer Tanımlama";
         }
     }
 
