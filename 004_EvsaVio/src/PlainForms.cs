@@ -83,22 +83,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmKursMerkeziTanimlama : XtraForm
-    {
-        public frmKursMerkeziTanimlama(int islem)
-        {
-            Text = "Kurs Merkezi Tanımlama";
-        }
-    }
-
-    public class frmKursTanimlama : XtraForm
-    {
-        public frmKursTanimlama()
-        {
-            Text = "Kurs Tanımlama";
-        }
-    }
-
     public class frmLRAktifCalisanOgretmenListesi : XtraForm
     {
         public frmLRAktifCalisanOgretmenListesi()
@@ -144,14 +128,6 @@ namespace EvsaVio
         public frmLRKursSerbestListe()
         {
             Text = "Kurs Serbest Listeleri";
-        }
-    }
-
-    public class frmLRKursiyerTanimlama : XtraForm
-    {
-        public frmLRKursiyerTanimlama()
-        {
-            Text = "Kursiyer Tanımlama";
         }
     }
 
