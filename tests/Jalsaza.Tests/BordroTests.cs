@@ -111,6 +111,8 @@ namespace Jalsaza.Tests
             var personel = Personel("Ekranci", "Bordro Ekran Usta Öğretici");
             Devam(personel, new DateTime(2026, 1, 5), 10, 4);
             Devam(personel, new DateTime(2026, 2, 5), 6, 0);
+            Ekle(new PersonelIcraKesintisi().Ekle, new tblPersonelIcraKesintisi { PersonelID = personel.ID, DosyaNo = "2026/3", Toplam = 5000m, Kalan = 5000m, Aktif = true });
+            Func<decimal?> kalan = () => new PersonelIcraKesintisi().GetirPersonelIdListIle(Istek(new List<int> { personel.ID })).Get<List<tblPersonelIcraKesintisi>>().Single().Kalan;
             using (var form = Ac(OgretmenTur.Ogretmen, tanim))
             {
                 var gvPersonel = (GridView)Find<GridControl>(form, "gcPersonel").MainView;
@@ -126,6 +128,9 @@ namespace Jalsaza.Tests
                 var kayitli = Bordrolar(personel).Single();
                 Assert.Equal(tanim.ID, kayitli.TanimID);
                 Assert.Equal(hesaplanan.EleGecen, kayitli.EleGecen);
+                // The enforcement deduction comes off what is left of the file, and goes back on deletion.
+                Assert.True(kayitli.IcraKesintisi > 0);
+                Assert.Equal(5000m - kayitli.IcraKesintisi, kalan());
 
                 string uyari = null;
                 Answer<InformationMessage>(() => Find<SimpleButton>(form, "btnHesapla").PerformClick(), m => { uyari = Find<LabelControl>(m, "lblMesaj").Text; Find<SimpleButton>(m, "sbtnTamam").PerformClick(); });
@@ -134,6 +139,7 @@ namespace Jalsaza.Tests
                 gvBordro.FocusedRowHandle = Enumerable.Range(0, gvBordro.RowCount).Single(i => ((Bordro)gvBordro.GetRow(i)).Personel.ID == personel.ID);
                 Answer<ConfirmationMessage>(() => Find<SimpleButton>(form, "btnSil").PerformClick(), m => Find<SimpleButton>(m, "sbtnEvet").PerformClick());
                 Assert.Empty(Bordrolar(personel));
+                Assert.Equal(5000m, kalan());
             }
         }
 
