@@ -19,9 +19,16 @@ namespace EvsaVio
     /// </summary>
     public partial class frmLRBordroListeRaporlari : XtraForm
     {
-        static readonly string[] Alanlar = { "Sira", "TcKimlikNo", "AdSoyad", "Donem", "Tur", "MedeniHali", "EsDurumu", "CocukSayisi", "SakatlikDurumu", "GelirToplami", "SGKMatrahi", "SGKGelir",
-            "SakatlikIndirimi", "GelirVergisiMatrahi", "ToplamMatrah", "GelirVergisiHesaplanan", "GelirVergisiIstisna", "GelirVergisi", "DamgarVergisiHesaplanan", "DamgaVergisiIstisna",
-            "DamgaVergisi", "YillikAsgariUcretTutari", "AsgariGecimIndirimOrani", "AsgariGecimIndirimi", "IcraKesintisiDosyaNo1", "IcraKesintisi", "NafakaKesintisi", "EleGecen" };
+        /// <summary>The fields of the lists (the .repx files pick theirs), with the grid's captions.</summary>
+        static readonly string[][] Alanlar = {
+            new[] { "Sira", "Sıra" }, new[] { "TcKimlikNo", "T.C. Kimlik No" }, new[] { "AdSoyad", "Adı Soyadı" }, new[] { "Donem", "Dönem" }, new[] { "Tur", "Türü" },
+            new[] { "MedeniHali", "Medeni Hali" }, new[] { "EsDurumu", "Eş Durumu" }, new[] { "CocukSayisi", "Çocuk Sayısı" }, new[] { "SakatlikDurumu", "Sakatlık Derecesi" },
+            new[] { "GelirToplami", "Gelir Toplamı" }, new[] { "SGKMatrahi", "SGK Matrahı" }, new[] { "SGKGelir", "SGK İşçi" }, new[] { "SakatlikIndirimi", "Sakatlık İndirimi" },
+            new[] { "GelirVergisiMatrahi", "Gelir Vergisi Matrahı" }, new[] { "ToplamMatrah", "Toplam Matrah" }, new[] { "GelirVergisiHesaplanan", "Hesaplanan Gelir Vergisi" },
+            new[] { "GelirVergisiIstisna", "Gelir Vergisi İstisnası" }, new[] { "GelirVergisi", "Gelir Vergisi" }, new[] { "DamgarVergisiHesaplanan", "Hesaplanan Damga Vergisi" },
+            new[] { "DamgaVergisiIstisna", "Damga Vergisi İstisnası" }, new[] { "DamgaVergisi", "Damga Vergisi" }, new[] { "YillikAsgariUcretTutari", "Yıllık Asgari Ücret" },
+            new[] { "AsgariGecimIndirimOrani", "AGİ Oranı" }, new[] { "AsgariGecimIndirimi", "Asgari Geçim İndirimi" }, new[] { "IcraKesintisiDosyaNo1", "İcra Dosya No" },
+            new[] { "IcraKesintisi", "İcra Kesintisi" }, new[] { "NafakaKesintisi", "Nafaka Kesintisi" }, new[] { "EleGecen", "Ele Geçen" } };
 
         /// <summary>The deduction a list is about: only lines that have it are listed.</summary>
         static readonly Dictionary<string, string> Kesintiler = new Dictionary<string, string> {
@@ -69,16 +76,17 @@ namespace EvsaVio
             Kesintiler.TryGetValue(RaporAdi, out kesinti);
             dtRapor = new DataTable();
             foreach (var alan in Alanlar)
-                dtRapor.Columns.Add(alan, typeof(object));
+                dtRapor.Columns.Add(alan[0], typeof(object));
             int sira = 1;
             foreach (var b in response.Get<List<Bordro>>().OrderBy(b => b.AdSoyad))
             {
                 if (kesinti != null && !(Convert.ToDecimal(Deger(b, kesinti) ?? 0m) > 0)) continue;
                 b.Sira = sira++;
-                dtRapor.Rows.Add(Alanlar.Select(a => Deger(b, a) ?? DBNull.Value).ToArray());
+                dtRapor.Rows.Add(Alanlar.Select(a => Deger(b, a[0]) ?? DBNull.Value).ToArray());
             }
-            gcBordro.DataSource = null;
-            gvBordro.Columns.Clear();
+            if (gvBordro.Columns.Count == 0)
+                for (int i = 0; i < Alanlar.Length; i++)
+                    gvBordro.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = Alanlar[i][0], Caption = Alanlar[i][1], Name = "col" + Alanlar[i][0], VisibleIndex = i });
             gcBordro.DataSource = dtRapor;
         }
 
