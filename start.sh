@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the program as a user starts it: the SQL Server stand-in with a fresh database and the
-# maker's web service stand-in (both on 127.0.0.1), DATA\config.dat beside EvsaVio.exe pointing
+# maker's web service stand-in and SGK's (all on 127.0.0.1), DATA\config.dat beside EvsaVio.exe pointing
 # at the database, then EvsaVio.exe under mono (on a virtual display when none is set).
 # Everything it makes lives in run/ (ignored by git).
 set -eo pipefail
@@ -11,7 +11,7 @@ root="$PWD"
 run="$root/run"
 bin="$root/004_EvsaVio/bin/Debug"
 rm -rf "$run"
-mkdir -p "$run/service" "$bin/DATA"
+mkdir -p "$run/service" "$run/sgk" "$bin/DATA"
 sqlport="${SQL_PORT:-14330}"
 # The port that App.config names for the maker's service.
 svcport=18080
@@ -19,7 +19,10 @@ mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe "$sqlport" "$run/evsavio.db"
 sql=$!
 mono stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe "$svcport" "$run/service" > "$run/service.log" 2>&1 &
 svc=$!
-trap 'kill $sql $svc ${xvfb:-} 2>/dev/null' EXIT
+# SGK's İşten Çıkış and İşe Giriş services, on the ports that App.config names.
+mono stubs/SGKService/bin/Debug/SGKServiceStandIn.exe 18081 18082 "$run/sgk" > "$run/sgk.log" 2>&1 &
+sgk=$!
+trap 'kill $sql $svc $sgk ${xvfb:-} 2>/dev/null' EXIT
 for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$sqlport") 2>/dev/null && break; sleep 0.2; done
 # config.dat: six lines, each encrypted with the code's own GeneralED.Encrypt under the key it reads them with.
 csharp -r:"$bin/Jalsaza.App.dll" -e "System.IO.File.WriteAllLines(\"$bin/DATA/config.dat\", System.Array.ConvertAll(new[] { \"127.0.0.1,$sqlport\", \"False\", \"False\", \"sa\", \"standin\", \"Evsavio\" }, l => Jalsaza.App.GeneralED.Encrypt(l, \"CONFIG_KEY_PLACEHOLDER\")));"

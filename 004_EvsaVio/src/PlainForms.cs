@@ -36,21 +36,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmEGSOgretmenIcra : XtraForm
-    {
-        public frmEGSOgretmenIcra()
-        {
-            Text = "İcra Kesintisi";
-        }
-
-        public frmEGSOgretmenIcra(tblPersonelIcraKesintisi icra)
-        {
-            Text = "İcra Kesintisi";
-        }
-
-        public tblPersonelIcraKesintisi SelectedIcraKesinti { get; private set; }
-    }
-
     public class frmExcelYukle : XtraForm
     {
         public frmExcelYukle()
@@ -147,14 +132,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmLROgretmenSerbestListe : XtraForm
-    {
-        public frmLROgretmenSerbestListe()
-        {
-            Text = "Öğretmen Serbest Listeleri";
-        }
-    }
-
     public class frmLROnayCizelgesiEk3 : XtraForm
     {
         public frmLROnayCizelgesiEk3()
@@ -189,54 +166,11 @@ namespace EvsaVio
         }
     }
 
-    public class frmPDFViewer : XtraForm
-    {
-        public frmPDFViewer()
-        {
-        }
-
-        public void PdfYukle(byte[] pdf)
-        {
-        }
-    }
-
     public class frmRaporTasarla : XtraForm
     {
         public frmRaporTasarla()
         {
             Text = "Rapor Tasarla";
-        }
-    }
-
-    public class frmSGKCikisRapor : XtraForm
-    {
-        public frmSGKCikisRapor()
-        {
-            Text = "SGK Çıkış Listesi";
-        }
-    }
-
-    public class frmSGKCikisYapilacakRapor : XtraForm
-    {
-        public frmSGKCikisYapilacakRapor()
-        {
-            Text = "SGK Çıkışı Yapılacak Öğretmenler";
-        }
-    }
-
-    public class frmSGKGirisRapor : XtraForm
-    {
-        public frmSGKGirisRapor()
-        {
-            Text = "SGK Giriş Listesi";
-        }
-    }
-
-    public class frmSGKGirisYapilacakRapor : XtraForm
-    {
-        public frmSGKGirisYapilacakRapor()
-        {
-            Text = "SGK Girişi Yapılacak Öğretmenler";
         }
     }
 
@@ -289,21 +223,5 @@ namespace EvsaVio.Forms
         {
             Text = "Ödeme Emri Ayrıntı Bilgileri";
         }
-    }
-
-    public class frmSGKGiris : XtraForm
-    {
-        public frmSGKGiris(tblPersonel personel)
-        {
-            Text = "SGK Giriş";
-        }
-
-        public frmSGKGiris(tblSGKGiri giris)
-        {
-            Text = "SGK Giriş";
-        }
-
-        public DateTime GirisTarihi { get; private set; }
-        public bool IslemDurum { get; private set; }
     }
 }

@@ -139,8 +139,9 @@ namespace EvsaVio
             ekle.ShowDialog();
             tblPersonelIcraKesintisi icra = ekle.SelectedIcraKesinti;
             // The returned deduction is added to the in-memory list. It is only saved with the
-            // personnel record.
-            personelIcra.Add(icra);
+            // personnel record. Kapat adds nothing.
+            if (icra != null)
+                personelIcra.Add(icra);
             BindPersonelIcra();
         }
         private void chkKurumMaasNafakaKesintisi_CheckedChanged(object sender, EventArgs e)

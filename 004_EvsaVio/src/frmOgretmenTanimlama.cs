@@ -112,7 +112,7 @@ namespace EvsaVio
                 this.Text = $"{description} Tanımlama";
             }
             // Rows are bound sorted by first name.
-            tblPersonelBindingSource.DataSource = PersonelListesi.OrderBy(s => s.Ad);
+            tblPersonelBindingSource.DataSource = PersonelListesi.OrderBy(s => s.Ad).ToList();
         }
 
         private void btnOgretmenEkle_Click(object sender, EventArgs e)

@@ -12,14 +12,17 @@ namespace Jalsaza.Tests
     /// <summary>
     /// Starts the SQL Server stand-in on a free loopback port with a new database loaded from
     /// 002_JalsazaEntityFramework/sql, and writes DATA\config.dat beside the runner, as the program reads it.
-    /// Starts the maker's service stand-in too, and points the program's THServis setting at it.
+    /// Starts the maker's service stand-in too, and points the program's THServis setting at it;
+    /// likewise SGK's stand-in (İşten Çıkış and İşe Giriş).
     /// </summary>
     public class DatabaseFixture : IDisposable
     {
-        readonly Process _server, _service;
+        readonly Process _server, _service, _sgk;
         readonly string _db;
         /// <summary>The maker's service stand-in's data folder: the files it serves and what it keeps.</summary>
         public readonly string ServiceData;
+        /// <summary>SGK's stand-in's data folder (Kayitlar.xml: the exits and entries it recorded).</summary>
+        public readonly string SgkData;
         public readonly int Port;
 
         static int FreePort()
@@ -45,6 +48,11 @@ namespace Jalsaza.Tests
             settings["EvsaVio_EvsaVioSrvs_THServis"] = "http://127.0.0.1:" + servicePort + "/THServis.asmx";
             foreach (var download in new[] { "KatsayiGuncellemeAdresi", "OgretmenSablonAdresi", "ResmiTatilSayfasiAdresi" })
                 settings[download] = ((string)settings[download]).Replace(":18080/", ":" + servicePort + "/");
+            int cikisPort = FreePort(), girisPort = FreePort();
+            SgkData = Path.Combine(Path.GetTempPath(), "jalsaza-sgk-" + cikisPort);
+            _sgk = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs/SGKService/bin/Debug/SGKServiceStandIn.exe") + "\" " + cikisPort + " " + girisPort + " \"" + SgkData + "\"") { UseShellExecute = false });
+            settings["EvsaVio_SGKIstenCikis_WS_SgkIstenCikisService"] = "http://127.0.0.1:" + cikisPort + "/WS_SgkIstenCikis";
+            settings["EvsaVio_SGKIseGirisServis_WS_SgkIseGirisService"] = "http://127.0.0.1:" + girisPort + "/WS_SgkIseGiris";
             string db = _db = Path.Combine(Path.GetTempPath(), "jalsaza-test-" + Port + ".db");
             Delete();
             _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "002_JalsazaEntityFramework/sql") + "\""))
@@ -69,10 +77,11 @@ namespace Jalsaza.Tests
 
         public void Dispose()
         {
-            foreach (var p in new[] { _server, _service })
+            foreach (var p in new[] { _server, _service, _sgk })
                 if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
             Delete();
             Directory.Delete(ServiceData, true);
+            if (Directory.Exists(SgkData)) Directory.Delete(SgkData, true);
         }
     }
 

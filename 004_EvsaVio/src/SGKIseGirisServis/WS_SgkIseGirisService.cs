@@ -1,6 +1,7 @@
 // Stand-in: the client of SGK's job-entry (işe giriş) web service; own code written from its
-// uses in this repository (Helper/QuadaviaHelper.cs), only the operation and members used. The
-// address comes from the settings (App.config).
+// uses in this repository (Helper/QuadaviaHelper.cs, Forms/frmSGKGiris.cs), only the operations
+// and members used, the record call shaped as its twin istenCikisKaydet. The address comes from
+// the settings (App.config).
 namespace EvsaVio.SGKIseGirisServis {
     using System.Web.Services;
     using System.Web.Services.Description;
@@ -14,6 +15,14 @@ namespace EvsaVio.SGKIseGirisServis {
 
         public WS_SgkIseGirisService() {
             this.Url = global::EvsaVio.Properties.Settings.Default.EvsaVio_SGKIseGirisServis_WS_SgkIseGirisService;
+        }
+
+        [SoapDocumentMethodAttribute("iseGirisKaydet", RequestNamespace="urn:SGKIseGiris", ResponseNamespace="urn:SGKIseGiris", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [return: XmlElementAttribute("return", Form=XmlSchemaForm.Unqualified)]
+        public iseGirisKaydetSonuc iseGirisKaydet([XmlElementAttribute(Form=XmlSchemaForm.Unqualified)] sgk4AIseGirisParametre parametre) {
+            object[] results = this.Invoke("iseGirisKaydet", new object[] {
+                        parametre});
+            return ((iseGirisKaydetSonuc)(results[0]));
         }
 
         [SoapDocumentMethodAttribute("iseGirisPdfDokum", RequestNamespace="urn:SGKIseGiris", ResponseNamespace="urn:SGKIseGiris", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -34,6 +43,33 @@ namespace EvsaVio.SGKIseGirisServis {
         public string isyeriKodu { get; set; }
         public string isyeriSicil { get; set; }
         public string isyeriSifre { get; set; }
+    }
+
+    [XmlType(Namespace="urn:SGKIseGiris")]
+    public class sgk4AIseGirisParametre {
+        public kullaniciBilgileri kullaniciBilgileri;
+        public sigortaliIseGiris[] sigortaliIseGirisListesi;
+    }
+
+    [XmlType(Namespace="urn:SGKIseGiris")]
+    public class sigortaliIseGiris {
+        public long tckimlikNo;
+        public string ad, soyad, giristarihi, sigortaliTuru, meslekkodu, csgbiskolu;
+    }
+
+    [XmlType(Namespace="urn:SGKIseGiris")]
+    public class iseGirisKaydetSonuc {
+        public int hataKodu;
+        public string hataAciklama;
+        [XmlElement("sigortaliIseGirisSonuc")]
+        public sigortaliIseGirisSonucu[] sigortaliIseGirisSonuc;
+    }
+
+    [XmlType(Namespace="urn:SGKIseGiris")]
+    public class sigortaliIseGirisSonucu {
+        public int islemSonucu;
+        public string islemAciklamasi;
+        public long referansKodu;
     }
 
     [XmlType(Namespace="urn:SGKIseGiris")]

@@ -74,12 +74,15 @@ namespace EvsaVio.SGKIstenCikis {
     [XmlType(Namespace="urn:SGKIstenCikis")]
     public class istenCikisKaydetSonuc {
         public int hataKodu;
+        public string hataAciklama;
+        [XmlElement("sigortaliIstenCikisSonuc")]
         public sigortaliIstenCikisSonucu[] sigortaliIstenCikisSonuc;
     }
 
     [XmlType(Namespace="urn:SGKIstenCikis")]
     public class sigortaliIstenCikisSonucu {
         public int islemSonucu;
+        public string islemAciklamasi;
         public long referansKodu;
     }
 

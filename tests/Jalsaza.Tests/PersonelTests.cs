@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPdfViewer;
+using EvsaVio;
+using Jalsaza.App;
+using Jalsaza.Controller;
+using Jalsaza.EntityFramework;
+using Jalsaza.Messages;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+using static Jalsaza.Tests.DialogTests;
+
+namespace Jalsaza.Tests
+{
+    /// <summary>Staff: the teacher card with its icra rows, SGK entries and exits through SGK's stand-in, the SGK lists.</summary>
+    [Collection("Database")]
+    public class PersonelTests
+    {
+        readonly DatabaseFixture fixture;
+
+        /// <summary>Logged in as admin, with an active term and the institution's SGK account filled.</summary>
+        public PersonelTests(DatabaseFixture fixture)
+        {
+            this.fixture = fixture;
+            if (new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>() == null)
+            {
+                var rm = new RequestMessage();
+                rm.Add(new tblDonem { Adi = "2026-2027 EĞİTİM ÖĞRETİM YILI", InsertKullaniciidNo = 1, InsertDate = DateTime.Now, Aktif = true });
+                new Donem().Ekle(rm);
+            }
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
+                Find<TextEdit>(login, "txtSifre").Text = "admin";
+                Find<SimpleButton>(login, "btnGiris").PerformClick();
+            }
+            SgkHesabi("personel", "12345678901234567890123456");
+            // The staff type and the job code that the test staff carry, as the card looks them up.
+            var parametreler = new Parametre().Getir(new RequestMessage()).Get<List<tblParametre>>();
+            foreach (var p in new[] { new tblParametre { PBaslikKodu = General.prmBaslikPersonelTuru, PAdi = "Ücretli Öğretmen" }, new tblParametre { PBaslikKodu = General.prmMeslekKodlari, PAdi = "Öğretmen", PKodu = "2320.01" } })
+                if (!parametreler.Any(d => d.PBaslikKodu == p.PBaslikKodu && d.PAdi == p.PAdi))
+                {
+                    var rm = new RequestMessage();
+                    rm.Add(p);
+                    new Parametre().Ekle(rm);
+                }
+        }
+
+        static void SgkHesabi(string kullanici, string sicil)
+        {
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            kurum.SGKKullaniciAdi = kullanici;
+            kurum.SGKKurumKod = "1";
+            kurum.SGKSicil26Hane = sicil;
+            kurum.SGKSifre = General.Encrypt("sistem", "Evsavio");
+            kurum.IsyeriSifre = General.Encrypt("isyeri", "Evsavio");
+            var rm = new RequestMessage();
+            rm.Add(kurum);
+            new KurumBilgileri().Guncelle(rm);
+        }
+
+        static tblPersonel PersonelEkle(string tc, string ad)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { TcKimlikNo = tc, Ad = ad, Soyad = "SGKTEST", Tur = "Ücretli Öğretmen", MeslekKodu = "2320.01", Donem = General.UserInformation.Donem, Arsiv = false });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            return new Personel().Ekle(rm).Get<tblPersonel>();
+        }
+
+        /// <summary>The text of the message dialog (information or error) that action opens, answered Tamam.</summary>
+        static string Mesaj(Action action)
+        {
+            string text = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is InformationMessage || f is ExceptionMessage));
+                    if (form == null) return;
+                    timer.Stop();
+                    text = form is ExceptionMessage ? Find<MemoEdit>(form, "meText").Text : Find<LabelControl>(form, "lblMesaj").Text;
+                    Find<SimpleButton>(form, "sbtnTamam").PerformClick();
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+
+        /// <summary>The page count of the receipt that action shows, or 0 when none is shown.</summary>
+        static int Makbuz(Action action)
+        {
+            int sayfa = 0;
+            Answer<frmPDFViewer>(action, pdf =>
+            {
+                sayfa = pdf.Controls.OfType<PdfViewer>().Single().PageCount;
+                pdf.Close();
+            });
+            return sayfa;
+        }
+
+        /// <summary>Brings the tab pages that hold the control to the front, so that its clicks count.</summary>
+        static T Sekmede<T>(Form form, string name) where T : Control
+        {
+            var control = Find<T>(form, name);
+            for (var p = control.Parent; p != null; p = p.Parent)
+                if (p is DevExpress.XtraTab.XtraTabPage page)
+                    ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+            return control;
+        }
+
+        static List<T> Satirlar<T>(Form form, string grid)
+        {
+            var view = (GridView)Find<GridControl>(form, grid).MainView;
+            return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList();
+        }
+
+        static void Odakla<T>(Form form, string grid, Func<T, bool> satir)
+        {
+            var view = (GridView)Find<GridControl>(form, grid).MainView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => satir((T)view.GetRow(i)));
+        }
+
+        [Fact]
+        public void TeacherIsSavedWithAnIcraRowFromTheTeacherList()
+        {
+            using (var liste = new frmOgretmenTanimlama(0))
+            {
+                liste.Show();
+                string kayit = null;
+                Answer<frmEGSOgretmenBilgileri>(() => Find<SimpleButton>(liste, "btnEkle").PerformClick(), kart =>
+                {
+                    Find<TextEdit>(kart, "txtGenelTCKimlikNo").Text = "31111111110";
+                    Find<TextEdit>(kart, "txtGenelAdi").Text = "Icra";
+                    Find<TextEdit>(kart, "txtGenelSoyadi").Text = "Ogretmen";
+                    Find<ComboBoxEdit>(kart, "cmbGenelCinsiyeti").SelectedIndex = 1;
+                    Find<TextEdit>(kart, "txtAdresCep").Text = "5550000000";
+                    Find<SpinEdit>(kart, "seGenelHaftalikSaatSiniri").Value = 30;
+                    Find<SpinEdit>(kart, "seGenelGunlukSaatSiniri").Value = 8;
+                    Find<DateEdit>(kart, "deDogumTarihi").DateTime = new DateTime(1980, 5, 1);
+                    Sekmede<CheckEdit>(kart, "chkKesintiMevcut").Checked = true;
+                    Answer<frmEGSOgretmenIcra>(() => Find<SimpleButton>(kart, "btnKesintiEkle").PerformClick(), icra =>
+                    {
+                        Find<TextEdit>(icra, "txtDosyaNo").Text = "2026/123";
+                        Find<TextEdit>(icra, "txtKurumAdi").Text = "Ankara 5. İcra Dairesi";
+                        Find<SpinEdit>(icra, "seToplam").Value = 1500;
+                        Find<SpinEdit>(icra, "seKesilen").Value = 500;
+                        Find<SimpleButton>(icra, "btnKaydet").PerformClick();
+                    });
+                    // Kapat adds no row.
+                    Answer<frmEGSOgretmenIcra>(() => Find<SimpleButton>(kart, "btnKesintiEkle").PerformClick(), icra => Find<SimpleButton>(icra, "btnKapat").PerformClick());
+                    Assert.Single(Satirlar<tblPersonelIcraKesintisi>(kart, "gcKurumIcra"));
+                    kayit = Mesaj(() => Find<SimpleButton>(kart, "btnKaydet").PerformClick());
+                });
+                Assert.Equal("Personel başarıyla kaydedildi", kayit);
+                Assert.Contains(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.TcKimlikNo == "31111111110");
+            }
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { TcKimlikNo = "31111111110" });
+            var personel = new Personel().GetirTcKimlikNoIle(rm).Get<tblPersonel>();
+            rm = new RequestMessage();
+            rm.Add(personel);
+            var icralar = new PersonelIcraKesintisi().GetirPersonelIdIle(rm).Get<List<tblPersonelIcraKesintisi>>();
+            var satir = Assert.Single(icralar);
+            Assert.Equal("2026/123", satir.DosyaNo);
+            Assert.Equal("Ankara 5. İcra Dairesi", satir.KurumAdi);
+            Assert.Equal(1000m, satir.Kalan);
+        }
+
+        [Fact]
+        public void PendingExitIsRecordedWithItsReferenceAndReceiptAndListedBetweenTwoDates()
+        {
+            var personel = PersonelEkle("32222222220", "Cikis");
+            var bitis = DateTime.Today.AddDays(-3);
+            var rm = new RequestMessage();
+            rm.Add(new tblHatirlatma { HatirlatmaKullaniciID = personel.ID, HatirlatmaAciklama = "KURS BİTTİ SGK TAKİP ET", HatirlatmaAktif = 1, HatirlatmaOpsiyon = bitis.ToString("dd.MM.yyyy") });
+            new Hatirlatma().Ekle(rm);
+
+            using (var takip = new frmSGKCikisYapilacakRapor())
+            {
+                takip.Show();
+                Assert.Contains(Satirlar<tblHatirlatma>(takip, "gcHatirlatmalar"), h => h.TcKimlikNo == "32222222220" && h.PersonelAdi == "Cikis SGKTEST");
+                Odakla<tblHatirlatma>(takip, "gcHatirlatmalar", h => h.TcKimlikNo == "32222222220");
+                int sayfa = 0;
+                string sonuc = null;
+                Answer<EvsaVio.Forms.frmSGKCikis>(() => Find<SimpleButton>(takip, "btnCikisYap").PerformClick(), cikis =>
+                {
+                    Find<DateEdit>(cikis, "txtCikisTarihi").DateTime = bitis;
+                    Find<DateEdit>(cikis, "txtBordroTarihi").DateTime = new DateTime(bitis.Year, bitis.Month, 1);
+                    Find<DateEdit>(cikis, "txtBordroBitisTarihi").DateTime = new DateTime(bitis.Year, bitis.Month, 1).AddMonths(1).AddDays(-1);
+                    Find<TextEdit>(cikis, "txtBordroUcreti").Text = "12500";
+                    Find<TextEdit>(cikis, "txtGunSayisi").Text = "20";
+                    Find<TextEdit>(cikis, "txtEksikGun").Text = "0";
+                    Find<ButtonEdit>(cikis, "btnIstenCikisNedeni").Text = "04 - Belirsiz süreli iş sözleşmesinin işveren tarafından fesih";
+                    Find<ButtonEdit>(cikis, "cmbBelgeTuru").Text = "01 - Tüm sigorta kolları";
+                    // The payroll calculation that enables Onayla is the payroll screen's (frmPersonelBordro).
+                    Find<SimpleButton>(cikis, "btnKaydet").Enabled = true;
+                    sonuc = Mesaj(() => sayfa = Makbuz(() => Find<SimpleButton>(cikis, "btnKaydet").PerformClick()));
+                });
+                Assert.Equal(1, sayfa);
+                Assert.StartsWith("SGK kaydı başarıyla yapıldı. Ref No: ", sonuc);
+                Assert.DoesNotContain(Satirlar<tblHatirlatma>(takip, "gcHatirlatmalar"), h => h.TcKimlikNo == "32222222220");
+            }
+            rm = new RequestMessage();
+            rm.Add(new tblHatirlatma { HatirlatmaKullaniciID = personel.ID });
+            var kayit = Assert.Single(new Hatirlatma().GetirKullaniciIdIle(rm).Get<List<tblHatirlatma>>());
+            Assert.Equal(bitis, kayit.CikisTarihi);
+            Assert.Equal(12500m, kayit.HakedilenUcret);
+            Assert.False(string.IsNullOrEmpty(kayit.SGKReferansKodu));
+            Assert.Contains("referansKodu=\"" + kayit.SGKReferansKodu + "\"", File.ReadAllText(Path.Combine(fixture.SgkData, "Kayitlar.xml")));
+
+            using (var liste = new frmSGKCikisRapor())
+            {
+                liste.Show();
+                Find<DateEdit>(liste, "deBaslangic").DateTime = bitis.AddDays(-1);
+                Find<DateEdit>(liste, "deBitis").DateTime = bitis;
+                Find<SimpleButton>(liste, "btnListele").PerformClick();
+                Assert.Contains(Satirlar<tblHatirlatma>(liste, "gcCikislar"), h => h.PersonelAdi == "Cikis SGKTEST" && h.SGKReferansKodu == kayit.SGKReferansKodu);
+                Odakla<tblHatirlatma>(liste, "gcCikislar", h => h.SGKReferansKodu == kayit.SGKReferansKodu);
+                Assert.Equal(1, Makbuz(() => Find<SimpleButton>(liste, "btnDokum").PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void TeacherOfANewCourseIsListedUntilHisEntryIsRecordedAndTheCardShowsItsReceipt()
+        {
+            var personel = PersonelEkle("33333333330", "Giris");
+            var rm = new RequestMessage();
+            rm.Add(new tblEgitimKursu { Donem = General.UserInformation.Donem, KursDurumu = "Açık", KursBaslangicTarihi = DateTime.Today, KursBitisTarihi = DateTime.Today.AddMonths(2), ArsivMi = 0, KursNo = 4333 });
+            var kurs = new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>();
+            rm = new RequestMessage();
+            rm.Add(new tblEgitimPersonel { KursID = kurs.ID, PersonelID = personel.ID });
+            new EgitimPersonel().Ekle(rm);
+
+            int sayfa = 0;
+            string sonuc = null;
+            using (var liste = new frmSGKGirisYapilacakRapor())
+            {
+                liste.Show();
+                Find<SimpleButton>(liste, "btnListele").PerformClick();
+                Odakla<tblPersonel>(liste, "gcOgretmenler", p => p.ID == personel.ID);
+                Answer<EvsaVio.Forms.frmSGKGiris>(() => Find<SimpleButton>(liste, "btnGirisYap").PerformClick(), giris =>
+                {
+                    Find<DateEdit>(giris, "txtGirisTarihi").DateTime = DateTime.Today;
+                    sonuc = Mesaj(() => sayfa = Makbuz(() => Find<SimpleButton>(giris, "btnKaydet").PerformClick()));
+                });
+                Assert.DoesNotContain(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.ID == personel.ID);
+            }
+            Assert.Equal(1, sayfa);
+            rm = new RequestMessage();
+            rm.Add(new tblSGKGiri { PersonelID = personel.ID });
+            var kayit = Assert.Single(new Hatirlatma().SGKGirisleriGetirPersonelIdIle(rm).Get<List<tblSGKGiri>>());
+            Assert.Equal("SGK kaydı başarıyla yapıldı. Ref No: " + kayit.SGKReferansKodu, sonuc);
+            Assert.True(kayit.SGKIslendi);
+            Assert.Equal(DateTime.Today, kayit.GirisTarihi);
+
+            using (var kart = new frmEGSOgretmenBilgileri(personel))
+            {
+                kart.Show();
+                Odakla<tblSGKGiri>(kart, "gcSGKGirisler", g => g.ID == kayit.ID);
+                Assert.Equal(1, Makbuz(() => Sekmede<SimpleButton>(kart, "btnPDFDokum").PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void SgkRefusesABadUserOrRecordAndAnUnknownReferenceAndTheEntryIsKeptLocally()
+        {
+            Assert.Equal("SGK Referans kodu bulunamadı.", Mesaj(() => EvsaVio.Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.IstenCikis, "")));
+            Assert.Contains("Referans kodu bulunamadı: 999", Mesaj(() => EvsaVio.Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.IstenCikis, "999")));
+
+            string Giris(tblPersonel personel)
+            {
+                string sonuc = null;
+                using (var giris = new EvsaVio.Forms.frmSGKGiris(personel))
+                {
+                    giris.Show();
+                    Find<DateEdit>(giris, "txtGirisTarihi").DateTime = DateTime.Today;
+                    sonuc = Mesaj(() => Find<SimpleButton>(giris, "btnKaydet").PerformClick());
+                }
+                return sonuc;
+            }
+            var kotuTc = PersonelEkle("3444444444", "Kisa");
+            Assert.Equal("SGK Giriş işlemi kaydedildi, ancak SGK sistemine kaydı başarısız. T.C. kimlik numarası 11 haneli olmalıdır.", Giris(kotuTc));
+
+            var personel = PersonelEkle("35555555550", "Hesapsiz");
+            SgkHesabi("", "12345678901234567890123456");
+            try
+            {
+                Assert.Contains("Kullanıcı bilgileri hatalı veya eksik: kullaniciAdi", Giris(personel));
+            }
+            finally
+            {
+                SgkHesabi("personel", "12345678901234567890123456");
+            }
+            foreach (var p in new[] { kotuTc, personel })
+            {
+                var rm = new RequestMessage();
+                rm.Add(new tblSGKGiri { PersonelID = p.ID });
+                var kayit = Assert.Single(new Hatirlatma().SGKGirisleriGetirPersonelIdIle(rm).Get<List<tblSGKGiri>>());
+                Assert.Null(kayit.SGKReferansKodu);
+                Assert.False(kayit.SGKIslendi);
+            }
+        }
+    }
+}
