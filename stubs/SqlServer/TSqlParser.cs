@@ -500,12 +500,40 @@ namespace SqlServerStandIn
                 else if (Accept("RIGHT")) { Accept("OUTER"); Expect("JOIN"); kind = "RIGHT JOIN"; }
                 else if (Accept("FULL")) { Accept("OUTER"); Expect("JOIN"); kind = "FULL JOIN"; }
                 else if (Peek.Is("CROSS") && PeekAt(1).Is("JOIN")) { _p += 2; kind = "CROSS JOIN"; }
-                else if ((Peek.Is("CROSS") || Peek.Is("OUTER")) && PeekAt(1).Is("APPLY")) throw new SqlError("APPLY is not supported by this stand-in.", 102);
+                else if ((Peek.Is("CROSS") || Peek.Is("OUTER")) && PeekAt(1).Is("APPLY"))
+                {
+                    kind = Next().Is("CROSS") ? "INNER JOIN" : "LEFT JOIN";
+                    _p++;
+                    left = new JoinSource { L = left, Kind = kind };
+                    Apply((JoinSource)left, TableSource());
+                    continue;
+                }
                 else return left;
                 var j = new JoinSource { L = left, R = TableSource(), Kind = kind };
                 if (kind != "CROSS JOIN") { Expect("ON"); j.On = Expression(); }
                 left = j;
             }
+        }
+
+        /// <summary>
+        /// APPLY of a TOP (1) query over one table (what LINQ to SQL sends for GroupBy + First):
+        /// a join to that table's rows, on the rowid that the correlated query picks first.
+        /// </summary>
+        void Apply(JoinSource j, Source applied)
+        {
+            var q = (applied as DerivedSource)?.Q;
+            var core = q != null && q.Cores.Count == 1 ? q.Cores[0] : null;
+            var table = core != null && core.From.Count == 1 ? core.From[0] as NamedSource : null;
+            if (table == null || !(core.Top is Lit top) || Convert.ToInt64(top.Value) != 1)
+                throw new SqlError("APPLY is supported only over a TOP (1) query of one table.", 102);
+            string inner = table.Alias ?? table.Name[table.Name.Count - 1];
+            var pick = new SelectStmt { OrderBy = q.OrderBy };
+            pick.Cores.Add(new SelectCore { Top = core.Top, Where = core.Where, From = { table } });
+            pick.Cores[0].Items.Add(new SelectItem { E = new ColRef { Parts = new List<string> { inner, "rowid" } } });
+            var rows = new SelectCore { Items = core.Items, From = { new NamedSource { Name = table.Name, Alias = table.Alias } } };
+            rows.Items.Add(new SelectItem { E = new ColRef { Parts = new List<string> { inner, "rowid" } }, Alias = "apply_rowid" });
+            j.R = new DerivedSource { Q = new SelectStmt { Cores = { rows } }, Alias = applied.Alias };
+            j.On = new Bin { Op = "=", L = new ColRef { Parts = new List<string> { applied.Alias, "apply_rowid" } }, R = new SubqueryExpr { Q = pick } };
         }
 
         Source TableSource()

@@ -175,6 +175,8 @@ namespace SqlServerStandIn
                 {
                     if (qualifier != null && !Matches(rel, qualifier)) continue;
                     var col = rel.Cols.FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
+                    // A table's SQLite rowid, which the parser's APPLY rule joins on.
+                    if (col == null && qualifier != null && string.Equals(name, "rowid", StringComparison.OrdinalIgnoreCase)) col = new Column { Name = "rowid", Type = SqlType.BigInt };
                     if (col != null) { owner = rel; return col; }
                 }
             }

@@ -172,6 +172,19 @@ namespace Jalsaza.Tests
             Assert.Equal("2026/123", satir.DosyaNo);
             Assert.Equal("Ankara 5. İcra Dairesi", satir.KurumAdi);
             Assert.Equal(1000m, satir.Kalan);
+
+            // The icra letter of the selected row, from the saved card.
+            using (var kart = new frmEGSOgretmenBilgileri(personel))
+            {
+                kart.Show();
+                var yazi = Sekmede<SimpleButton>(kart, "btnIcraYazisi");
+                Odakla<tblPersonelIcraKesintisi>(kart, "gcKurumIcra", i => i.DosyaNo == "2026/123");
+                yazi.PerformClick();
+                var onizleme = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Kişi İcra Borcu Yazısı");
+                var hucreler = onizleme.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+                onizleme.Close();
+                Assert.Contains(hucreler, c => c.Contains("Ankara 5. İcra Dairesi tarafından 2026/123 Esas No ile") && c.Contains("BİNBEŞYÜZ TÜRK LİRASI"));
+            }
         }
 
         [Fact]
@@ -252,6 +265,14 @@ namespace Jalsaza.Tests
                     sonuc = Mesaj(() => sayfa = Makbuz(() => Find<SimpleButton>(giris, "btnKaydet").PerformClick()));
                 });
                 Assert.DoesNotContain(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.ID == personel.ID);
+            }
+            using (var liste = new frmSGKGirisRapor())
+            {
+                liste.Show();
+                Find<SimpleButton>(liste, "btnListele").PerformClick();
+                Assert.Contains(Satirlar<Hatirlatma.SGKGiris>(liste, "gcGirisler"), g => g.TcKimlikNo == "33333333330" && g.AdSoyad == "Giris SGKTEST" && g.CikisTarihi == null);
+                Odakla<Hatirlatma.SGKGiris>(liste, "gcGirisler", g => g.TcKimlikNo == "33333333330");
+                Assert.Equal(1, Makbuz(() => Find<SimpleButton>(liste, "btnDokum").PerformClick()));
             }
             Assert.Equal(1, sayfa);
             rm = new RequestMessage();
