@@ -9,13 +9,14 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using EvsaVio.Properties;
-using System.Data.OleDb;
+using System.IO;
+using OfficeOpenXml;
 
 namespace EvsaVio
 {
     public partial class frmOgretmenExcelYukle : DevExpress.XtraEditors.XtraForm
     {
-        OleDbConnection baglantiExcel;
+        ExcelPackage paketExcel;
 
         public frmOgretmenExcelYukle()
         {
@@ -53,7 +54,7 @@ namespace EvsaVio
         private void btnDosyaSec_Click(object sender, EventArgs e)
         {
             openFileDialog1.InitialDirectory = "c:\\";
-            openFileDialog1.Filter = "Excel Files|*.xls;*.xlsx";
+            openFileDialog1.Filter = "Excel Files|*.xlsx";
             openFileDialog1.FilterIndex = 2;
             openFileDialog1.RestoreDirectory = true;
 
@@ -70,20 +71,12 @@ namespace EvsaVio
         /// </summary>
         private void SayfalariGetir(string dosyaAdi)
         {
-            string conexion = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + dosyaAdi + "; Extended Properties=Excel 12.0;";
-            baglantiExcel = new OleDbConnection(conexion);
-
-            if (baglantiExcel.State == ConnectionState.Closed)
+            paketExcel = new ExcelPackage(new FileInfo(dosyaAdi));
+            foreach (ExcelWorksheet sayfa in paketExcel.Workbook.Worksheets) // Sayfaları dolaş
             {
-                baglantiExcel.Open();
+                cmbExcelSayfa.Properties.Items.Add(sayfa.Name);
             }
-            DataTable dt = new DataTable();
-            dt = baglantiExcel.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
-            foreach (DataRow satir in dt.Rows) // Satırları dolaş
-            {
-                cmbExcelSayfa.Properties.Items.Add(satir["TABLE_NAME"]);
-            }
-            cmbExcelSayfa.SelectedItem = dt.Rows[0]["TABLE_NAME"];
+            cmbExcelSayfa.SelectedItem = paketExcel.Workbook.Worksheets[1].Name;
         }
 
         Parametre daParametre = new Parametre();
@@ -96,15 +89,14 @@ namespace EvsaVio
         /// </summary>
         private void ExceldenVeriyiCek(string SayfaAdi)
         {
-            if (baglantiExcel.State == ConnectionState.Closed)
-            {
-                baglantiExcel.Open();
-            }
-            string query = "Select * FROM [" + SayfaAdi.Replace("]", "]]") + "]";
-            OleDbDataAdapter da = new OleDbDataAdapter(query, baglantiExcel);
+            // The sheet's first row names the columns; the rows below it are the table's rows,
+            // empty cells DBNull, cells in a date format dates.
+            ExcelWorksheet sayfa = paketExcel.Workbook.Worksheets[SayfaAdi];
             DataTable dt = new DataTable();
-            da.Fill(dt);
-            baglantiExcel.Close();
+            for (int c = 1; c <= sayfa.Dimension.End.Column; c++)
+                dt.Columns.Add();
+            for (int r = 2; r <= sayfa.Dimension.End.Row; r++)
+                dt.Rows.Add(Enumerable.Range(1, dt.Columns.Count).Select(c => sayfa.Cells[r, c]).Select(h => h.Value is double d && h.Style.Numberformat.Format.Contains("yy") ? DateTime.FromOADate(d) : h.Value ?? DBNull.Value).ToArray());
 
 
             // Every record gets the active term's name. A failure here throws before any row is

@@ -188,6 +188,44 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void ExcelImportFromTheTeacherListAddsTheSheetsTeachersWithTheirEntry()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "ogretmenler-" + Guid.NewGuid() + ".xlsx");
+            using (var paket = new OfficeOpenXml.ExcelPackage())
+            {
+                var sayfa = paket.Workbook.Worksheets.Add("Ogretmenler");
+                object[] satir = { "36666666660", "Excel", "Ogretmen", "Kadın", "Ücretli Öğretmen", "Resim", "Lisans", 8, 30, 0, 0, "", "", "Evli", "", "", "", "", "Adres", "5551112233", "", new DateTime(1985, 5, 1), "2320.01-Öğretmen", "Hayır", "Hayır", new DateTime(2026, 9, 1) };
+                for (int c = 0; c < satir.Length; c++)
+                {
+                    sayfa.Cells[1, c + 1].Value = "Sütun " + (c + 1);
+                    sayfa.Cells[2, c + 1].Value = satir[c];
+                    if (satir[c] is DateTime) sayfa.Cells[2, c + 1].Style.Numberformat.Format = "dd.MM.yyyy";
+                }
+                paket.SaveAs(new FileInfo(dosya));
+            }
+            string sonuc = null;
+            using (var liste = new frmOgretmenTanimlama(0))
+            {
+                liste.Show();
+                Answer<frmOgretmenExcelYukle>(() => Find<SimpleButton>(liste, "btnExceldenYukle").PerformClick(), yukle =>
+                {
+                    // The file the open-file dialog would give.
+                    typeof(frmOgretmenExcelYukle).GetMethod("SayfalariGetir", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(yukle, new object[] { dosya });
+                    sonuc = Mesaj(() => Find<SimpleButton>(yukle, "btnEkle").PerformClick());
+                });
+            }
+            File.Delete(dosya);
+            Assert.Equal("Toplam 1 adet öğretmen eklendi\n0 tane öğretmen bilgisi güncellendi\n,0 adet öğretmen sisteme eklenemedi", sonuc);
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { TcKimlikNo = "36666666660" });
+            var personel = new Personel().GetirTcKimlikNoIle(rm).Get<tblPersonel>();
+            Assert.Equal(("Excel", "Ücretli Öğretmen", "2320.01", General.UserInformation.Donem), (personel.Ad, personel.Tur, personel.MeslekKodu, personel.Donem));
+            rm = new RequestMessage();
+            rm.Add(new tblSGKGiri { PersonelID = personel.ID });
+            Assert.Equal(new DateTime(2026, 9, 1), Assert.Single(new Hatirlatma().SGKGirisleriGetirPersonelIdIle(rm).Get<List<tblSGKGiri>>()).GirisTarihi);
+        }
+
+        [Fact]
         public void PendingExitIsRecordedWithItsReferenceAndReceiptAndListedBetweenTwoDates()
         {
             var personel = PersonelEkle("32222222220", "Cikis");
