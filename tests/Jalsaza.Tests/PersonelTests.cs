@@ -187,6 +187,40 @@ namespace Jalsaza.Tests
             }
         }
 
+        /// <summary>Clicks the row of the person, then the button; answers Evet and returns the message that follows.</summary>
+        static string Onayla(Form form, string grid, int personelId, string buton)
+        {
+            KursTanimTests.RowClick(Find<GridControl>(form, grid), Satirlar<tblPersonel>(form, grid).FindIndex(p => p.ID == personelId));
+            return Mesaj(() => Answer<ConfirmationMessage>(() => Find<SimpleButton>(form, buton).PerformClick(), onay => Find<SimpleButton>(onay, "sbtnEvet").PerformClick()));
+        }
+
+        [Fact]
+        public void TeacherIsArchivedTakenBackFromTheArchiveAndDeleted()
+        {
+            var personel = PersonelEkle("37777777770", "Arsiv");
+            using (var liste = new frmOgretmenTanimlama(0))
+            {
+                liste.Show();
+                Assert.Equal("Personel başarıyla arşivlendi.", Onayla(liste, "gcOgretmenler", personel.ID, "btnArsivle"));
+                Assert.DoesNotContain(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.ID == personel.ID);
+            }
+            using (var arsiv = new frmOgretmenArsivleme())
+            {
+                arsiv.Show();
+                Assert.Equal("Personel başarıyla aktifleştirildi.", Onayla(arsiv, "gcOgretmenler", personel.ID, "btnArsivdenAl"));
+                Assert.DoesNotContain(Satirlar<tblPersonel>(arsiv, "gcOgretmenler"), p => p.ID == personel.ID);
+            }
+            using (var liste = new frmOgretmenTanimlama(0))
+            {
+                liste.Show();
+                Assert.Equal("Personel başarıyla silindi.", Onayla(liste, "gcOgretmenler", personel.ID, "btnSil"));
+                Assert.DoesNotContain(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.ID == personel.ID);
+            }
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { TcKimlikNo = "37777777770" });
+            Assert.Null(new Personel().GetirTcKimlikNoIle(rm).Get<tblPersonel>());
+        }
+
         [Fact]
         public void ExcelImportFromTheTeacherListAddsTheSheetsTeachersWithTheirEntry()
         {
@@ -229,6 +263,11 @@ namespace Jalsaza.Tests
         public void PendingExitIsRecordedWithItsReferenceAndReceiptAndListedBetweenTwoDates()
         {
             var personel = PersonelEkle("32222222220", "Cikis");
+            // The coefficients of the staff type, which the exit's payroll reads.
+            var rm0 = new RequestMessage();
+            rm0.Add(new tblPersonelKatsayi { KatsayiID = new Katsayi().Getir(new RequestMessage()).Get<List<tblKatsayi>>().First().KatsayiidNo, PersonelTuru = personel.Tur, GunduzSaatUcreti = 200, GeceSaatUcreti = 250, SGKGelirOrani = 15m, SGKGiderOrani1 = 21.75m, SGKGiderOrani2 = 2m });
+            new PersonelKatsayi().Ekle(rm0);
+            decimal ucret = -1;
             var bitis = DateTime.Today.AddDays(-3);
             var rm = new RequestMessage();
             rm.Add(new tblHatirlatma { HatirlatmaKullaniciID = personel.ID, HatirlatmaAciklama = "KURS BİTTİ SGK TAKİP ET", HatirlatmaAktif = 1, HatirlatmaOpsiyon = bitis.ToString("dd.MM.yyyy") });
@@ -244,15 +283,12 @@ namespace Jalsaza.Tests
                 Answer<EvsaVio.Forms.frmSGKCikis>(() => Find<SimpleButton>(takip, "btnCikisYap").PerformClick(), cikis =>
                 {
                     Find<DateEdit>(cikis, "txtCikisTarihi").DateTime = bitis;
-                    Find<DateEdit>(cikis, "txtBordroTarihi").DateTime = new DateTime(bitis.Year, bitis.Month, 1);
-                    Find<DateEdit>(cikis, "txtBordroBitisTarihi").DateTime = new DateTime(bitis.Year, bitis.Month, 1).AddMonths(1).AddDays(-1);
-                    Find<TextEdit>(cikis, "txtBordroUcreti").Text = "12500";
-                    Find<TextEdit>(cikis, "txtGunSayisi").Text = "20";
-                    Find<TextEdit>(cikis, "txtEksikGun").Text = "0";
+                    Assert.False(Find<SimpleButton>(cikis, "btnKaydet").Enabled);
+                    // The exit month's payroll fills the wage and the days, and enables Onayla.
+                    Find<SimpleButton>(cikis, "btnBordroHesapla").PerformClick();
+                    ucret = decimal.Parse(Find<TextEdit>(cikis, "txtBordroUcreti").Text);
                     Find<ButtonEdit>(cikis, "btnIstenCikisNedeni").Text = "04 - Belirsiz süreli iş sözleşmesinin işveren tarafından fesih";
                     Find<ButtonEdit>(cikis, "cmbBelgeTuru").Text = "01 - Tüm sigorta kolları";
-                    // The payroll calculation that enables Onayla is the payroll screen's (frmPersonelBordro).
-                    Find<SimpleButton>(cikis, "btnKaydet").Enabled = true;
                     sonuc = Mesaj(() => sayfa = Makbuz(() => Find<SimpleButton>(cikis, "btnKaydet").PerformClick()));
                 });
                 Assert.Equal(1, sayfa);
@@ -263,7 +299,7 @@ namespace Jalsaza.Tests
             rm.Add(new tblHatirlatma { HatirlatmaKullaniciID = personel.ID });
             var kayit = Assert.Single(new Hatirlatma().GetirKullaniciIdIle(rm).Get<List<tblHatirlatma>>());
             Assert.Equal(bitis, kayit.CikisTarihi);
-            Assert.Equal(12500m, kayit.HakedilenUcret);
+            Assert.Equal(ucret, kayit.HakedilenUcret);
             Assert.False(string.IsNullOrEmpty(kayit.SGKReferansKodu));
             Assert.Contains("referansKodu=\"" + kayit.SGKReferansKodu + "\"", File.ReadAllText(Path.Combine(fixture.SgkData, "Kayitlar.xml")));
 
