@@ -222,6 +222,58 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void DailyStaffListShowsOnlyItsTypeAndItsCardHasNoSgkTab()
+        {
+            var stajyer = PersonelEkle("38888888880", "Stajyer");
+            var rm = new RequestMessage();
+            stajyer.Tur = "Stajyer Öğrenci";
+            rm.Add(stajyer);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Guncelle(rm);
+            var ogretmen = PersonelEkle("38888888870", "Ogretmen");
+            using (var liste = new frmOgretmenTanimlama(0, OgretmenTur.Stajyer))
+            {
+                liste.Show();
+                Assert.Equal("Stajyer Tanımlama", liste.Text);
+                var satirlar = Satirlar<tblPersonel>(liste, "gcOgretmenler");
+                Assert.Contains(satirlar, p => p.ID == stajyer.ID);
+                Assert.DoesNotContain(satirlar, p => p.ID == ogretmen.ID);
+                bool sgkSekmesi = true;
+                Answer<frmEGSOgretmenBilgileri>(() => Find<SimpleButton>(liste, "btnEkle").PerformClick(), kart =>
+                {
+                    sgkSekmesi = ((DevExpress.XtraTab.XtraTabPage)typeof(frmEGSOgretmenBilgileri).GetField("xtpSGKGirisCikis", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(kart)).PageVisible;
+                    kart.Close();
+                });
+                Assert.False(sgkSekmesi);
+            }
+        }
+
+        [Fact]
+        public void FreeListFiltersTheTermsStaffByTypeAndPrintsTheRowsShown()
+        {
+            var personel = PersonelEkle("38888888860", "Serbest");
+            var rm = new RequestMessage();
+            personel.Tur = "Serbest Liste Türü";
+            rm.Add(personel);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Guncelle(rm);
+            PersonelEkle("38888888850", "Diger");
+            using (var liste = new frmLROgretmenSerbestListe())
+            {
+                liste.Show();
+                var turler = Find<CheckedComboBoxEdit>(liste, "cmbPersonelTurleri").Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>();
+                turler.Single(i => (string)i.Value == "Serbest Liste Türü").CheckState = CheckState.Checked;
+                Find<SimpleButton>(liste, "btnListele").PerformClick();
+                Assert.Equal(new[] { "38888888860" }, Satirlar<tblPersonel>(liste, "gcOgretmenler").Select(p => p.TcKimlikNo));
+                Find<SimpleButton>(liste, "btnYazdir").PerformClick();
+                var onizleme = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Öğretmen Listesi");
+                var satirlar = onizleme.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+                onizleme.Close();
+                Assert.Contains(satirlar, r => r.StartsWith("1|38888888860|Serbest SGKTEST|Serbest Liste Türü"));
+            }
+        }
+
+        [Fact]
         public void ExcelImportFromTheTeacherListAddsTheSheetsTeachersWithTheirEntry()
         {
             string dosya = Path.Combine(Path.GetTempPath(), "ogretmenler-" + Guid.NewGuid() + ".xlsx");
