@@ -81,14 +81,6 @@ namespace EvsaVio
         public EgitimKursuPartial selectedKurs { get; private set; }
     }
 
-    public class frmExcelYukle : XtraForm
-    {
-        public frmExcelYukle()
-        {
-            Text = "Excelden Yükle";
-        }
-    }
-
     public class frmGerekliBelgeler : XtraForm
     {
         public frmGerekliBelgeler()

@@ -363,5 +363,37 @@ namespace Jalsaza.Tests
                 Assert.Equal(8, satir.DevamsizlikGunduzToplam);
             }
         }
+
+        [Fact]
+        public void ExcelLoadAddsTheRowsOfKnownPeople()
+        {
+            var personel = PersonelEkle("Excelli", "Kadrolu Öğretmen");
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "devam-" + personel.ID + ".xlsx");
+            using (var paket = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(dosya)))
+            {
+                var sayfa = paket.Workbook.Worksheets.Add("Devam");
+                sayfa.Cells["A1:F1"].LoadFromArrays(new[] { new object[] { "TC Kimlik No", "Tarih", "Gündüz", "Gece", "Tür", "Açıklama" } });
+                sayfa.Cells["A2"].LoadFromArrays(new[] { new object[] { personel.TcKimlikNo, Gunler[4].ToString("yyyy-MM-dd"), "5", "", "", "" } });
+                sayfa.Cells["A3"].LoadFromArrays(new[] { new object[] { personel.TcKimlikNo, Gunler[5].ToString("yyyy-MM-dd"), "", "2", "Seminer Görevi", "not" } });
+                sayfa.Cells["A4"].LoadFromArrays(new[] { new object[] { "00000000000", Gunler[5].ToString("yyyy-MM-dd"), "1", "", "", "" } });
+                paket.Save();
+            }
+            string bilgi = null;
+            using (var form = Ac("Excelli"))
+            {
+                Answer<frmExcelYukle>(() => Find<SimpleButton>(form, "btnExceldenYukle").PerformClick(), dialog =>
+                {
+                    Find<TextEdit>(dialog, "txtDosya").Text = dosya;
+                    Answer<InformationMessage>(() => Find<SimpleButton>(dialog, "btnKaydet").PerformClick(), m =>
+                    {
+                        bilgi = Find<LabelControl>(m, "lblMesaj").Text;
+                        Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+                    });
+                });
+                Assert.Equal("5", Gunduz(Satir(form, personel), Gunler[4]));
+            }
+            Assert.Equal("2 kayıt eklendi, 1 kayıt eklenmedi.", bilgi);
+            Assert.Equal(new[] { "Devam", "Seminer Görevi" }, Satirlar(personel).Select(d => d.DevamsizlikTipi));
+        }
     }
 }
