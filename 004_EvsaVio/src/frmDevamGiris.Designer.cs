@@ -69,6 +69,7 @@ namespace EvsaVio
             this.seGunduz.Name = "seGunduz";
             this.seGunduz.Properties.MinValue = 0;
             this.seGunduz.Properties.MaxValue = 24;
+            this.seGunduz.Properties.IsFloatValue = false;
             this.seGunduz.Size = new System.Drawing.Size(80, 20);
             // 
             // label3
@@ -83,6 +84,7 @@ namespace EvsaVio
             this.seGece.Name = "seGece";
             this.seGece.Properties.MinValue = 0;
             this.seGece.Properties.MaxValue = 24;
+            this.seGece.Properties.IsFloatValue = false;
             this.seGece.Size = new System.Drawing.Size(80, 20);
             // 
             // label4

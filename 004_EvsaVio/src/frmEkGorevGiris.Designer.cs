@@ -59,6 +59,7 @@ namespace EvsaVio
             this.seGunduz.Name = "seGunduz";
             this.seGunduz.Properties.MinValue = 0;
             this.seGunduz.Properties.MaxValue = 24;
+            this.seGunduz.Properties.IsFloatValue = false;
             this.seGunduz.Size = new System.Drawing.Size(80, 20);
             // 
             // label3
@@ -73,6 +74,7 @@ namespace EvsaVio
             this.seGece.Name = "seGece";
             this.seGece.Properties.MinValue = 0;
             this.seGece.Properties.MaxValue = 24;
+            this.seGece.Properties.IsFloatValue = false;
             this.seGece.Size = new System.Drawing.Size(80, 20);
             // 
             // label4

@@ -70,6 +70,7 @@ namespace EvsaVio
             this.seGunduz.Size = new System.Drawing.Size(80, 20);
             this.seGunduz.Properties.MinValue = 0;
             this.seGunduz.Properties.MaxValue = 24;
+            this.seGunduz.Properties.IsFloatValue = false;
             // 
             // label4
             // 
@@ -84,6 +85,7 @@ namespace EvsaVio
             this.seGece.Size = new System.Drawing.Size(80, 20);
             this.seGece.Properties.MinValue = 0;
             this.seGece.Properties.MaxValue = 24;
+            this.seGece.Properties.IsFloatValue = false;
             // 
             // btnKaydet
             // 

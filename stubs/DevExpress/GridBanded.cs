@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress banded grid views: own code written from the callers in this
 // repository. Bands hold columns; the grid shows the visible columns of the visible bands side by
-// side in band order, as a plain grid (band captions are kept but not drawn).
+// side in band order, as a plain grid, each column's header led by its band's caption.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -31,6 +31,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         /// <summary>The band whose Columns hold this column.</summary>
         public GridBand OwnerBand { get; internal set; }
+
+        /// <summary>The header: the band's caption, then the column's.</summary>
+        public override string ToString() { return string.IsNullOrEmpty(OwnerBand?.Caption) ? base.ToString() : OwnerBand.Caption + " " + base.ToString(); }
     }
 
     public class GridBand

@@ -369,6 +369,7 @@ namespace Jalsaza.Tests
         {
             var personel = PersonelEkle("Excelli", "Kadrolu Öğretmen");
             string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "devam-" + personel.ID + ".xlsx");
+            System.IO.File.Delete(dosya);
             using (var paket = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(dosya)))
             {
                 var sayfa = paket.Workbook.Worksheets.Add("Devam");
