@@ -432,12 +432,12 @@ namespace Jalsaza.Controller
                                     }
                                     var pinfoG = calisma.GetType();
                                     var prop = pinfoG.GetProperty(propG);
-                                    // The value is an int? hour count (or null), not a string, and
-                                    // daily symbols are not applied in this mode.
-                                    prop.SetValue(calisma, normalToplamG, null);
+                                    // The hour count is written as text (null for a day without
+                                    // rows), and daily symbols are not applied in this mode.
+                                    prop.SetValue(calisma, normalToplamG?.ToString(), null);
 
                                     prop = pinfoG.GetProperty(propG2);
-                                    prop.SetValue(calisma, normalToplamGe, null);
+                                    prop.SetValue(calisma, normalToplamGe?.ToString(), null);
                                 }
 
                                 // Totals come from the period-filtered list, so they match the

@@ -330,12 +330,21 @@ namespace Jalsaza.Tests
             Assert.Contains(satirlar, d => d.DevamsizlikKursID == kurs.ID && d.DevamsizlikGece == 2 && d.DevamsizlikTipi == null);
 
             // Staff with hours see the day's hours less the absent ones: 26 + 2 + 3 + 3 course hours.
+            // From the 15th on, the 16th is the period's second day.
+            var onAltisi = new DateTime(gun.Year, gun.Month, 16);
+            Gir(() => new frmEkGorevGiris(id, DevamsizlikEklemeTurleri.Seminer, onAltisi, null), d => Find<SpinEdit>(d, "seGunduz").Value = 4);
             using (var form = Ac("Türlü"))
             {
                 var satir = Satir(form, personel);
                 Assert.Equal("34", Gunduz(satir, gun));
-                Assert.Equal(34, satir.DevamGunduzToplam);
-                Assert.Equal(36, satir.GenelToplam);
+                Assert.Equal(38, satir.DevamGunduzToplam);
+                Assert.Equal(40, satir.GenelToplam);
+
+                Find<ComboBoxEdit>(form, "cmbTakvimBaslangici").SelectedIndex = 1;
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                satir = Satir(form, personel);
+                Assert.Equal("4", satir.G2Gunduz);
+                Assert.Equal(4, satir.DevamGunduzToplam);
             }
 
             // Daily staff see a mark per day: + attended (or nothing entered), the absence's first
