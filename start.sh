@@ -30,4 +30,6 @@ if [ -z "$DISPLAY" ]; then
   sleep 1
 fi
 cd "$bin"
+# The screens read dates as the Turkish culture writes them (dd.MM.yyyy), e.g. the attendance books.
+export LANG=tr_TR.UTF-8
 mono EvsaVio.exe
