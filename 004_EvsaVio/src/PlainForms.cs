@@ -51,14 +51,6 @@ namespace EvsaVio
         public tblPersonelIcraKesintisi SelectedIcraKesinti { get; private set; }
     }
 
-    public class frmExcelYukle : XtraForm
-    {
-        public frmExcelYukle()
-        {
-            Text = "Excelden Yükle";
-        }
-    }
-
     public class frmGerekliBelgeler : XtraForm
     {
         public frmGerekliBelgeler()

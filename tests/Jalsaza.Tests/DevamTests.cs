@@ -330,12 +330,21 @@ namespace Jalsaza.Tests
             Assert.Contains(satirlar, d => d.DevamsizlikKursID == kurs.ID && d.DevamsizlikGece == 2 && d.DevamsizlikTipi == null);
 
             // Staff with hours see the day's hours less the absent ones: 26 + 2 + 3 + 3 course hours.
+            // From the 15th on, the 16th is the period's second day.
+            var onAltisi = new DateTime(gun.Year, gun.Month, 16);
+            Gir(() => new frmEkGorevGiris(id, DevamsizlikEklemeTurleri.Seminer, onAltisi, null), d => Find<SpinEdit>(d, "seGunduz").Value = 4);
             using (var form = Ac("Türlü"))
             {
                 var satir = Satir(form, personel);
                 Assert.Equal("34", Gunduz(satir, gun));
-                Assert.Equal(34, satir.DevamGunduzToplam);
-                Assert.Equal(36, satir.GenelToplam);
+                Assert.Equal(38, satir.DevamGunduzToplam);
+                Assert.Equal(40, satir.GenelToplam);
+
+                Find<ComboBoxEdit>(form, "cmbTakvimBaslangici").SelectedIndex = 1;
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                satir = Satir(form, personel);
+                Assert.Equal("4", satir.G2Gunduz);
+                Assert.Equal(4, satir.DevamGunduzToplam);
             }
 
             // Daily staff see a mark per day: + attended (or nothing entered), the absence's first
@@ -362,6 +371,39 @@ namespace Jalsaza.Tests
                 Assert.Equal("H", Gunduz(satir, Gunler.First(g => g.DayOfWeek == DayOfWeek.Friday).AddDays(1)));
                 Assert.Equal(8, satir.DevamsizlikGunduzToplam);
             }
+        }
+
+        [Fact]
+        public void ExcelLoadAddsTheRowsOfKnownPeople()
+        {
+            var personel = PersonelEkle("Excelli", "Kadrolu Öğretmen");
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "devam-" + personel.ID + ".xlsx");
+            System.IO.File.Delete(dosya);
+            using (var paket = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(dosya)))
+            {
+                var sayfa = paket.Workbook.Worksheets.Add("Devam");
+                sayfa.Cells["A1:F1"].LoadFromArrays(new[] { new object[] { "TC Kimlik No", "Tarih", "Gündüz", "Gece", "Tür", "Açıklama" } });
+                sayfa.Cells["A2"].LoadFromArrays(new[] { new object[] { personel.TcKimlikNo, Gunler[4].ToString("yyyy-MM-dd"), "5", "", "", "" } });
+                sayfa.Cells["A3"].LoadFromArrays(new[] { new object[] { personel.TcKimlikNo, Gunler[5].ToString("yyyy-MM-dd"), "", "2", "Seminer Görevi", "not" } });
+                sayfa.Cells["A4"].LoadFromArrays(new[] { new object[] { "00000000000", Gunler[5].ToString("yyyy-MM-dd"), "1", "", "", "" } });
+                paket.Save();
+            }
+            string bilgi = null;
+            using (var form = Ac("Excelli"))
+            {
+                Answer<frmExcelYukle>(() => Find<SimpleButton>(form, "btnExceldenYukle").PerformClick(), dialog =>
+                {
+                    Find<TextEdit>(dialog, "txtDosya").Text = dosya;
+                    Answer<InformationMessage>(() => Find<SimpleButton>(dialog, "btnKaydet").PerformClick(), m =>
+                    {
+                        bilgi = Find<LabelControl>(m, "lblMesaj").Text;
+                        Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+                    });
+                });
+                Assert.Equal("5", Gunduz(Satir(form, personel), Gunler[4]));
+            }
+            Assert.Equal("2 kayıt eklendi, 1 kayıt eklenmedi.", bilgi);
+            Assert.Equal(new[] { "Devam", "Seminer Görevi" }, Satirlar(personel).Select(d => d.DevamsizlikTipi));
         }
     }
 }
