@@ -97,6 +97,7 @@ namespace EvsaVio
             this.colAdi.Name = "colAdi";
             this.colAdi.Visible = true;
             this.colAdi.VisibleIndex = 0;
+            this.colAdi.Width = 300;
             // 
             // colAktif
             // 

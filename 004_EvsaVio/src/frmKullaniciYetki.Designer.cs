@@ -79,6 +79,7 @@ namespace EvsaVio
             this.colModulAdi.Name = "colModulAdi";
             this.colModulAdi.Visible = true;
             this.colModulAdi.VisibleIndex = 0;
+            this.colModulAdi.Width = 300;
             // 
             // colYetkiIzni
             // 
@@ -92,8 +93,6 @@ namespace EvsaVio
             // repositoryItemCheckEdit1
             // 
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
-            this.repositoryItemCheckEdit1.ValueChecked = "1";
-            this.repositoryItemCheckEdit1.ValueUnchecked = "0";
             // 
             // frmKullaniciYetki
             // 

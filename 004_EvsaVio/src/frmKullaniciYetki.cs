@@ -16,6 +16,14 @@ namespace EvsaVio
     /// </summary>
     public partial class frmKullaniciYetki : XtraForm
     {
+        /// <summary>A right of the list: KulYetki with its "1"/"0" as the tick.</summary>
+        class YetkiSatiri
+        {
+            public string ModulAdi { get; set; }
+            public int ModulID { get; set; }
+            public bool YetkiIzni { get; set; }
+        }
+
         public frmKullaniciYetki()
         {
             InitializeComponent();
@@ -30,12 +38,13 @@ namespace EvsaVio
                 return;
             RequestMessage rm = new RequestMessage();
             rm.Add(new tblKullanici { ID = Convert.ToInt32(cmbKullanici.EditValue) });
-            gcYetkiler.DataSource = new KullaniciYetki().KullaniciyaAitYetkiListesiniGetir(rm).Get<List<KulYetki>>();
+            gcYetkiler.DataSource = new KullaniciYetki().KullaniciyaAitYetkiListesiniGetir(rm).Get<List<KulYetki>>()
+                .Select(y => new YetkiSatiri { ModulAdi = y.ModulAdi, ModulID = y.ModulID, YetkiIzni = y.YetkiIzni == "1" }).ToList();
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            List<KulYetki> yetkiler = gcYetkiler.DataSource as List<KulYetki>;
+            List<YetkiSatiri> yetkiler = gcYetkiler.DataSource as List<YetkiSatiri>;
             if (cmbKullanici.EditValue == null || yetkiler == null)
             {
                 Messages.ShowWarningMessage("Kullanıcı Yetkilendirme", "Lütfen bir kullanıcı seçiniz!");
@@ -43,7 +52,7 @@ namespace EvsaVio
             }
             tblKullanici kullanici = new tblKullanici { ID = Convert.ToInt32(cmbKullanici.EditValue) };
             RequestMessage rm = new RequestMessage();
-            rm.Add(yetkiler.Where(y => y.YetkiIzni == "1").Select(y => new tblKullaniciYetkileri { KullaniciID = kullanici.ID, YetkiID = y.ModulID }).ToList());
+            rm.Add(yetkiler.Where(y => y.YetkiIzni).Select(y => new tblKullaniciYetkileri { KullaniciID = kullanici.ID, YetkiID = y.ModulID }).ToList());
             rm.Add(kullanici);
             ResponseMessage response = new KullaniciYetki().Guncelle(rm);
             if (response.OperationResult != null && !response.OperationResult.IsSucceeded)

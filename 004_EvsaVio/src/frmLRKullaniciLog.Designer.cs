@@ -123,6 +123,7 @@ namespace EvsaVio
             this.colYetkiAdi.Name = "colYetkiAdi";
             this.colYetkiAdi.Visible = true;
             this.colYetkiAdi.VisibleIndex = 1;
+            this.colYetkiAdi.Width = 160;
             // 
             // colAciklama
             // 
@@ -131,6 +132,7 @@ namespace EvsaVio
             this.colAciklama.Name = "colAciklama";
             this.colAciklama.Visible = true;
             this.colAciklama.VisibleIndex = 2;
+            this.colAciklama.Width = 200;
             // 
             // colIslemZamani
             // 

@@ -178,6 +178,7 @@ namespace EvsaVio
             this.gcYilAdi.Name = "gcYilAdi";
             this.gcYilAdi.Visible = true;
             this.gcYilAdi.VisibleIndex = 0;
+            this.gcYilAdi.Width = 70;
             // 
             // gcDay1
             // 
@@ -186,6 +187,7 @@ namespace EvsaVio
             this.gcDay1.Name = "gcDay1";
             this.gcDay1.Visible = true;
             this.gcDay1.VisibleIndex = 1;
+            this.gcDay1.Width = 27;
             // 
             // gcDay2
             // 
@@ -194,6 +196,7 @@ namespace EvsaVio
             this.gcDay2.Name = "gcDay2";
             this.gcDay2.Visible = true;
             this.gcDay2.VisibleIndex = 2;
+            this.gcDay2.Width = 27;
             // 
             // gcDay3
             // 
@@ -202,6 +205,7 @@ namespace EvsaVio
             this.gcDay3.Name = "gcDay3";
             this.gcDay3.Visible = true;
             this.gcDay3.VisibleIndex = 3;
+            this.gcDay3.Width = 27;
             // 
             // gcDay4
             // 
@@ -210,6 +214,7 @@ namespace EvsaVio
             this.gcDay4.Name = "gcDay4";
             this.gcDay4.Visible = true;
             this.gcDay4.VisibleIndex = 4;
+            this.gcDay4.Width = 27;
             // 
             // gcDay5
             // 
@@ -218,6 +223,7 @@ namespace EvsaVio
             this.gcDay5.Name = "gcDay5";
             this.gcDay5.Visible = true;
             this.gcDay5.VisibleIndex = 5;
+            this.gcDay5.Width = 27;
             // 
             // gcDay6
             // 
@@ -226,6 +232,7 @@ namespace EvsaVio
             this.gcDay6.Name = "gcDay6";
             this.gcDay6.Visible = true;
             this.gcDay6.VisibleIndex = 6;
+            this.gcDay6.Width = 27;
             // 
             // gcDay7
             // 
@@ -234,6 +241,7 @@ namespace EvsaVio
             this.gcDay7.Name = "gcDay7";
             this.gcDay7.Visible = true;
             this.gcDay7.VisibleIndex = 7;
+            this.gcDay7.Width = 27;
             // 
             // gcDay8
             // 
@@ -242,6 +250,7 @@ namespace EvsaVio
             this.gcDay8.Name = "gcDay8";
             this.gcDay8.Visible = true;
             this.gcDay8.VisibleIndex = 8;
+            this.gcDay8.Width = 27;
             // 
             // gcDay9
             // 
@@ -250,6 +259,7 @@ namespace EvsaVio
             this.gcDay9.Name = "gcDay9";
             this.gcDay9.Visible = true;
             this.gcDay9.VisibleIndex = 9;
+            this.gcDay9.Width = 27;
             // 
             // gcDay10
             // 
@@ -258,6 +268,7 @@ namespace EvsaVio
             this.gcDay10.Name = "gcDay10";
             this.gcDay10.Visible = true;
             this.gcDay10.VisibleIndex = 10;
+            this.gcDay10.Width = 27;
             // 
             // gcDay11
             // 
@@ -266,6 +277,7 @@ namespace EvsaVio
             this.gcDay11.Name = "gcDay11";
             this.gcDay11.Visible = true;
             this.gcDay11.VisibleIndex = 11;
+            this.gcDay11.Width = 27;
             // 
             // gcDay12
             // 
@@ -274,6 +286,7 @@ namespace EvsaVio
             this.gcDay12.Name = "gcDay12";
             this.gcDay12.Visible = true;
             this.gcDay12.VisibleIndex = 12;
+            this.gcDay12.Width = 27;
             // 
             // gcDay13
             // 
@@ -282,6 +295,7 @@ namespace EvsaVio
             this.gcDay13.Name = "gcDay13";
             this.gcDay13.Visible = true;
             this.gcDay13.VisibleIndex = 13;
+            this.gcDay13.Width = 27;
             // 
             // gcDay14
             // 
@@ -290,6 +304,7 @@ namespace EvsaVio
             this.gcDay14.Name = "gcDay14";
             this.gcDay14.Visible = true;
             this.gcDay14.VisibleIndex = 14;
+            this.gcDay14.Width = 27;
             // 
             // gcDay15
             // 
@@ -298,6 +313,7 @@ namespace EvsaVio
             this.gcDay15.Name = "gcDay15";
             this.gcDay15.Visible = true;
             this.gcDay15.VisibleIndex = 15;
+            this.gcDay15.Width = 27;
             // 
             // gcDay16
             // 
@@ -306,6 +322,7 @@ namespace EvsaVio
             this.gcDay16.Name = "gcDay16";
             this.gcDay16.Visible = true;
             this.gcDay16.VisibleIndex = 16;
+            this.gcDay16.Width = 27;
             // 
             // gcDay17
             // 
@@ -314,6 +331,7 @@ namespace EvsaVio
             this.gcDay17.Name = "gcDay17";
             this.gcDay17.Visible = true;
             this.gcDay17.VisibleIndex = 17;
+            this.gcDay17.Width = 27;
             // 
             // gcDay18
             // 
@@ -322,6 +340,7 @@ namespace EvsaVio
             this.gcDay18.Name = "gcDay18";
             this.gcDay18.Visible = true;
             this.gcDay18.VisibleIndex = 18;
+            this.gcDay18.Width = 27;
             // 
             // gcDay19
             // 
@@ -330,6 +349,7 @@ namespace EvsaVio
             this.gcDay19.Name = "gcDay19";
             this.gcDay19.Visible = true;
             this.gcDay19.VisibleIndex = 19;
+            this.gcDay19.Width = 27;
             // 
             // gcDay20
             // 
@@ -338,6 +358,7 @@ namespace EvsaVio
             this.gcDay20.Name = "gcDay20";
             this.gcDay20.Visible = true;
             this.gcDay20.VisibleIndex = 20;
+            this.gcDay20.Width = 27;
             // 
             // gcDay21
             // 
@@ -346,6 +367,7 @@ namespace EvsaVio
             this.gcDay21.Name = "gcDay21";
             this.gcDay21.Visible = true;
             this.gcDay21.VisibleIndex = 21;
+            this.gcDay21.Width = 27;
             // 
             // gcDay22
             // 
@@ -354,6 +376,7 @@ namespace EvsaVio
             this.gcDay22.Name = "gcDay22";
             this.gcDay22.Visible = true;
             this.gcDay22.VisibleIndex = 22;
+            this.gcDay22.Width = 27;
             // 
             // gcDay23
             // 
@@ -362,6 +385,7 @@ namespace EvsaVio
             this.gcDay23.Name = "gcDay23";
             this.gcDay23.Visible = true;
             this.gcDay23.VisibleIndex = 23;
+            this.gcDay23.Width = 27;
             // 
             // gcDay24
             // 
@@ -370,6 +394,7 @@ namespace EvsaVio
             this.gcDay24.Name = "gcDay24";
             this.gcDay24.Visible = true;
             this.gcDay24.VisibleIndex = 24;
+            this.gcDay24.Width = 27;
             // 
             // gcDay25
             // 
@@ -378,6 +403,7 @@ namespace EvsaVio
             this.gcDay25.Name = "gcDay25";
             this.gcDay25.Visible = true;
             this.gcDay25.VisibleIndex = 25;
+            this.gcDay25.Width = 27;
             // 
             // gcDay26
             // 
@@ -386,6 +412,7 @@ namespace EvsaVio
             this.gcDay26.Name = "gcDay26";
             this.gcDay26.Visible = true;
             this.gcDay26.VisibleIndex = 26;
+            this.gcDay26.Width = 27;
             // 
             // gcDay27
             // 
@@ -394,6 +421,7 @@ namespace EvsaVio
             this.gcDay27.Name = "gcDay27";
             this.gcDay27.Visible = true;
             this.gcDay27.VisibleIndex = 27;
+            this.gcDay27.Width = 27;
             // 
             // gcDay28
             // 
@@ -402,6 +430,7 @@ namespace EvsaVio
             this.gcDay28.Name = "gcDay28";
             this.gcDay28.Visible = true;
             this.gcDay28.VisibleIndex = 28;
+            this.gcDay28.Width = 27;
             // 
             // gcDay29
             // 
@@ -410,6 +439,7 @@ namespace EvsaVio
             this.gcDay29.Name = "gcDay29";
             this.gcDay29.Visible = true;
             this.gcDay29.VisibleIndex = 29;
+            this.gcDay29.Width = 27;
             // 
             // gcDay30
             // 
@@ -418,6 +448,7 @@ namespace EvsaVio
             this.gcDay30.Name = "gcDay30";
             this.gcDay30.Visible = true;
             this.gcDay30.VisibleIndex = 30;
+            this.gcDay30.Width = 27;
             // 
             // gcDay31
             // 
@@ -426,6 +457,7 @@ namespace EvsaVio
             this.gcDay31.Name = "gcDay31";
             this.gcDay31.Visible = true;
             this.gcDay31.VisibleIndex = 31;
+            this.gcDay31.Width = 27;
             // 
             // gcDay32
             // 
@@ -434,6 +466,7 @@ namespace EvsaVio
             this.gcDay32.Name = "gcDay32";
             this.gcDay32.Visible = true;
             this.gcDay32.VisibleIndex = 32;
+            this.gcDay32.Width = 27;
             // 
             // gcDay33
             // 
@@ -442,6 +475,7 @@ namespace EvsaVio
             this.gcDay33.Name = "gcDay33";
             this.gcDay33.Visible = true;
             this.gcDay33.VisibleIndex = 33;
+            this.gcDay33.Width = 27;
             // 
             // gcDay34
             // 
@@ -450,6 +484,7 @@ namespace EvsaVio
             this.gcDay34.Name = "gcDay34";
             this.gcDay34.Visible = true;
             this.gcDay34.VisibleIndex = 34;
+            this.gcDay34.Width = 27;
             // 
             // gcDay35
             // 
@@ -458,6 +493,7 @@ namespace EvsaVio
             this.gcDay35.Name = "gcDay35";
             this.gcDay35.Visible = true;
             this.gcDay35.VisibleIndex = 35;
+            this.gcDay35.Width = 27;
             // 
             // gcDay36
             // 
@@ -466,6 +502,7 @@ namespace EvsaVio
             this.gcDay36.Name = "gcDay36";
             this.gcDay36.Visible = true;
             this.gcDay36.VisibleIndex = 36;
+            this.gcDay36.Width = 27;
             // 
             // gcDay37
             // 
@@ -474,6 +511,7 @@ namespace EvsaVio
             this.gcDay37.Name = "gcDay37";
             this.gcDay37.Visible = true;
             this.gcDay37.VisibleIndex = 37;
+            this.gcDay37.Width = 27;
             // 
             // lblKonu
             // 
@@ -575,6 +613,7 @@ namespace EvsaVio
             this.colKonu.Name = "colKonu";
             this.colKonu.Visible = true;
             this.colKonu.VisibleIndex = 0;
+            this.colKonu.Width = 300;
             // 
             // colBaslangicTarihi
             // 

@@ -189,8 +189,8 @@ namespace Jalsaza.Tests
                 var cmb = Find<LookUpEdit>(form, "cmbKullanici");
                 cmb.EditValue = new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>().Single(k => k.KullaniciAdi == kullaniciAdi).ID;
                 var view = View(form, "gcYetkiler");
-                foreach (KulYetki yetki in (List<KulYetki>)Find<GridControl>(form, "gcYetkiler").DataSource)
-                    yetki.YetkiIzni = yetkiler.Contains(yetki.ModulAdi) ? "1" : "0";
+                for (int i = 0; i < view.RowCount; i++)
+                    view.SetRowCellValue(i, view.Columns["YetkiIzni"], yetkiler.Contains((string)view.GetRowCellValue(i, "ModulAdi")));
                 Tamam(form, "btnKaydet");
             }
         }
