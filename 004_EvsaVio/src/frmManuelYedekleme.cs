@@ -59,7 +59,7 @@ namespace EvsaVio
                 Messages.ShowExceptionMessage("Manuel Yedekleme", "Yedekleme yapılırken hata oluştu.", ex);
                 return;
             }
-            Messages.ShowInformationMessage("Başarılı", "Bilgiler " + txtDosya.Text.Trim() + " dosyasına yedeklendi.");
+            Messages.ShowInformationMessage("Başarılı", "Bilgiler " + Path.GetFileName(txtDosya.Text.Trim()) + " dosyasına yedeklendi.");
         }
 
         private void btnKapat_Click(object sender, EventArgs e)

@@ -274,7 +274,7 @@ namespace Jalsaza.Tests
                 {
                     form.Show();
                     Find<TextEdit>(form, "txtDosya").Text = dosya;
-                    Assert.Equal("Bilgiler " + dosya + " dosyasına yedeklendi.", Tamam(form, "btnYedekle"));
+                    Assert.Equal("Bilgiler " + Path.GetFileName(dosya) + " dosyasına yedeklendi.", Tamam(form, "btnYedekle"));
                 }
                 Assert.True(File.Exists(dosya));
 
@@ -286,6 +286,8 @@ namespace Jalsaza.Tests
                 using (var form = new frmGeriYukle())
                 {
                     form.Show();
+                    Find<TextEdit>(form, "txtDosya").Text = dosya + ".yok";
+                    Assert.Equal("Yedek dosyası bulunamadı.", Tamam(form, "btnGeriYukle"));
                     Find<TextEdit>(form, "txtDosya").Text = dosya;
                     string mesaj = null;
                     Answer<InformationMessage>(() => Evet(form, "btnGeriYukle"), m =>
