@@ -306,7 +306,7 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
-        public void ADueAutomaticBackupIsMadeAtStartOncePerPeriod()
+        public void AtStartADueAutomaticBackupIsMadeOncePerPeriodAndEndedCoursesAreClosed()
         {
             string klasor = Path.Combine(Path.GetTempPath(), "ayarlar-otomatik-" + Guid.NewGuid().ToString("N"));
             string ayarDosyasi = Path.Combine(Application.StartupPath, "DATA", "OtomatikYedekleme.dat");
@@ -326,8 +326,16 @@ namespace Jalsaza.Tests
                 using (var form = new frmOtomatikYedekleme())
                     Assert.Equal("Tek dosyanın üzerine", Find<ComboBoxEdit>(form, "cmbYedeklemeNasil").EditValue);
 
+                var rm = new RequestMessage();
+                var bitmis = new tblEgitimKursu { Donem = "AYARLAR", KursDurumu = "Açık", KursBaslangicTarihi = DateTime.Today.AddMonths(-2), KursBitisTarihi = DateTime.Today.AddDays(-1), ArsivMi = 0, KursNo = 9041 };
+                rm.Add(bitmis);
+                new EgitimKursu().Ekle(rm);
+
                 GirisYap("admin", "admin");
                 AnaSayfa().Dispose();
+                rm = new RequestMessage();
+                rm.Add(bitmis);
+                Assert.Equal("Bitti", new EgitimKursu().GetirIdIle(rm).Get<tblEgitimKursu>().KursDurumu);
                 string yedek = Path.Combine(klasor, "Evsavio.bak");
                 Assert.True(File.Exists(yedek));
 
