@@ -36,14 +36,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmExcelYukle : XtraForm
-    {
-        public frmExcelYukle()
-        {
-            Text = "Excelden Yükle";
-        }
-    }
-
     public class frmGerekliBelgeler : XtraForm
     {
         public frmGerekliBelgeler()

@@ -189,8 +189,8 @@ namespace Jalsaza.Tests
                 var cmb = Find<LookUpEdit>(form, "cmbKullanici");
                 cmb.EditValue = new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>().Single(k => k.KullaniciAdi == kullaniciAdi).ID;
                 var view = View(form, "gcYetkiler");
-                foreach (KulYetki yetki in (List<KulYetki>)Find<GridControl>(form, "gcYetkiler").DataSource)
-                    yetki.YetkiIzni = yetkiler.Contains(yetki.ModulAdi) ? "1" : "0";
+                for (int i = 0; i < view.RowCount; i++)
+                    view.SetRowCellValue(i, view.Columns["YetkiIzni"], yetkiler.Contains((string)view.GetRowCellValue(i, "ModulAdi")));
                 Tamam(form, "btnKaydet");
             }
         }
@@ -274,7 +274,7 @@ namespace Jalsaza.Tests
                 {
                     form.Show();
                     Find<TextEdit>(form, "txtDosya").Text = dosya;
-                    Assert.Equal("Bilgiler " + dosya + " dosyasına yedeklendi.", Tamam(form, "btnYedekle"));
+                    Assert.Equal("Bilgiler " + Path.GetFileName(dosya) + " dosyasına yedeklendi.", Tamam(form, "btnYedekle"));
                 }
                 Assert.True(File.Exists(dosya));
 
@@ -286,6 +286,8 @@ namespace Jalsaza.Tests
                 using (var form = new frmGeriYukle())
                 {
                     form.Show();
+                    Find<TextEdit>(form, "txtDosya").Text = dosya + ".yok";
+                    Assert.Equal("Yedek dosyası bulunamadı.", Tamam(form, "btnGeriYukle"));
                     Find<TextEdit>(form, "txtDosya").Text = dosya;
                     string mesaj = null;
                     Answer<InformationMessage>(() => Evet(form, "btnGeriYukle"), m =>
@@ -304,7 +306,7 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
-        public void ADueAutomaticBackupIsMadeAtStartOncePerPeriod()
+        public void AtStartADueAutomaticBackupIsMadeOncePerPeriodAndEndedCoursesAreClosed()
         {
             string klasor = Path.Combine(Path.GetTempPath(), "ayarlar-otomatik-" + Guid.NewGuid().ToString("N"));
             string ayarDosyasi = Path.Combine(Application.StartupPath, "DATA", "OtomatikYedekleme.dat");
@@ -324,8 +326,16 @@ namespace Jalsaza.Tests
                 using (var form = new frmOtomatikYedekleme())
                     Assert.Equal("Tek dosyanın üzerine", Find<ComboBoxEdit>(form, "cmbYedeklemeNasil").EditValue);
 
+                var rm = new RequestMessage();
+                var bitmis = new tblEgitimKursu { Donem = "AYARLAR", KursDurumu = "Açık", KursBaslangicTarihi = DateTime.Today.AddMonths(-2), KursBitisTarihi = DateTime.Today.AddDays(-1), ArsivMi = 0, KursNo = 9041 };
+                rm.Add(bitmis);
+                new EgitimKursu().Ekle(rm);
+
                 GirisYap("admin", "admin");
                 AnaSayfa().Dispose();
+                rm = new RequestMessage();
+                rm.Add(bitmis);
+                Assert.Equal("Bitti", new EgitimKursu().GetirIdIle(rm).Get<tblEgitimKursu>().KursDurumu);
                 string yedek = Path.Combine(klasor, "Evsavio.bak");
                 Assert.True(File.Exists(yedek));
 
