@@ -17,17 +17,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmBankaSecici : XtraForm
-    {
-        public frmBankaSecici()
-        {
-            Text = "Banka Seçimi";
-        }
-
-        public string Banka { get; private set; } = "";
-        public bool Durum { get; private set; }
-    }
-
     public class frmDevamGiris : XtraForm
     {
         public frmDevamGiris(string personelId, DateTime tarih)
@@ -73,14 +62,6 @@ namespace EvsaVio
         public frmDonemTanimlama(bool secim)
         {
             Text = "Dönem";
-        }
-    }
-
-    public class frmEGSBordroTanimBilgileri : XtraForm
-    {
-        public frmEGSBordroTanimBilgileri(tblPersonelBordroTanim tanim, int islem)
-        {
-            Text = "Bordro Tanım Bilgileri";
         }
     }
 
@@ -499,30 +480,6 @@ namespace EvsaVio.Forms
         public frmEGSDagitilmayacakGunBilgileri(bool somestr, bool yaztatili, bool birinciara, bool ikinciara, List<DagitilmayacakGun> gunler, bool tarihAraligi, DateTime baslangic, DateTime bitis)
         {
             Text = "Dağıtılmayacak Gün Bilgileri";
-        }
-    }
-
-    public class frmEGSParametre : XtraForm
-    {
-        public frmEGSParametre(tblParametre parametre, int islem)
-        {
-            Text = "Parametre";
-        }
-    }
-
-    public class frmEGSPersonelKatsayisi : XtraForm
-    {
-        public frmEGSPersonelKatsayisi(tblPersonelKatsayi katsayi, int islem)
-        {
-            Text = "Personel Katsayısı";
-        }
-    }
-
-    public class frmEGS_OEP_AyrintiBilgileri : XtraForm
-    {
-        public frmEGS_OEP_AyrintiBilgileri(tblOdemeEmriAyrinti ayrinti, int islem)
-        {
-            Text = "Ödeme Emri Ayrıntı Bilgileri";
         }
     }
 

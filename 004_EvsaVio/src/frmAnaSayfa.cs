@@ -402,7 +402,7 @@ namespace EvsaVio
                         {
                         }
 
-                        if (File.Exists("DATA\\Katsayi_AGI_Personel.sql"))
+                        if (File.Exists("DATA/Katsayi_AGI_Personel.sql"))
                         {
                             string[] scriptSatirlari = File.ReadAllLines("DATA\\Katsayi_AGI_Personel.sql", Encoding.UTF8);
                             string katsayiTuru = (_selectedKatsayi.KatsayiTanimi ?? string.Empty).Replace("'", "''");

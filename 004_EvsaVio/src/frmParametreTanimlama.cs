@@ -226,7 +226,7 @@ namespace EvsaVio
             List<tblParametre> list = responseMessage.Get<List<tblParametre>>();
             if (list.Count > 0)
             {
-                tblParametreBindingSource.DataSource = list.OrderBy(s => s.PAdi);
+                tblParametreBindingSource.DataSource = list.OrderBy(s => s.PAdi).ToList();
                 // The code column is Columns[2] (colPKodu). It is shown only for these groups,
                 // matched against the first row's group code, which equals the requested code.
                 // Exact names are compared first, then substrings, which are case-sensitive.

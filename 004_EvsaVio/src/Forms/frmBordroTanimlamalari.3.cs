@@ -135,7 +135,7 @@ namespace EvsaVio.Forms
 
         private void btnAGIGuncelle_Click(object sender, EventArgs e)
         {
-            if (File.Exists("DATA\\Agi_Guncelle.sql"))
+            if (File.Exists("DATA/Agi_Guncelle.sql"))
             {
                 var lines = File.ReadAllLines("DATA\\Agi_Guncelle.sql", System.Text.Encoding.UTF8);
                 Kurulum kurulum = new Kurulum();
@@ -175,7 +175,7 @@ namespace EvsaVio.Forms
                 {
 
                 }
-                if (File.Exists("DATA\\Katsayi_AGI_Personel.sql"))
+                if (File.Exists("DATA/Katsayi_AGI_Personel.sql"))
                 {
                     var lines = File.ReadAllLines("DATA\\Katsayi_AGI_Personel.sql", System.Text.Encoding.UTF8);
                     for (int i = 0; i < lines.Length; i++)
