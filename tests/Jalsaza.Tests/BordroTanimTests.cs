@@ -265,6 +265,42 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void InstitutionSettingsAreSavedFromTheDefinitionsScreen()
+        {
+            var kurumlar = new KurumBilgileri();
+            var kurum = kurumlar.GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            var onceki = (kurum.Adi, kurum.SGKKullaniciAdi, kurum.SGKKurumKod, kurum.ServisKullaniciAdi, kurum.MailGonder);
+            try
+            {
+                using (var form = new EvsaVio.Forms.frmBordroTanimlamalari())
+                {
+                    form.Show();
+                    Assert.Equal(kurum.Adi, Find<TextEdit>(form, "txtAdi").Text);
+                    Find<TextEdit>(form, "txtAdi").Text = "BT HALK EĞİTİMİ MERKEZİ";
+                    Find<TextEdit>(form, "txtSGKKullaniciAdi").Text = "bt-sgk";
+                    Find<TextEdit>(form, "txtKurumKodu").Text = "1234";
+                    Find<TextEdit>(form, "txtServisKullaniciAdi").Text = "bt-servis";
+                    Find<CheckEdit>(form, "ckMailGonder").Checked = true;
+                    Answer<InformationMessage>(() => Press(form, "btnSaveAll"), m => Find<SimpleButton>(m, "sbtnTamam").PerformClick());
+                }
+                var kayitli = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+                Assert.Equal(("BT HALK EĞİTİMİ MERKEZİ", "bt-sgk", "1234", "bt-servis", true),
+                    (kayitli.Adi, kayitli.SGKKullaniciAdi, kayitli.SGKKurumKod, kayitli.ServisKullaniciAdi, kayitli.MailGonder.Value));
+                Assert.NotEmpty(kayitli.ServisSifre);
+            }
+            finally
+            {
+                // The saved passwords are encrypted under the form's own key; the others read them
+                // under theirs, so they go back to none.
+                kurum.Adi = onceki.Adi;
+                kurum.SGKKullaniciAdi = onceki.SGKKullaniciAdi;
+                kurum.SGKKurumKod = onceki.SGKKurumKod;
+                kurum.SmsSifre = kurum.SGKSifre = kurum.IsyeriSifre = null;
+                Kurum(kurum, onceki.ServisKullaniciAdi, null, onceki.MailGonder);
+            }
+        }
+
+        [Fact]
         public void DialogsEditAndDeleteTheGivenRowAndKeepTheDialogOpenOnAFailure()
         {
             // Edit (1) and delete (2) of a parameter through its screen.
@@ -299,22 +335,34 @@ namespace Jalsaza.Tests
                 Assert.DoesNotContain(Rows<tblParametre>(View(ekran, "gcParametreler")), p => p.PidNo == parametre.PidNo);
             }
 
-            // A row that is gone can't be saved: the error is shown and the dialog stays open.
-            bool acik = false;
-            string hata = null;
-            var dialog2 = new EvsaVio.Forms.frmEGSPersonelKatsayisi(new tblPersonelKatsayi { ID = -5, PersonelTuru = "Yok" }, 1);
-            Answer<EvsaVio.Forms.frmEGSPersonelKatsayisi>(() => dialog2.ShowDialog(), d =>
+            // The payment-order parameter screen passes no row: "Yeni Kayıt Ekle" adds a new
+            // detail line, "Seçili Kaydı Düzenle" has no row to save, shows the error and keeps
+            // the dialog open.
+            using (var form = new frmOdemeEmriParametreleri())
             {
-                Answer<ExceptionMessage>(() => Find<SimpleButton>(d, "btnKaydet").PerformClick(), message =>
+                form.Show();
+                Answer<EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri>(() => Press(form, "btnEsnekYeniKayit"), d =>
                 {
-                    hata = Find<MemoEdit>(message, "meText").Text;
-                    Find<SimpleButton>(message, "sbtnTamam").PerformClick();
+                    Find<TextEdit>(d, "txtAciklama").Text = "BT Esnek Ayrıntı";
+                    Find<SimpleButton>(d, "btnKaydet").PerformClick();
                 });
-                acik = d.Visible;
-                Find<SimpleButton>(d, "btnKapat").PerformClick();
-            });
-            Assert.True(acik);
-            Assert.Equal("Sequence contains no elements", hata);
+                Assert.Contains(new OdemeEmriAyrinti().Getir(new RequestMessage()).Get<List<tblOdemeEmriAyrinti>>(), a => a.Aciklama == "BT Esnek Ayrıntı");
+
+                bool acik = false;
+                string hata = null;
+                Answer<EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri>(() => Press(form, "btnEsnekDuzenle"), d =>
+                {
+                    Answer<ExceptionMessage>(() => Find<SimpleButton>(d, "btnKaydet").PerformClick(), message =>
+                    {
+                        hata = Find<MemoEdit>(message, "meText").Text;
+                        Find<SimpleButton>(message, "sbtnTamam").PerformClick();
+                    });
+                    acik = d.Visible;
+                    Find<SimpleButton>(d, "btnKapat").PerformClick();
+                });
+                Assert.True(acik);
+                Assert.Equal("Sequence contains no elements", hata);
+            }
 
             // Payment-order details: added with no entity, edited and deleted through the
             // coefficient screen's grid.
