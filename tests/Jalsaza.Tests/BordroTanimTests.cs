@@ -154,6 +154,20 @@ namespace Jalsaza.Tests
                 {
                     preview.Close();
                 }
+
+                // Tasarla opens the layout's fields in the designer.
+                Find<SimpleButton>(form, "btnTasarla").PerformClick();
+                Form designer = Application.OpenForms.Cast<Form>().Last();
+                try
+                {
+                    var alanlar = designer.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+                    Assert.Contains("AdSoyad", alanlar);
+                    Assert.Contains("EleGecen", alanlar);
+                }
+                finally
+                {
+                    designer.Close();
+                }
             }
         }
 
