@@ -17,54 +17,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmDevamGiris : XtraForm
-    {
-        public frmDevamGiris(string personelId, DateTime tarih)
-        {
-            Text = "Devam Ekle";
-        }
-    }
-
-    public class frmDevamsizlikGirisGunGun : XtraForm
-    {
-        public frmDevamsizlikGirisGunGun(List<SP_L_DEVAMSIZLIKResult> personeller, DateTime tarih, OgretmenTur ogretmenTur)
-        {
-            Text = "Gün Gün Toplu Devamsızlık Ekle";
-        }
-    }
-
-    public class frmDevamsizlikGirisToplu : XtraForm
-    {
-        public frmDevamsizlikGirisToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devamsızlık Ekle";
-        }
-    }
-
-    public class frmDevamsizlikSifirlaToplu : XtraForm
-    {
-        public frmDevamsizlikSifirlaToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devamsızlık Sil";
-        }
-    }
-
-    public class frmDevamsizlikSilToplu : XtraForm
-    {
-        public frmDevamsizlikSilToplu(List<SP_L_DEVAMSIZLIKResult> personeller)
-        {
-            Text = "Toplu Devam Sil";
-        }
-    }
-
-    public class frmDonemTanimlama : XtraForm
-    {
-        public frmDonemTanimlama(bool secim)
-        {
-            Text = "Dönem";
-        }
-    }
-
     public class frmEGSOgretmenIcra : XtraForm
     {
         public frmEGSOgretmenIcra()
@@ -80,86 +32,11 @@ namespace EvsaVio
         public tblPersonelIcraKesintisi SelectedIcraKesinti { get; private set; }
     }
 
-    public class frmEgitimKurslariPersonelSec : XtraForm
-    {
-        public frmEgitimKurslariPersonelSec(List<tblEgitimPersonel> personeller)
-        {
-            Text = "Öğretmen Seç";
-            selectedPersonel = personeller[0];
-        }
-
-        public tblEgitimPersonel selectedPersonel { get; private set; }
-    }
-
-    public class frmEgitimKursuSec : XtraForm
-    {
-        public frmEgitimKursuSec()
-        {
-            Text = "Kurs Seç";
-        }
-
-        public bool Durum { get; private set; }
-        public EgitimKursuPartial selectedKurs { get; private set; }
-    }
-
-    public class frmEkGorevGiris : XtraForm
-    {
-        public frmEkGorevGiris(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih)
-        {
-            Text = "Ek Görev Ekle";
-        }
-
-        public frmEkGorevGiris(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih, OgretmenTur? ogretmenTur)
-        {
-            Text = "Ek Görev Ekle";
-        }
-    }
-
-    public class frmEkGorevGirisIlceMEM : XtraForm
-    {
-        public frmEkGorevGirisIlceMEM(string personelId, DateTime tarih)
-        {
-            Text = "MEB Sınav Görevi Ekle";
-        }
-    }
-
-    public class frmEkGorevGirisMaas : XtraForm
-    {
-        public frmEkGorevGirisMaas(string personelId, DevamsizlikEklemeTurleri tur, DateTime tarih)
-        {
-            Text = "Devam Ekle";
-        }
-    }
-
-    public class frmEkgorevGirisToplu : XtraForm
-    {
-        public frmEkgorevGirisToplu(List<SP_L_DEVAMSIZLIKResult> personeller, DevamsizlikEklemeTurleri tur, DateTime tarih, OgretmenTur ogretmenTur)
-        {
-            Text = "Toplu Devam Ekle";
-        }
-    }
-
-    public class frmExcelYukle : XtraForm
-    {
-        public frmExcelYukle()
-        {
-            Text = "Excelden Yükle";
-        }
-    }
-
     public class frmGerekliBelgeler : XtraForm
     {
         public frmGerekliBelgeler()
         {
             Text = "Gerekli Belgeler";
-        }
-    }
-
-    public class frmGeriYukle : XtraForm
-    {
-        public frmGeriYukle()
-        {
-            Text = "Bilgileri Geri Yükle";
         }
     }
 
@@ -179,75 +56,11 @@ namespace EvsaVio
         }
     }
 
-    public class frmImzaYetkilileri : XtraForm
-    {
-        public frmImzaYetkilileri()
-        {
-            Text = "İmza Yetkilileri";
-        }
-    }
-
-    public class frmKullaniciIslemleri : XtraForm
-    {
-        public frmKullaniciIslemleri()
-        {
-            Text = "Kullanıcı Tanımlama";
-        }
-    }
-
-    public class frmKullaniciYetki : XtraForm
-    {
-        public frmKullaniciYetki()
-        {
-            Text = "Kullanıcı Yetkilendirme";
-        }
-    }
-
-    public class frmKursMerkeziTanimlama : XtraForm
-    {
-        public frmKursMerkeziTanimlama(int islem)
-        {
-            Text = "Kurs Merkezi Tanımlama";
-        }
-    }
-
-    public class frmKursTanimlama : XtraForm
-    {
-        public frmKursTanimlama()
-        {
-            Text = "Kurs Tanımlama";
-        }
-    }
-
-    public class frmKurumBilgileri : XtraForm
-    {
-        public frmKurumBilgileri()
-        {
-            Text = "Kurum Bilgileri";
-        }
-    }
-
-    public class frmKurumParametreleri : XtraForm
-    {
-        public frmKurumParametreleri()
-        {
-            Text = "Kurum Parametreleri";
-        }
-    }
-
     public class frmLRAktifCalisanOgretmenListesi : XtraForm
     {
         public frmLRAktifCalisanOgretmenListesi()
         {
             Text = "Aktif Çalışan Öğretmen Listesi";
-        }
-    }
-
-    public class frmLRBordroListeRaporlari : XtraForm
-    {
-        public frmLRBordroListeRaporlari(string baslik, string raporDosyasi)
-        {
-            Text = baslik;
         }
     }
 
@@ -275,14 +88,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmLRKullaniciLog : XtraForm
-    {
-        public frmLRKullaniciLog()
-        {
-            Text = "Kullanıcı Logları";
-        }
-    }
-
     public class frmLRKursBilgiFormu : XtraForm
     {
         public frmLRKursBilgiFormu()
@@ -296,14 +101,6 @@ namespace EvsaVio
         public frmLRKursSerbestListe()
         {
             Text = "Kurs Serbest Listeleri";
-        }
-    }
-
-    public class frmLRKursiyerTanimlama : XtraForm
-    {
-        public frmLRKursiyerTanimlama()
-        {
-            Text = "Kursiyer Tanımlama";
         }
     }
 
@@ -365,22 +162,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmManuelYedekleme : XtraForm
-    {
-        public frmManuelYedekleme()
-        {
-            Text = "Manuel Yedekleme";
-        }
-    }
-
-    public class frmOtomatikYedekleme : XtraForm
-    {
-        public frmOtomatikYedekleme()
-        {
-            Text = "Otomatik Yedekleme";
-        }
-    }
-
     public class frmPDFViewer : XtraForm
     {
         public frmPDFViewer()
@@ -439,30 +220,6 @@ namespace EvsaVio
             Text = "Sabitler";
         }
     }
-
-    public class frmTakvim : XtraForm
-    {
-        public frmTakvim()
-        {
-            Text = "Takvim";
-        }
-
-        public void BindResmiTatiller(string yil)
-        {
-        }
-
-        public void Sifirla()
-        {
-        }
-
-        public void btnKaydet_Click(object sender, EventArgs e)
-        {
-        }
-
-        public void btnYillikResmiDiniTatilleriYukle_Click(object sender, EventArgs e)
-        {
-        }
-    }
 }
 
 namespace EvsaVio.Forms
@@ -481,44 +238,6 @@ namespace EvsaVio.Forms
         {
             Text = "Dağıtılmayacak Gün Bilgileri";
         }
-    }
-
-    public class frmEgitimKursKapatma : XtraForm
-    {
-        public frmEgitimKursKapatma(tblEgitimKursu kurs)
-        {
-            Text = "Kurs Kapatma";
-        }
-
-        public string CheckedValue { get; private set; } = "";
-        public bool DeDegismi { get; private set; }
-        public DateTime HesaplanmisKapanmaTarihi { get; private set; }
-        public DateTime KapanmaTarihi { get; private set; }
-        public List<tblDevamsizlik> dList { get; private set; } = new List<tblDevamsizlik>();
-    }
-
-    public class frmKurPlanDegisiklik : XtraForm
-    {
-        public frmKurPlanDegisiklik(tblEgitimKursu kurs, DateTime hesaplanmisKapanmaTarihi, DateTime kapanmaTarihi, List<tblDevamsizlik> devamsizliklar)
-        {
-            Text = "Kurs Plan Değişikliği";
-        }
-
-        public bool devam { get; private set; }
-        public List<tblDevamsizlik> dList { get; private set; } = new List<tblDevamsizlik>();
-    }
-
-    public class frmKursOnayla : XtraForm
-    {
-        public frmKursOnayla(int kursId, string halkEgitimMerkeziNo, List<tblEgitimPersonel> personeller)
-        {
-            Text = "Kurs Onayla";
-        }
-
-        public string EYayginNo { get; private set; } = "";
-        public string Hata { get; private set; } = "";
-        public bool IslemDurum { get; private set; }
-        public string KursNo { get; private set; } = "";
     }
 
     public class frmSGKGiris : XtraForm
