@@ -12,6 +12,8 @@ run="$root/run"
 bin="$root/004_EvsaVio/bin/Debug"
 rm -rf "$run"
 mkdir -p "$run/service" "$bin/DATA"
+# The code writes both DATA\... and Data/...: one folder, as on Windows.
+[ -e "$bin/Data" ] || ln -s DATA "$bin/Data"
 sqlport="${SQL_PORT:-14330}"
 # The port that App.config names for the maker's service.
 svcport=18080

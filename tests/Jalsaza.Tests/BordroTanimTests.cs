@@ -271,10 +271,6 @@ namespace Jalsaza.Tests
             finally
             {
                 Kurum(kurum, onceki.ServisKullaniciAdi, onceki.ServisSifre, onceki.MailGonder);
-                // The slip's PDF goes to Data/Ogretmen; under MONO_IOMAP a "Data" beside "DATA" would
-                // take the place of DATA in later runs.
-                string data = Path.Combine(Application.StartupPath, "Data");
-                if (Directory.GetDirectories(Application.StartupPath).Contains(data)) Directory.Delete(data, true);
             }
         }
 

@@ -58,6 +58,8 @@ namespace Jalsaza.Tests
             }
             string data = Path.Combine(System.Windows.Forms.Application.StartupPath, "DATA");
             Directory.CreateDirectory(data);
+            // The code writes both DATA\... and Data/...: one folder, as on Windows.
+            Process.Start(new ProcessStartInfo("sh", "-c '[ -e Data ] || ln -s DATA Data'") { UseShellExecute = false, WorkingDirectory = System.Windows.Forms.Application.StartupPath }).WaitForExit();
             string[] lines = { "127.0.0.1," + Port, "False", "False", "sa", "standin", "Evsavio" };
             File.WriteAllLines(Path.Combine(data, "config.dat"), Array.ConvertAll(lines, l => GeneralED.Encrypt(l, "CONFIG_KEY_PLACEHOLDER")));
         }
