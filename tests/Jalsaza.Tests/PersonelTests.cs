@@ -274,6 +274,36 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void ExcelTemplateIsDownloadedFromTheTemplateAddress()
+        {
+            File.WriteAllBytes(Path.Combine(fixture.ServiceData, "OgretmenBilgileri.xlsx"), new byte[] { 80, 75, 3, 4, 1, 2, 3 });
+            string hedef = Path.Combine(Path.GetTempPath(), "sablon-" + Guid.NewGuid() + ".xlsx");
+            string sonuc = null;
+            using (var liste = new frmOgretmenTanimlama(0))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                liste.Show();
+                // The save dialog: the chosen file name typed, then its accept button.
+                timer.Tick += (s, e) =>
+                {
+                    var kayit = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Öğretmen Bilgileri");
+                    if (kayit == null) return;
+                    timer.Stop();
+                    var tumu = new List<Control>();
+                    var sira = new Queue<Control>(new[] { (Control)kayit });
+                    while (sira.Count > 0) { var c = sira.Dequeue(); tumu.Add(c); foreach (Control x in c.Controls) sira.Enqueue(x); }
+                    tumu.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = hedef;
+                    tumu.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                };
+                timer.Start();
+                sonuc = Mesaj(() => Find<SimpleButton>(liste, "btnExcelTemplate").PerformClick());
+            }
+            Assert.Equal("Dosya Başarıyla İndirildi", sonuc);
+            Assert.Equal(new byte[] { 80, 75, 3, 4, 1, 2, 3 }, File.ReadAllBytes(hedef));
+            File.Delete(hedef);
+        }
+
+        [Fact]
         public void ExcelImportFromTheTeacherListAddsTheSheetsTeachersWithTheirEntry()
         {
             string dosya = Path.Combine(Path.GetTempPath(), "ogretmenler-" + Guid.NewGuid() + ".xlsx");
