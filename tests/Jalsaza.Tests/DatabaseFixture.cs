@@ -64,6 +64,12 @@ namespace Jalsaza.Tests
                 try { using (new TcpClient("127.0.0.1", Port)) break; }
                 catch (SocketException) { if (i > 300 || _server.HasExited) throw new Exception("The SQL Server stand-in did not start."); Thread.Sleep(100); }
             }
+            foreach (int sgkPort in new[] { cikisPort, girisPort })
+                for (int i = 0; ; i++)
+                {
+                    try { using (new TcpClient("127.0.0.1", sgkPort)) break; }
+                    catch (SocketException) { if (i > 300 || _sgk.HasExited) throw new Exception("The SGK stand-in did not start."); Thread.Sleep(100); }
+                }
             string data = Path.Combine(System.Windows.Forms.Application.StartupPath, "DATA");
             Directory.CreateDirectory(data);
             // The code writes both DATA\... and Data/...: one folder, as on Windows.
