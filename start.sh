@@ -11,7 +11,9 @@ root="$PWD"
 run="$root/run"
 bin="$root/004_EvsaVio/bin/Debug"
 rm -rf "$run"
-mkdir -p "$run/service" "$bin/DATA"
+mkdir -p "$run/service" "$bin/DATA/Ogretmen"
+# The code writes the documents it sends to teachers under Data/Ogretmen: on Linux the same folder as DATA.
+ln -sfn DATA "$bin/Data"
 sqlport="${SQL_PORT:-14330}"
 # The port that App.config names for the maker's service.
 svcport=18080

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Xml.Linq;
 using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,7 +68,7 @@ namespace Jalsaza.Tests
         static int Kurs(int kursNo)
         {
             var rm = new RequestMessage();
-            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = 0, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0 };
+            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = 0, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0, YuksekLisans = 0 };
             rm.Add(kurs);
             return new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>().ID;
         }
@@ -90,15 +93,18 @@ namespace Jalsaza.Tests
         }
 
         /// <summary>Opens the main window, clicks the ribbon item with this caption and hands over the screen it opens.</summary>
-        static void FromRibbon<T>(string caption, Action<T> use) where T : Form
+        static void FromRibbon<T>(string caption, Action<T> use, Action<Action> around = null) where T : Form
         {
             frmAnaSayfa main = null;
             Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, form => Find<SimpleButton>(form, "sbtnHayir").PerformClick());
             try
             {
                 var item = All(main).OfType<Button>().Select(b => b.Tag).OfType<BarItemLink>().SelectMany(l => Items(l.Item)).First(i => i.Caption == caption);
-                item.PerformClick();
-                use(main.MdiChildren.OfType<T>().Single());
+                (around ?? (open => open()))(() =>
+                {
+                    item.PerformClick();
+                    use(main.MdiChildren.OfType<T>().Single());
+                });
             }
             finally
             {
@@ -143,7 +149,6 @@ namespace Jalsaza.Tests
 
         static void Tick(Form form, int personelId)
         {
-            var view = (GridView)Find<GridControl>(form, "gcOgretmenler").MainView;
             ((List<tblPersonel>)Find<GridControl>(form, "gcOgretmenler").DataSource).Single(p => p.ID == personelId).Sec = "1";
         }
 
@@ -218,6 +223,118 @@ namespace Jalsaza.Tests
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "9"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "Gece Saat"));
             });
+        }
+
+        [Fact]
+        public void KbsExportWritesItsFile()
+        {
+            var ogretmen = Ogretmen("KBSPUANTAJ", "Kadrolu Öğretmen", 15);
+            int kurs = Kurs(9104);
+            Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 5, 4), 6, 2), (new DateTime(2026, 5, 5), 4, 0));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+            {
+                Tick(form, ogretmen.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
+                string file = Path.Combine(Path.GetTempPath(), "kbs-" + ogretmen.ID + ".xls"), message = null;
+                File.Delete(file);
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Answer<InformationMessage>(() => AnswerWindow(() => Find<SimpleButton>(form, "btnKBSVeriAktar").PerformClick(), f => !before.Contains(f), dialog =>
+                {
+                    // The save dialog: the .xls type, the file name, Save.
+                    var boxes = All(dialog).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToList();
+                    boxes[0].SelectedIndex = 1;
+                    boxes[1].Text = file;
+                    All(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                }), info =>
+                {
+                    message = Find<LabelControl>(info, "lblMesaj").Text;
+                    Find<SimpleButton>(info, "sbtnTamam").PerformClick();
+                });
+                Assert.Equal("KBS Veri Aktarımı Başarılı", message);
+                // One row per teacher and hour code: TCKN, code, then the hours of each day of the period.
+                var satirlar = System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(file), "<tr>(.*?)</tr>").Cast<System.Text.RegularExpressions.Match>()
+                    .Select(m => System.Text.RegularExpressions.Regex.Matches(m.Groups[1].Value, "<t[dh]>(.*?)</t[dh]>").Cast<System.Text.RegularExpressions.Match>().Select(c => c.Groups[1].Value).ToList()).ToList();
+                Assert.Equal(new[] { "TCKN", "Veri Tip", "1", "2" }, satirlar[0].Take(4));
+                Assert.Equal(33, satirlar[0].Count);
+                var satir = satirlar.Single(r => r[0] == ogretmen.TcKimlikNo);
+                Assert.Equal("110", satir[1]);
+                Assert.Equal("1", satir[satirlar[0].IndexOf("5")]);
+            });
+        }
+
+        /// <summary>Runs send with the centre signed up (after the main window's start, which then also links to the centre's MEM database) to the maker's service and sending documents to teachers; puts the settings back.</summary>
+        static void ServiseKayitli(Action send)
+        {
+            var kurum = new KurumBilgileri().Getir(new RequestMessage()).Get<List<tblKurumBilgileri>>().First(k => k.Aktif);
+            string kullanici = kurum.ServisKullaniciAdi;
+            bool? gonder = kurum.KursDefterigonder;
+            Action<string, bool?> guncelle = (k, g) =>
+            {
+                kurum.ServisKullaniciAdi = k;
+                kurum.KursDefterigonder = g;
+                var rm = new RequestMessage();
+                rm.Add(kurum);
+                Assert.Null(new KurumBilgileri().Guncelle(rm).OperationResult);
+            };
+            // The documents sent go through the working folder's Data/Ogretmen, which the installation has (on Linux a
+            // Data folder beside the program's DATA would be a second one: here the working folder is a folder of its own).
+            string calisma = Environment.CurrentDirectory, klasor = Path.Combine(Path.GetTempPath(), "puantaj-gonder");
+            Directory.CreateDirectory(Path.Combine(klasor, "Data", "Ogretmen"));
+            guncelle("puantajhem", true);
+            Environment.CurrentDirectory = klasor;
+            try { send(); }
+            finally
+            {
+                Environment.CurrentDirectory = calisma;
+                guncelle(kullanici, gonder);
+            }
+        }
+
+        /// <summary>Presses Öğretmene Gönder on a timesheet screen for the period and hands back the message it ends with.</summary>
+        static string Gonder(Form form, tblPersonel ogretmen, DateTime baslangic, DateTime bitis)
+        {
+            Tick(form, ogretmen.ID);
+            Find<DateEdit>(form, "txtTarihBalsnagic").Text = baslangic.ToShortDateString();
+            Find<DateEdit>(form, "txtTarihBitis").Text = bitis.ToShortDateString();
+            string message = null;
+            Answer<InformationMessage>(() => Find<SimpleButton>(form, "btnOgretmeneGonder").PerformClick(), info =>
+            {
+                message = Find<LabelControl>(info, "lblMesaj").Text;
+                Find<SimpleButton>(info, "sbtnTamam").PerformClick();
+            });
+            return message;
+        }
+
+        /// <summary>The timesheets the maker's service stand-in received for a teacher (by TCKN): the period and the PDF's text.</summary>
+        List<(string baslangic, string bitis, string pdf)> Gonderilen(tblPersonel ogretmen)
+        {
+            XNamespace t = "http://tempuri.org/";
+            string id = XDocument.Load(Path.Combine(_fixture.ServiceData, "Ogretmenler.xml")).Root.Elements().Single(o => (string)o.Element(t + "TCKN") == ogretmen.TcKimlikNo).Attribute("id").Value;
+            return XDocument.Load(Path.Combine(_fixture.ServiceData, "Puantajlar.xml")).Root.Elements().Where(p => (string)p.Element(t + "OgretmenID") == id)
+                .Select(p => ((string)p.Element(t + "BaslangicTarihi"), (string)p.Element(t + "BitisTarihi"), Encoding.GetEncoding(1252).GetString(Convert.FromBase64String((string)p.Element(t + "Puantaj"))))).ToList();
+        }
+
+        [Fact]
+        public void OgretmeneGonderSendsEachTeachersTimesheetToTheService()
+        {
+            var kadrolu = Ogretmen("GONDERKADROLU", "Kadrolu Öğretmen", 15);
+            var ucretli = Ogretmen("GONDERUCRETLI", "Ücretli Öğretmen", null);
+            int kurs = Kurs(9105);
+            Devam(kadrolu.ID, kurs, null, (new DateTime(2026, 6, 1), 6, 2), (new DateTime(2026, 6, 2), 4, 0));
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 6, 3), 5, 0));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+                Assert.Equal("Puantaj Başarıyla Gönderildi", Gonder(form, kadrolu, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30))), ServiseKayitli);
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Kadrosuz-Ücretli Puantaj Cetveli", form =>
+                Assert.Equal("Puantaj Başarıyla Gönderildi", Gonder(form, ucretli, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30))), ServiseKayitli);
+            foreach (var ogretmen in new[] { kadrolu, ucretli })
+            {
+                var gonderilen = Gonderilen(ogretmen).Single();
+                Assert.Equal("2026-06-01T00:00:00", gonderilen.baslangic);
+                Assert.Equal("2026-06-30T00:00:00", gonderilen.bitis);
+                Assert.StartsWith("%PDF", gonderilen.pdf);
+                Assert.Contains(ogretmen.Ad + " PUANTAJ", gonderilen.pdf);
+            }
         }
     }
 }
