@@ -119,6 +119,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnClick(e);
             (DropDownControl as ContextMenuStrip)?.Show(this, new Point(0, Height));
+            (DropDownControl as DevExpress.XtraBars.PopupMenu)?.ShowPopup(PointToScreen(new Point(0, Height)));
         }
     }
 

@@ -5,7 +5,8 @@
 //
 // The layout file (.repx) that FromFile reads and the designer writes back is plain XML:
 //
-//   <Report Name="KursDefteri" Caption="Kurs Defteri" Landscape="true">
+//   <Report Name="KursDefteri" Caption="Kurs Defteri" Landscape="true" DataMember="..">
+//                                                            (DataMember: the table of a DataSet source)
 //     <Field Name="AdSoyad" Caption="Adı Soyadı" />          the data fields listed, in order
 //     <Control Type="XRLabel" Name="label9" Text="..." Band="ReportHeader" />
 //                                                            a named control that FindControl finds
@@ -350,6 +351,7 @@ namespace DevExpress.XtraReports.UI
             Name = (string)root.Attribute("Name") ?? Path.GetFileNameWithoutExtension(path);
             Caption = (string)root.Attribute("Caption");
             Landscape = (bool?)root.Attribute("Landscape") ?? Landscape;
+            DataMember = (string)root.Attribute("DataMember") ?? DataMember;
             Fields.Clear();
             foreach (var field in root.Elements("Field"))
                 Fields.Add(new ReportField((string)field.Attribute("Name"), (string)field.Attribute("Caption")));
@@ -369,6 +371,7 @@ namespace DevExpress.XtraReports.UI
             var root = new XElement("Report", new XAttribute("Name", Name ?? Path.GetFileNameWithoutExtension(path)));
             if (Caption != null) root.Add(new XAttribute("Caption", Caption));
             if (Landscape) root.Add(new XAttribute("Landscape", true));
+            if (DataMember != null) root.Add(new XAttribute("DataMember", DataMember));
             foreach (var field in Fields)
                 root.Add(new XElement("Field", new XAttribute("Name", field.Name), new XAttribute("Caption", field.Caption)));
             foreach (var band in Bands)

@@ -157,10 +157,13 @@ namespace Jalsaza.Tests
         {
             var ogretmen = Ogretmen("KADROLUPUANTAJ", "Kadrolu Öğretmen", 15);
             int kurs = Kurs(9101);
+            var ucretli = Ogretmen("UCRETLIAYLIK", "Ücretli Öğretmen", null);
             Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 3, 2), 6, 2), (new DateTime(2026, 3, 3), 4, 0), (new DateTime(2026, 3, 7), 3, 0));
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 3, 4), 2, 3));
             FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
             {
                 Tick(form, ogretmen.ID);
+                Tick(form, ucretli.ID);
                 Find<ComboBoxEdit>(form, "cmbAy").SelectedIndex = 2;
                 Find<ComboBoxEdit>(form, "cmbYil").SelectedItem = "2026";
                 List<List<string>> rows = null;
@@ -171,7 +174,16 @@ namespace Jalsaza.Tests
                 Assert.Equal("4", Cell(rows, ogretmen, "Aylık Karşılığı Ders Görevi", "3"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Hafta Sonu Gece Görevi", "7"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Hafta Sonu Gece Görevi", "Gece Saati"));
+                // A teacher without salary hours has a day and a night line.
+                Assert.Equal("2", Cell(rows, ucretli, "Gündüz", "4"));
+                Assert.Equal("3", Cell(rows, ucretli, "Gece", "Gece Saati"));
                 Assert.Equal(new[] { "S.No", "Adı Soyadı" }, rows[1].Take(2));
+
+                // Yazdır > Kadrolu: the Kadrolu Puantaj Belgesi layout, one line per teacher of the sheet's last part.
+                var kadrolu = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton2").DropDownControl).ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "Kadrolu").Item;
+                var belge = Preview(kadrolu.PerformClick);
+                Assert.Equal(new[] { "S.No", "Adı Soyadı", "Branşı", "T.C. Kimlik No", "Görev Sayısı" }, belge[0]);
+                Assert.Equal(2, belge.Count);
             });
         }
 
