@@ -348,5 +348,70 @@ namespace Jalsaza.Tests
                 Assert.Contains(ogretmen.Ad + " PUANTAJ", gonderilen.pdf);
             }
         }
+
+        /// <summary>Hesapla on the month's timesheet for a period; hands back the layout's name and the printed rows.</summary>
+        static (string layout, List<List<string>> rows) Hesapla(frmLRPuantajCetveli form, int takvimBaslangici, int ay, int yil)
+        {
+            Find<ComboBoxEdit>(form, "cmbTakvimBaslangici").SelectedIndex = takvimBaslangici;
+            Find<ComboBoxEdit>(form, "cmbAy").SelectedIndex = ay - 1;
+            Find<ComboBoxEdit>(form, "cmbYil").SelectedItem = yil.ToString();
+            string layout = null;
+            List<List<string>> rows = null;
+            AnswerWindow(() => Find<SimpleButton>(form, "btnHesapla").PerformClick(), f => f.GetType() == typeof(Form) && All(f).Any(c => c.GetType().Name == "PreviewControl"), f =>
+            {
+                layout = f.Text;
+                rows = Rows(f);
+            });
+            return (layout, rows);
+        }
+
+        [Fact]
+        public void TimesheetRulesHoursByTypeDayAndNightAndTheMonthsDays()
+        {
+            // Hours by type, day and night: course hours less the hours absent, and the duty types entered without a course.
+            var kadrolu = Ogretmen("KURALKADROLU", "Kadrolu Öğretmen", 15);
+            int kurs = Kurs(9106);
+            var rm = new RequestMessage();
+            rm.Add(new List<tblDevamsizlik> { new tblDevamsizlik { DevamsizlikPersonelID = kadrolu.ID, DevamsizlikKursID = kurs, DevamsizlikTarih = new DateTime(2026, 5, 4), DevamsizlikGunduz = 6, DevamsizlikGece = 0, DevamsizlikDevamsizGunduz = 1, DevamsizlikTipi = "Devamsız" } });
+            Assert.Null(new Devamsizlik().EkleCoklu(rm).OperationResult);
+            Devam(kadrolu.ID, null, "Yönetim Görevi", (new DateTime(2026, 5, 6), 2, 0));
+            Devam(kadrolu.ID, null, "Belleticilik Görevi", (new DateTime(2026, 5, 7), 0, 3));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+            {
+                Tick(form, kadrolu.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
+                var rows = Preview(() => Find<SimpleButton>(form, "btnHesapla").PerformClick());
+                Assert.Equal("5", Cell(rows, kadrolu, "Aylık Karşılığı Ders Görevi", "4"));
+                Assert.Equal("2", Cell(rows, kadrolu, "Yönetim Görevi", "6"));
+                Assert.Equal("3", Cell(rows, kadrolu, "Belleticilik Görevi", "7"));
+                Assert.Equal("3", Cell(rows, kadrolu, "Belleticilik Görevi", "Gündüz Saat"));
+                Assert.DoesNotContain(rows, r => r.Contains("Hazırlık ve Planlama Görevi") && r.Contains(kadrolu.Ad + " PUANTAJ"));
+                Assert.Contains(rows, r => r[0].Contains("toplam BEŞ saat Gündüz"));
+            });
+
+            // The month's days: from the 1st to the month's last day, or from the 15th to the 14th of the next month.
+            var ucretli = Ogretmen("KURALUCRETLI", "Ücretli Öğretmen", null);
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 2, 27), 4, 0), (new DateTime(2026, 4, 20), 3, 0), (new DateTime(2026, 5, 11), 0, 2));
+            FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
+            {
+                Tick(form, ucretli.ID);
+                var subat = Hesapla(form, 0, 2, 2026);
+                Assert.Equal("PuantajKadrolu28", subat.layout);
+                var gunler = subat.rows.First(r => r.Contains("Ücret Türü")).SkipWhile(c => c != "Haftalık Saat").Skip(1).TakeWhile(c => c != "Gündüz Saat Toplamı");
+                Assert.Equal(Enumerable.Range(1, 28).Select(g => g.ToString()), gunler);
+                Assert.Equal("4", Cell(subat.rows, ucretli, "Gündüz", "27"));
+                Assert.Equal("4", Cell(subat.rows, ucretli, "Gündüz", "Gündüz Saat Toplamı"));
+
+                var nisan15 = Hesapla(form, 1, 4, 2026);
+                Assert.Equal("PuantajKadroluAyin15i30", nisan15.layout);
+                gunler = nisan15.rows.First(r => r.Contains("Ücret Türü")).SkipWhile(c => c != "Haftalık Saat").Skip(1).TakeWhile(c => c != "Gündüz Saat Toplamı");
+                Assert.Equal(Enumerable.Range(15, 16).Concat(Enumerable.Range(1, 14)).Select(g => g.ToString()), gunler);
+                Assert.Equal("3", Cell(nisan15.rows, ucretli, "Gündüz", "20"));
+                Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "11"));
+                Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "Gece Saati"));
+                Assert.Contains(nisan15.rows, r => r.Contains("GeceToplamYaziIle: İKİ"));
+            });
+        }
     }
 }
