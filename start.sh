@@ -32,4 +32,5 @@ if [ -z "$DISPLAY" ]; then
   sleep 1
 fi
 cd "$bin"
-mono EvsaVio.exe
+# The program runs in Turkish, as on the machines it was made for (dates written and read as text, day names).
+LANG=tr_TR.UTF-8 mono EvsaVio.exe

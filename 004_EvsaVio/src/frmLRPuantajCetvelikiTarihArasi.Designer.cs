@@ -222,7 +222,7 @@ namespace EvsaVio
             // 
             this.btnOgretmeneGonder.Location = new System.Drawing.Point(362, 8);
             this.btnOgretmeneGonder.Name = "btnOgretmeneGonder";
-            this.btnOgretmeneGonder.Size = new System.Drawing.Size(110, 30);
+            this.btnOgretmeneGonder.Size = new System.Drawing.Size(130, 30);
             this.btnOgretmeneGonder.Text = "Öğretmene Gönder";
             this.btnOgretmeneGonder.Click += new System.EventHandler(this.btnOgretmeneGonder_Click);
             // 

@@ -413,5 +413,40 @@ namespace Jalsaza.Tests
                 Assert.Contains(nisan15.rows, r => r.Contains("GeceToplamYaziIle: İKİ"));
             });
         }
+
+        static List<tblPersonel> Listed(Form form) => (List<tblPersonel>)Find<GridControl>(form, "gcOgretmenler").DataSource;
+
+        [Fact]
+        public void EachPuantajItemListsItsOwnKindOfStaff()
+        {
+            var sozlesmeli = Ogretmen("TURSOZLESMELI", "Sözleşmeli Öğretmen", 15);
+            var stajyer = Ogretmen("TURSTAJYER", "Stajyer", null);
+            var ucretli = Ogretmen("TURUCRETLI", "Ücretli Öğretmen", null);
+            int kurs = Kurs(9107);
+            Devam(stajyer.ID, kurs, null, (new DateTime(2026, 9, 7), 5, 0), (new DateTime(2026, 9, 8), 0, 2));
+            Func<Form, string[]> mine = form => Listed(form).Select(p => p.Ad).Where(ad => ad.StartsWith("TUR")).OrderBy(ad => ad).ToArray();
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Sözleşmeli Puantaj Cetveli", form =>
+            {
+                Assert.Equal("Sözleşmeli Kadrolu Puantaj Cetveli", form.Text);
+                Assert.Equal(new[] { "TURSOZLESMELI" }, mine(form));
+            });
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Kadrosuz-Ücretli Puantaj Cetveli", form =>
+                Assert.Equal(new[] { "TURSOZLESMELI", "TURUCRETLI" }, mine(form)));
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Stajyer Puantaj Cetveli", form =>
+            {
+                Assert.Equal("Stajyer Kadrosuz-Ücretli Puantaj Cetveli", form.Text);
+                Assert.Equal(new[] { "TURSTAJYER" }, mine(form));
+                // Daily attendance: a day worked is marked +, a day not worked D; the night hours are counted as they are.
+                Tick(form, stajyer.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 9, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 9, 30).ToShortDateString();
+                var rows = Preview(() => Find<SimpleButton>(form, "btnHesapla").PerformClick());
+                Assert.Equal("+", Cell(rows, stajyer, "Gündüz", "7"));
+                Assert.Equal("D", Cell(rows, stajyer, "Gündüz", "8"));
+                Assert.Equal("5", Cell(rows, stajyer, "Gündüz", "Gündüz"));
+                Assert.Equal("2", Cell(rows, stajyer, "Gece", "8"));
+                Assert.Contains(rows, r => r[0].Contains("toplam BEŞ gün Gündüz, İKİ gün Gece"));
+            });
+        }
     }
 }
