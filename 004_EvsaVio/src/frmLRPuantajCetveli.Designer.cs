@@ -224,7 +224,6 @@ namespace EvsaVio
             this.dropDownButton1.Name = "dropDownButton1";
             this.dropDownButton1.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton1.Text = "Tasarla";
-            this.dropDownButton1.Visible = false;
             // 
             // btnKadroluHesapla
             // 

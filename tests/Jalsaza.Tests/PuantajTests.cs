@@ -184,6 +184,11 @@ namespace Jalsaza.Tests
                 var belge = Preview(kadrolu.PerformClick);
                 Assert.Equal(new[] { "S.No", "Adı Soyadı", "Branşı", "T.C. Kimlik No", "Görev Sayısı" }, belge[0]);
                 Assert.Equal(2, belge.Count);
+
+                // Tasarla: the designer on each layout, with its fields.
+                var tasarla = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton1").DropDownControl).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).ToList();
+                Assert.Contains(new List<string> { "AdSoyad", "Adı Soyadı" }, Preview(tasarla.Single(i => i.Caption == "Kadrolu Puantaj Raporu").PerformClick));
+                Assert.Contains(new List<string> { "UcretTuru", "Ücret Türü" }, Preview(tasarla.Single(i => i.Caption == "Kadrosuz Puantaj Raporu").PerformClick));
             });
         }
 
