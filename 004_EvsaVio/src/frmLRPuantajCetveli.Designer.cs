@@ -245,7 +245,7 @@ namespace EvsaVio
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(480, 8);
+            this.btnKapat.Location = new System.Drawing.Point(598, 8);
             this.btnKapat.Name = "btnKapat";
             this.btnKapat.Size = new System.Drawing.Size(110, 30);
             this.btnKapat.Text = "Kapat";

@@ -230,7 +230,7 @@ namespace EvsaVio
             // 
             // btnKBSVeriAktar
             // 
-            this.btnKBSVeriAktar.Location = new System.Drawing.Point(480, 8);
+            this.btnKBSVeriAktar.Location = new System.Drawing.Point(500, 8);
             this.btnKBSVeriAktar.Name = "btnKBSVeriAktar";
             this.btnKBSVeriAktar.Size = new System.Drawing.Size(110, 30);
             this.btnKBSVeriAktar.Text = "KBS Veri Aktar";
@@ -239,7 +239,7 @@ namespace EvsaVio
             // dropDownButton2
             // 
             this.dropDownButton2.DropDownControl = this.popupMenu2;
-            this.dropDownButton2.Location = new System.Drawing.Point(598, 8);
+            this.dropDownButton2.Location = new System.Drawing.Point(618, 8);
             this.dropDownButton2.Name = "dropDownButton2";
             this.dropDownButton2.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton2.Text = "Yazdır";
@@ -247,14 +247,14 @@ namespace EvsaVio
             // dropDownButton1
             // 
             this.dropDownButton1.DropDownControl = this.popupMenu1;
-            this.dropDownButton1.Location = new System.Drawing.Point(716, 8);
+            this.dropDownButton1.Location = new System.Drawing.Point(736, 8);
             this.dropDownButton1.Name = "dropDownButton1";
             this.dropDownButton1.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton1.Text = "Tasarla";
             // 
             // btnKadroluHesapla
             // 
-            this.btnKadroluHesapla.Location = new System.Drawing.Point(716, 8);
+            this.btnKadroluHesapla.Location = new System.Drawing.Point(736, 8);
             this.btnKadroluHesapla.Name = "btnKadroluHesapla";
             this.btnKadroluHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadroluHesapla.Text = "Kadrolu Hesapla";
@@ -263,7 +263,7 @@ namespace EvsaVio
             // 
             // btnKadrosuzHesapla
             // 
-            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(716, 8);
+            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(736, 8);
             this.btnKadrosuzHesapla.Name = "btnKadrosuzHesapla";
             this.btnKadrosuzHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadrosuzHesapla.Text = "Kadrosuz Hesapla";
@@ -272,7 +272,7 @@ namespace EvsaVio
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(716, 8);
+            this.btnKapat.Location = new System.Drawing.Point(854, 8);
             this.btnKapat.Name = "btnKapat";
             this.btnKapat.Size = new System.Drawing.Size(110, 30);
             this.btnKapat.Text = "Kapat";
