@@ -224,13 +224,13 @@ namespace EvsaVio
             // 
             this.btnOgretmeneGonder.Location = new System.Drawing.Point(362, 8);
             this.btnOgretmeneGonder.Name = "btnOgretmeneGonder";
-            this.btnOgretmeneGonder.Size = new System.Drawing.Size(110, 30);
+            this.btnOgretmeneGonder.Size = new System.Drawing.Size(130, 30);
             this.btnOgretmeneGonder.Text = "Öğretmene Gönder";
             this.btnOgretmeneGonder.Click += new System.EventHandler(this.btnOgretmeneGonder_Click);
             // 
             // btnKBSVeriAktar
             // 
-            this.btnKBSVeriAktar.Location = new System.Drawing.Point(480, 8);
+            this.btnKBSVeriAktar.Location = new System.Drawing.Point(500, 8);
             this.btnKBSVeriAktar.Name = "btnKBSVeriAktar";
             this.btnKBSVeriAktar.Size = new System.Drawing.Size(110, 30);
             this.btnKBSVeriAktar.Text = "KBS Veri Aktar";
@@ -239,7 +239,7 @@ namespace EvsaVio
             // dropDownButton2
             // 
             this.dropDownButton2.DropDownControl = this.popupMenu2;
-            this.dropDownButton2.Location = new System.Drawing.Point(598, 8);
+            this.dropDownButton2.Location = new System.Drawing.Point(618, 8);
             this.dropDownButton2.Name = "dropDownButton2";
             this.dropDownButton2.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton2.Text = "Yazdır";
@@ -247,15 +247,14 @@ namespace EvsaVio
             // dropDownButton1
             // 
             this.dropDownButton1.DropDownControl = this.popupMenu1;
-            this.dropDownButton1.Location = new System.Drawing.Point(716, 8);
+            this.dropDownButton1.Location = new System.Drawing.Point(736, 8);
             this.dropDownButton1.Name = "dropDownButton1";
             this.dropDownButton1.Size = new System.Drawing.Size(110, 30);
             this.dropDownButton1.Text = "Tasarla";
-            this.dropDownButton1.Visible = false;
             // 
             // btnKadroluHesapla
             // 
-            this.btnKadroluHesapla.Location = new System.Drawing.Point(716, 8);
+            this.btnKadroluHesapla.Location = new System.Drawing.Point(736, 8);
             this.btnKadroluHesapla.Name = "btnKadroluHesapla";
             this.btnKadroluHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadroluHesapla.Text = "Kadrolu Hesapla";
@@ -264,7 +263,7 @@ namespace EvsaVio
             // 
             // btnKadrosuzHesapla
             // 
-            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(716, 8);
+            this.btnKadrosuzHesapla.Location = new System.Drawing.Point(736, 8);
             this.btnKadrosuzHesapla.Name = "btnKadrosuzHesapla";
             this.btnKadrosuzHesapla.Size = new System.Drawing.Size(110, 30);
             this.btnKadrosuzHesapla.Text = "Kadrosuz Hesapla";
@@ -273,7 +272,7 @@ namespace EvsaVio
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(716, 8);
+            this.btnKapat.Location = new System.Drawing.Point(854, 8);
             this.btnKapat.Name = "btnKapat";
             this.btnKapat.Size = new System.Drawing.Size(110, 30);
             this.btnKapat.Text = "Kapat";

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Xml.Linq;
 using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,7 +68,7 @@ namespace Jalsaza.Tests
         static int Kurs(int kursNo)
         {
             var rm = new RequestMessage();
-            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = 0, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0 };
+            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = 0, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0, YuksekLisans = 0 };
             rm.Add(kurs);
             return new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>().ID;
         }
@@ -90,15 +93,18 @@ namespace Jalsaza.Tests
         }
 
         /// <summary>Opens the main window, clicks the ribbon item with this caption and hands over the screen it opens.</summary>
-        static void FromRibbon<T>(string caption, Action<T> use) where T : Form
+        static void FromRibbon<T>(string caption, Action<T> use, Action<Action> around = null) where T : Form
         {
             frmAnaSayfa main = null;
             Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, form => Find<SimpleButton>(form, "sbtnHayir").PerformClick());
             try
             {
                 var item = All(main).OfType<Button>().Select(b => b.Tag).OfType<BarItemLink>().SelectMany(l => Items(l.Item)).First(i => i.Caption == caption);
-                item.PerformClick();
-                use(main.MdiChildren.OfType<T>().Single());
+                (around ?? (open => open()))(() =>
+                {
+                    item.PerformClick();
+                    use(main.MdiChildren.OfType<T>().Single());
+                });
             }
             finally
             {
@@ -143,7 +149,6 @@ namespace Jalsaza.Tests
 
         static void Tick(Form form, int personelId)
         {
-            var view = (GridView)Find<GridControl>(form, "gcOgretmenler").MainView;
             ((List<tblPersonel>)Find<GridControl>(form, "gcOgretmenler").DataSource).Single(p => p.ID == personelId).Sec = "1";
         }
 
@@ -152,10 +157,13 @@ namespace Jalsaza.Tests
         {
             var ogretmen = Ogretmen("KADROLUPUANTAJ", "Kadrolu Öğretmen", 15);
             int kurs = Kurs(9101);
+            var ucretli = Ogretmen("UCRETLIAYLIK", "Ücretli Öğretmen", null);
             Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 3, 2), 6, 2), (new DateTime(2026, 3, 3), 4, 0), (new DateTime(2026, 3, 7), 3, 0));
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 3, 4), 2, 3));
             FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
             {
                 Tick(form, ogretmen.ID);
+                Tick(form, ucretli.ID);
                 Find<ComboBoxEdit>(form, "cmbAy").SelectedIndex = 2;
                 Find<ComboBoxEdit>(form, "cmbYil").SelectedItem = "2026";
                 List<List<string>> rows = null;
@@ -166,7 +174,21 @@ namespace Jalsaza.Tests
                 Assert.Equal("4", Cell(rows, ogretmen, "Aylık Karşılığı Ders Görevi", "3"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Hafta Sonu Gece Görevi", "7"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Hafta Sonu Gece Görevi", "Gece Saati"));
+                // A teacher without salary hours has a day and a night line.
+                Assert.Equal("2", Cell(rows, ucretli, "Gündüz", "4"));
+                Assert.Equal("3", Cell(rows, ucretli, "Gece", "Gece Saati"));
                 Assert.Equal(new[] { "S.No", "Adı Soyadı" }, rows[1].Take(2));
+
+                // Yazdır > Kadrolu: the Kadrolu Puantaj Belgesi layout, one line per teacher of the sheet's last part.
+                var kadrolu = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton2").DropDownControl).ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "Kadrolu").Item;
+                var belge = Preview(kadrolu.PerformClick);
+                Assert.Equal(new[] { "S.No", "Adı Soyadı", "Branşı", "T.C. Kimlik No", "Görev Sayısı" }, belge[0]);
+                Assert.Equal(2, belge.Count);
+
+                // Tasarla: the designer on each layout, with its fields.
+                var tasarla = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton1").DropDownControl).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).ToList();
+                Assert.Contains(new List<string> { "AdSoyad", "Adı Soyadı" }, Preview(tasarla.Single(i => i.Caption == "Kadrolu Puantaj Raporu").PerformClick));
+                Assert.Contains(new List<string> { "UcretTuru", "Ücret Türü" }, Preview(tasarla.Single(i => i.Caption == "Kadrosuz Puantaj Raporu").PerformClick));
             });
         }
 
@@ -217,6 +239,218 @@ namespace Jalsaza.Tests
                 Assert.Equal("4", Cell(rows, ogretmen, "Aylık Karşılığı Ders Görevi", "5"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "9"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "Gece Saat"));
+            });
+        }
+
+        [Fact]
+        public void KbsExportWritesItsFile()
+        {
+            var ogretmen = Ogretmen("KBSPUANTAJ", "Kadrolu Öğretmen", 15);
+            int kurs = Kurs(9104);
+            Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 5, 4), 6, 2), (new DateTime(2026, 5, 5), 4, 0));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+            {
+                Tick(form, ogretmen.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
+                string file = Path.Combine(Path.GetTempPath(), "kbs-" + ogretmen.ID + ".xls"), message = null;
+                File.Delete(file);
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Answer<InformationMessage>(() => AnswerWindow(() => Find<SimpleButton>(form, "btnKBSVeriAktar").PerformClick(), f => !before.Contains(f), dialog =>
+                {
+                    // The save dialog: the .xls type, the file name, Save.
+                    var boxes = All(dialog).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToList();
+                    boxes[0].SelectedIndex = 1;
+                    boxes[1].Text = file;
+                    All(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                }), info =>
+                {
+                    message = Find<LabelControl>(info, "lblMesaj").Text;
+                    Find<SimpleButton>(info, "sbtnTamam").PerformClick();
+                });
+                Assert.Equal("KBS Veri Aktarımı Başarılı", message);
+                // One row per teacher and hour code: TCKN, code, then the hours of each day of the period.
+                var satirlar = System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(file), "<tr>(.*?)</tr>").Cast<System.Text.RegularExpressions.Match>()
+                    .Select(m => System.Text.RegularExpressions.Regex.Matches(m.Groups[1].Value, "<t[dh]>(.*?)</t[dh]>").Cast<System.Text.RegularExpressions.Match>().Select(c => c.Groups[1].Value).ToList()).ToList();
+                Assert.Equal(new[] { "TCKN", "Veri Tip", "1", "2" }, satirlar[0].Take(4));
+                Assert.Equal(33, satirlar[0].Count);
+                var satir = satirlar.Single(r => r[0] == ogretmen.TcKimlikNo);
+                Assert.Equal("110", satir[1]);
+                Assert.Equal("1", satir[satirlar[0].IndexOf("5")]);
+            });
+        }
+
+        /// <summary>Runs send with the centre signed up (after the main window's start, which then also links to the centre's MEM database) to the maker's service and sending documents to teachers; puts the settings back.</summary>
+        static void ServiseKayitli(Action send)
+        {
+            var kurum = new KurumBilgileri().Getir(new RequestMessage()).Get<List<tblKurumBilgileri>>().First(k => k.Aktif);
+            string kullanici = kurum.ServisKullaniciAdi;
+            bool? gonder = kurum.KursDefterigonder;
+            Action<string, bool?> guncelle = (k, g) =>
+            {
+                kurum.ServisKullaniciAdi = k;
+                kurum.KursDefterigonder = g;
+                var rm = new RequestMessage();
+                rm.Add(kurum);
+                Assert.Null(new KurumBilgileri().Guncelle(rm).OperationResult);
+            };
+            // The documents sent go through the working folder's Data/Ogretmen, which the installation has (on Linux a
+            // Data folder beside the program's DATA would be a second one: here the working folder is a folder of its own).
+            string calisma = Environment.CurrentDirectory, klasor = Path.Combine(Path.GetTempPath(), "puantaj-gonder");
+            Directory.CreateDirectory(Path.Combine(klasor, "Data", "Ogretmen"));
+            guncelle("puantajhem", true);
+            Environment.CurrentDirectory = klasor;
+            try { send(); }
+            finally
+            {
+                Environment.CurrentDirectory = calisma;
+                guncelle(kullanici, gonder);
+            }
+        }
+
+        /// <summary>Presses Öğretmene Gönder on a timesheet screen for the period and hands back the message it ends with.</summary>
+        static string Gonder(Form form, tblPersonel ogretmen, DateTime baslangic, DateTime bitis)
+        {
+            Tick(form, ogretmen.ID);
+            Find<DateEdit>(form, "txtTarihBalsnagic").Text = baslangic.ToShortDateString();
+            Find<DateEdit>(form, "txtTarihBitis").Text = bitis.ToShortDateString();
+            string message = null;
+            Answer<InformationMessage>(() => Find<SimpleButton>(form, "btnOgretmeneGonder").PerformClick(), info =>
+            {
+                message = Find<LabelControl>(info, "lblMesaj").Text;
+                Find<SimpleButton>(info, "sbtnTamam").PerformClick();
+            });
+            return message;
+        }
+
+        /// <summary>The timesheets the maker's service stand-in received for a teacher (by TCKN): the period and the PDF's text.</summary>
+        List<(string baslangic, string bitis, string pdf)> Gonderilen(tblPersonel ogretmen)
+        {
+            XNamespace t = "http://tempuri.org/";
+            string id = XDocument.Load(Path.Combine(_fixture.ServiceData, "Ogretmenler.xml")).Root.Elements().Single(o => (string)o.Element(t + "TCKN") == ogretmen.TcKimlikNo).Attribute("id").Value;
+            return XDocument.Load(Path.Combine(_fixture.ServiceData, "Puantajlar.xml")).Root.Elements().Where(p => (string)p.Element(t + "OgretmenID") == id)
+                .Select(p => ((string)p.Element(t + "BaslangicTarihi"), (string)p.Element(t + "BitisTarihi"), Encoding.GetEncoding(1252).GetString(Convert.FromBase64String((string)p.Element(t + "Puantaj"))))).ToList();
+        }
+
+        [Fact]
+        public void OgretmeneGonderSendsEachTeachersTimesheetToTheService()
+        {
+            var kadrolu = Ogretmen("GONDERKADROLU", "Kadrolu Öğretmen", 15);
+            var ucretli = Ogretmen("GONDERUCRETLI", "Ücretli Öğretmen", null);
+            int kurs = Kurs(9105);
+            Devam(kadrolu.ID, kurs, null, (new DateTime(2026, 6, 1), 6, 2), (new DateTime(2026, 6, 2), 4, 0));
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 6, 3), 5, 0));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+                Assert.Equal("Puantaj Başarıyla Gönderildi", Gonder(form, kadrolu, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30))), ServiseKayitli);
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Kadrosuz-Ücretli Puantaj Cetveli", form =>
+                Assert.Equal("Puantaj Başarıyla Gönderildi", Gonder(form, ucretli, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30))), ServiseKayitli);
+            foreach (var ogretmen in new[] { kadrolu, ucretli })
+            {
+                var gonderilen = Gonderilen(ogretmen).Single();
+                Assert.Equal("2026-06-01T00:00:00", gonderilen.baslangic);
+                Assert.Equal("2026-06-30T00:00:00", gonderilen.bitis);
+                Assert.StartsWith("%PDF", gonderilen.pdf);
+                Assert.Contains(ogretmen.Ad + " PUANTAJ", gonderilen.pdf);
+            }
+        }
+
+        /// <summary>Hesapla on the month's timesheet for a period; hands back the layout's name and the printed rows.</summary>
+        static (string layout, List<List<string>> rows) Hesapla(frmLRPuantajCetveli form, int takvimBaslangici, int ay, int yil)
+        {
+            Find<ComboBoxEdit>(form, "cmbTakvimBaslangici").SelectedIndex = takvimBaslangici;
+            Find<ComboBoxEdit>(form, "cmbAy").SelectedIndex = ay - 1;
+            Find<ComboBoxEdit>(form, "cmbYil").SelectedItem = yil.ToString();
+            string layout = null;
+            List<List<string>> rows = null;
+            AnswerWindow(() => Find<SimpleButton>(form, "btnHesapla").PerformClick(), f => f.GetType() == typeof(Form) && All(f).Any(c => c.GetType().Name == "PreviewControl"), f =>
+            {
+                layout = f.Text;
+                rows = Rows(f);
+            });
+            return (layout, rows);
+        }
+
+        [Fact]
+        public void TimesheetRulesHoursByTypeDayAndNightAndTheMonthsDays()
+        {
+            // Hours by type, day and night: course hours less the hours absent, and the duty types entered without a course.
+            var kadrolu = Ogretmen("KURALKADROLU", "Kadrolu Öğretmen", 15);
+            int kurs = Kurs(9106);
+            var rm = new RequestMessage();
+            rm.Add(new List<tblDevamsizlik> { new tblDevamsizlik { DevamsizlikPersonelID = kadrolu.ID, DevamsizlikKursID = kurs, DevamsizlikTarih = new DateTime(2026, 5, 4), DevamsizlikGunduz = 6, DevamsizlikGece = 0, DevamsizlikDevamsizGunduz = 1, DevamsizlikTipi = "Devamsız" } });
+            Assert.Null(new Devamsizlik().EkleCoklu(rm).OperationResult);
+            Devam(kadrolu.ID, null, "Yönetim Görevi", (new DateTime(2026, 5, 6), 2, 0));
+            Devam(kadrolu.ID, null, "Belleticilik Görevi", (new DateTime(2026, 5, 7), 0, 3));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+            {
+                Tick(form, kadrolu.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
+                var rows = Preview(() => Find<SimpleButton>(form, "btnHesapla").PerformClick());
+                Assert.Equal("5", Cell(rows, kadrolu, "Aylık Karşılığı Ders Görevi", "4"));
+                Assert.Equal("2", Cell(rows, kadrolu, "Yönetim Görevi", "6"));
+                Assert.Equal("3", Cell(rows, kadrolu, "Belleticilik Görevi", "7"));
+                Assert.Equal("3", Cell(rows, kadrolu, "Belleticilik Görevi", "Gündüz Saat"));
+                Assert.DoesNotContain(rows, r => r.Contains("Hazırlık ve Planlama Görevi") && r.Contains(kadrolu.Ad + " PUANTAJ"));
+                Assert.Contains(rows, r => r[0].Contains("toplam BEŞ saat Gündüz"));
+            });
+
+            // The month's days: from the 1st to the month's last day, or from the 15th to the 14th of the next month.
+            var ucretli = Ogretmen("KURALUCRETLI", "Ücretli Öğretmen", null);
+            Devam(ucretli.ID, kurs, null, (new DateTime(2026, 2, 27), 4, 0), (new DateTime(2026, 4, 20), 3, 0), (new DateTime(2026, 5, 11), 0, 2));
+            FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
+            {
+                Tick(form, ucretli.ID);
+                var subat = Hesapla(form, 0, 2, 2026);
+                Assert.Equal("PuantajKadrolu28", subat.layout);
+                var gunler = subat.rows.First(r => r.Contains("Ücret Türü")).SkipWhile(c => c != "Haftalık Saat").Skip(1).TakeWhile(c => c != "Gündüz Saat Toplamı");
+                Assert.Equal(Enumerable.Range(1, 28).Select(g => g.ToString()), gunler);
+                Assert.Equal("4", Cell(subat.rows, ucretli, "Gündüz", "27"));
+                Assert.Equal("4", Cell(subat.rows, ucretli, "Gündüz", "Gündüz Saat Toplamı"));
+
+                var nisan15 = Hesapla(form, 1, 4, 2026);
+                Assert.Equal("PuantajKadroluAyin15i30", nisan15.layout);
+                gunler = nisan15.rows.First(r => r.Contains("Ücret Türü")).SkipWhile(c => c != "Haftalık Saat").Skip(1).TakeWhile(c => c != "Gündüz Saat Toplamı");
+                Assert.Equal(Enumerable.Range(15, 16).Concat(Enumerable.Range(1, 14)).Select(g => g.ToString()), gunler);
+                Assert.Equal("3", Cell(nisan15.rows, ucretli, "Gündüz", "20"));
+                Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "11"));
+                Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "Gece Saati"));
+                Assert.Contains(nisan15.rows, r => r.Contains("GeceToplamYaziIle: İKİ"));
+            });
+        }
+
+        static List<tblPersonel> Listed(Form form) => (List<tblPersonel>)Find<GridControl>(form, "gcOgretmenler").DataSource;
+
+        [Fact]
+        public void EachPuantajItemListsItsOwnKindOfStaff()
+        {
+            var sozlesmeli = Ogretmen("TURSOZLESMELI", "Sözleşmeli Öğretmen", 15);
+            var stajyer = Ogretmen("TURSTAJYER", "Stajyer", null);
+            var ucretli = Ogretmen("TURUCRETLI", "Ücretli Öğretmen", null);
+            int kurs = Kurs(9107);
+            Devam(stajyer.ID, kurs, null, (new DateTime(2026, 9, 7), 5, 0), (new DateTime(2026, 9, 8), 0, 2));
+            Func<Form, string[]> mine = form => Listed(form).Select(p => p.Ad).Where(ad => ad.StartsWith("TUR")).OrderBy(ad => ad).ToArray();
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Sözleşmeli Puantaj Cetveli", form =>
+            {
+                Assert.Equal("Sözleşmeli Kadrolu Puantaj Cetveli", form.Text);
+                Assert.Equal(new[] { "TURSOZLESMELI" }, mine(form));
+            });
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Kadrosuz-Ücretli Puantaj Cetveli", form =>
+                Assert.Equal(new[] { "TURSOZLESMELI", "TURUCRETLI" }, mine(form)));
+            FromRibbon<frmLRPuantajCetvelikiTarihArasi>("Stajyer Puantaj Cetveli", form =>
+            {
+                Assert.Equal("Stajyer Kadrosuz-Ücretli Puantaj Cetveli", form.Text);
+                Assert.Equal(new[] { "TURSTAJYER" }, mine(form));
+                // Daily attendance: a day worked is marked +, a day not worked D; the night hours are counted as they are.
+                Tick(form, stajyer.ID);
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 9, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 9, 30).ToShortDateString();
+                var rows = Preview(() => Find<SimpleButton>(form, "btnHesapla").PerformClick());
+                Assert.Equal("+", Cell(rows, stajyer, "Gündüz", "7"));
+                Assert.Equal("D", Cell(rows, stajyer, "Gündüz", "8"));
+                Assert.Equal("5", Cell(rows, stajyer, "Gündüz", "Gündüz"));
+                Assert.Equal("2", Cell(rows, stajyer, "Gece", "8"));
+                Assert.Contains(rows, r => r[0].Contains("toplam BEŞ gün Gündüz, İKİ gün Gece"));
             });
         }
     }
