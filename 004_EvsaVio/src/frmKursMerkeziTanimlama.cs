@@ -17,7 +17,6 @@ namespace EvsaVio
     /// </summary>
     public partial class frmKursMerkeziTanimlama : Form
     {
-        private readonly Kursyer daKursyer = new Kursyer();
         int IslemModu { get; set; }
         public tblKursyer selectedKursyer = new tblKursyer();
 
@@ -31,7 +30,7 @@ namespace EvsaVio
 
         void KursYerleriniGetir()
         {
-            ResponseMessage responseMessage = daKursyer.Getir(new RequestMessage());
+            ResponseMessage responseMessage = new Kursyer().Getir(new RequestMessage());
             if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
             {
                 Messages.ShowExceptionMessage("Kurs Yeri Bilgileri Hata", responseMessage.OperationResult.Items[0].Exception.Message);

@@ -16,8 +16,6 @@ namespace EvsaVio
     /// </summary>
     public partial class frmKursTanimlama : Form
     {
-        private readonly Kurs daKurs = new Kurs();
-        private readonly KursKategori daKursKategori = new KursKategori();
 
         public frmKursTanimlama()
         {
@@ -27,7 +25,7 @@ namespace EvsaVio
 
         void KategorileriGetir()
         {
-            ResponseMessage responseMessage = daKursKategori.Getir(new RequestMessage());
+            ResponseMessage responseMessage = new KursKategori().Getir(new RequestMessage());
             if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
             {
                 Messages.ShowExceptionMessage("Kurs Kategorileri Hata", responseMessage.OperationResult.Items[0].Exception.Message);
@@ -47,7 +45,7 @@ namespace EvsaVio
             }
             RequestMessage rm = new RequestMessage();
             rm.Add(kategori);
-            ResponseMessage responseMessage = daKurs.GetirKategoriIdIle(rm);
+            ResponseMessage responseMessage = new Kurs().GetirKategoriIdIle(rm);
             if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
             {
                 Messages.ShowExceptionMessage("Kurs Bilgileri Hata", responseMessage.OperationResult.Items[0].Exception.Message);
@@ -67,7 +65,7 @@ namespace EvsaVio
             if (string.IsNullOrWhiteSpace(adi)) return;
             RequestMessage rm = new RequestMessage();
             rm.Add(new tblKursKategori() { KategoriAdi = adi });
-            KategoriSonuc(daKursKategori.Ekle(rm), "Kategori Eklenirken Hata");
+            KategoriSonuc(new KursKategori().Ekle(rm), "Kategori Eklenirken Hata");
         }
 
         private void btnKategoriDuzenle_Click(object sender, EventArgs e)
@@ -82,7 +80,7 @@ namespace EvsaVio
             if (string.IsNullOrWhiteSpace(adi)) return;
             RequestMessage rm = new RequestMessage();
             rm.Add(new tblKursKategori() { KursKategoriidNo = kategori.KursKategoriidNo, KategoriAdi = adi });
-            KategoriSonuc(daKursKategori.Guncelle(rm), "Kategori Güncellenirken Hata");
+            KategoriSonuc(new KursKategori().Guncelle(rm), "Kategori Güncellenirken Hata");
         }
 
         private void btnKategoriSil_Click(object sender, EventArgs e)
@@ -101,7 +99,7 @@ namespace EvsaVio
             if (Messages.ShowConfirmationMessage("Silme İşlemi", "Kategori silinecektir. Devam etmek istiyor musunuz ?") != DialogResult.Yes) return;
             RequestMessage rm = new RequestMessage();
             rm.Add(kategori);
-            KategoriSonuc(daKursKategori.Sil(rm), "Kategori Silinirken Hata");
+            KategoriSonuc(new KursKategori().Sil(rm), "Kategori Silinirken Hata");
         }
 
         void KategoriSonuc(ResponseMessage responseMessage, string hata)

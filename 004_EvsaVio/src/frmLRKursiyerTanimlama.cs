@@ -16,7 +16,6 @@ namespace EvsaVio
     /// </summary>
     public partial class frmLRKursiyerTanimlama : Form
     {
-        private readonly Kursiyer daKursiyer = new Kursiyer();
         private tblKursiyer selectedKursiyer;
 
         public frmLRKursiyerTanimlama()
@@ -27,7 +26,7 @@ namespace EvsaVio
 
         void KursiyerleriGetir()
         {
-            ResponseMessage responseMessage = daKursiyer.GetirByDonem(new RequestMessage());
+            ResponseMessage responseMessage = new Kursiyer().GetirByDonem(new RequestMessage());
             if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
             {
                 Messages.ShowExceptionMessage("Kursiyer Listesi Hata", responseMessage.OperationResult.Items[0].Exception.Message);
@@ -71,7 +70,7 @@ namespace EvsaVio
             if (Messages.ShowConfirmationMessage("Kalıcı Silme İşlemi", "Kursiyer silinecektir. Devam etmek istiyor musunuz ?") != DialogResult.Yes) return;
             RequestMessage rm = new RequestMessage();
             rm.Add(selectedKursiyer);
-            ResponseMessage responseMessage = daKursiyer.Sil(rm);
+            ResponseMessage responseMessage = new Kursiyer().Sil(rm);
             if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
             {
                 Messages.ShowExceptionMessage("Kursiyer Silinirken Hata", responseMessage.OperationResult.Items[0].Exception.Message);

@@ -12,6 +12,7 @@ using Jalsaza.Controller;
 using Jalsaza.EntityFramework;
 using Jalsaza.Messages;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 using static Jalsaza.Tests.DialogTests;
 
 namespace Jalsaza.Tests
@@ -104,6 +105,181 @@ namespace Jalsaza.Tests
                 Click(form, "btnSec");
             }
             Assert.Equal("KT Halk Eğitim Merkezi", frmEGSKursAcmaBilgileri._selectedKursyer.KursYerAdi);
+        }
+
+        [Fact]
+        public void ATraineeIsSavedEditedAndDeletedFromTheTraineeList()
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblKurs { KursAdi = "KT Seramik", KursSuresi = 80 });
+            new Kurs().Ekle(rm);
+            string donem = General.UserInformation.Donem;
+            General.UserInformation.Donem = "KT-DONEM";
+            try
+            {
+                KursiyerEkleDuzenleSil();
+            }
+            finally
+            {
+                General.UserInformation.Donem = donem;
+            }
+        }
+
+        static void KursiyerEkleDuzenleSil()
+        {
+            using (var form = new frmLRKursiyerTanimlama())
+            {
+                form.Show();
+                Answer<frmEGSKursiyerBilgileri>(() => Click(form, "btnEkle"), f =>
+                {
+                    Find<TextEdit>(f, "txtGenelTCKimlikNo").Text = "90000000011";
+                    Find<TextEdit>(f, "txtGenelAdi").Text = "Ayşe";
+                    Find<TextEdit>(f, "txtGenelSoyadi").Text = "Kurtiyer";
+                    Find<ComboBoxEdit>(f, "cmbGenelCinsiyeti").SelectedIndex = 1;
+                    Find<LookUpEdit>(f, "cmbKurs").EditValue = "KT Seramik";
+                    Find<ComboBoxEdit>(f, "cmbKursZamani").SelectedIndex = 1;
+                    Find<TextEdit>(f, "txtAdresCep").Text = "5550000000";
+                    Find<DateEdit>(f, "deDogumTarihi").DateTime = new DateTime(1990, 5, 1);
+                    Tamam<InformationMessage>(() => Click(f, "btnKaydet"));
+                    f.Close();
+                });
+                var kursiyer = Db().tblKursiyers.Single(k => k.TcKimlikNo == "90000000011");
+                Assert.Equal("KT Seramik", kursiyer.Kurs);
+                Assert.Equal("KT-DONEM", kursiyer.Donem);
+                var view = View(form, "gcKursiyerler");
+                Assert.Equal(1, view.RowCount);
+
+                RowClick(Find<GridControl>(form, "gcKursiyerler"), 0);
+                Answer<frmEGSKursiyerBilgileri>(() => Click(form, "btnDuzenle"), f =>
+                {
+                    Assert.Equal("Ayşe", Find<TextEdit>(f, "txtGenelAdi").Text);
+                    Find<TextEdit>(f, "txtGenelAdi").Text = "Ayşegül";
+                    Tamam<InformationMessage>(() => Click(f, "btnDuzenle"));
+                    f.Close();
+                });
+                Assert.Equal("Ayşegül", Db().tblKursiyers.Single(k => k.TcKimlikNo == "90000000011").Ad);
+
+                RowClick(Find<GridControl>(form, "gcKursiyerler"), 0);
+                Tamam<InformationMessage>(() => Answer<ConfirmationMessage>(() => Click(form, "btnSil"), c => Click(c, "sbtnEvet")));
+                Assert.False(Db().tblKursiyers.Any(k => k.TcKimlikNo == "90000000011"));
+                Assert.Equal(0, view.RowCount);
+            }
+        }
+
+        static void LoginAsAdmin()
+        {
+            if (new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>() == null)
+            {
+                var rm = new RequestMessage();
+                rm.Add(new tblDonem { Adi = "2026-2027 EĞİTİM ÖĞRETİM YILI", InsertKullaniciidNo = 1, InsertDate = DateTime.Now, Aktif = true });
+                new Donem().Ekle(rm);
+            }
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
+                Find<TextEdit>(login, "txtSifre").Text = "admin";
+                Click(login, "btnGiris");
+            }
+        }
+
+        static void OnClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>A course programme, a teacher of the active term and a place, with distinct names.</summary>
+        static tblPersonel WizardVerileri(string kursAdi, string tc)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblKurs { KursAdi = kursAdi, KursSuresi = 8 });
+            new Kurs().Ekle(rm);
+            rm = new RequestMessage();
+            rm.Add(new tblKursyer { KursYerAdi = kursAdi + " Salonu" });
+            new Kursyer().Ekle(rm);
+            rm = new RequestMessage();
+            var ogretmen = new tblPersonel { Ad = "Kemal", Soyad = "Sihirbaz", TcKimlikNo = tc, Donem = General.UserInformation.Donem, Arsiv = false, Tur = "Ücretli Öğretmen" };
+            rm.Add(ogretmen);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Ekle(rm);
+            return ogretmen;
+        }
+
+        [Fact]
+        public void TheWizardSavesACourseWithItsStaffWeeklyPlanAndLessonDays()
+        {
+            LoginAsAdmin();
+            var ogretmen = WizardVerileri("KT Sihirbaz Kursu", "90000000022");
+            // Monday 2027-03-01, 2 hours on Mondays and Wednesdays from 09:00: 8 hours end on Wednesday 2027-03-10.
+            var pazartesi = new DateTime(2027, 3, 1);
+            using (var kurslar = new frmEgitimKurslari(0))
+            {
+                kurslar.Show();
+                Answer<frmEGSKursAcmaBilgileri>(() => Click(kurslar, "btnEkle"), w =>
+                {
+                    var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
+                    Focus<tblKurs>(View(w, "gcKurslar"), k => k.KursAdi == "KT Sihirbaz Kursu");
+                    wizard.SetNextPage();
+
+                    var ogretmenler = View(w, "gcOgretmenler");
+                    int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
+                    ogretmenler.SetRowCellValue(row, ogretmenler.Columns["Sec"], "1");
+                    wizard.SetNextPage();
+
+                    Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
+                    Find<SpinEdit>(w, "sePazartesiGunlukDersSaati").Value = 2;
+                    Find<TimeEdit>(w, "tePazartesiBaslangicSaati").Time = pazartesi.AddHours(9);
+                    Find<SpinEdit>(w, "seCarsambaGunlukDersSaati").Value = 2;
+                    Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(9);
+                    Assert.Equal(new[] { "Kurs Dağıtma İşlemi Başarılı" }, Mesajlar(() => Click(w, "btnDagit")));
+                    Assert.Equal(new DateTime(2027, 3, 10), Find<DateEdit>(w, "deBitisTarihi").DateTime);
+                    Answer<frmKursMerkeziTanimlama>(() => OnClick(Find<ButtonEdit>(w, "btnEKursYeri")), picker =>
+                    {
+                        var yerler = View(picker, "gcKursYerleri");
+                        RowClick(Find<GridControl>(picker, "gcKursYerleri"), Enumerable.Range(0, yerler.RowCount).First(i => ((frmKursMerkeziTanimlama.KursYeriSatiri)yerler.GetRow(i)).KursYerAdi == "KT Sihirbaz Kursu Salonu"));
+                        Click(picker, "btnSec");
+                    });
+                    wizard.SetNextPage();
+                    // The copy to the MEM database, when the service names one, fails here with its own message.
+                    Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
+                });
+            }
+            var db = Db();
+            var kurs = db.tblEgitimKursus.Single(k => k.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
+            Assert.Equal(pazartesi, kurs.KursBaslangicTarihi);
+            Assert.Equal(new DateTime(2027, 3, 10), kurs.KursBitisTarihi);
+            Assert.Equal(8, kurs.KursToplamSaati);
+            var personel = db.tblEgitimPersonels.Single(p => p.KursID == kurs.ID);
+            Assert.Equal(ogretmen.ID, personel.PersonelID);
+            Assert.Equal(8, personel.ToplamDersSaati);
+            Assert.NotEmpty(db.tblEgitimHaftaliks.Where(h => h.KursID == kurs.ID));
+            var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == kurs.ID).OrderBy(d => d.DevamsizlikTarih).ToList();
+            Assert.Equal(new[] { pazartesi, pazartesi.AddDays(2), pazartesi.AddDays(7), pazartesi.AddDays(9) }, gunler.Select(d => d.DevamsizlikTarih.Value));
+            Assert.All(gunler, d => Assert.Equal(2, d.DevamsizlikGunduz));
+        }
+
+        /// <summary>Runs the action, closing each message it shows with Tamam; returns their texts.</summary>
+        static List<string> Mesajlar(Action action)
+        {
+            var mesajlar = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is InformationMessage || f is ExceptionMessage));
+                    if (form == null) return;
+                    mesajlar.Add(form is InformationMessage ? Find<LabelControl>(form, "lblMesaj").Text : Find<MemoEdit>(form, "meText").Text);
+                    Click(form, "sbtnTamam");
+                };
+                timer.Start();
+                action();
+            }
+            return mesajlar;
         }
 
         /// <summary>A mouse click on a row of the grid.</summary>
