@@ -462,22 +462,6 @@ namespace EvsaVio
 
 namespace EvsaVio.Forms
 {
-    public class frmEGSDagitilacakGunBilgileri : XtraForm
-    {
-        public frmEGSDagitilacakGunBilgileri(List<DagitilacakGunSaat> gunler, bool programdakiGunlerdeDagit)
-        {
-            Text = "Dağıtılacak Gün Bilgileri";
-        }
-    }
-
-    public class frmEGSDagitilmayacakGunBilgileri : XtraForm
-    {
-        public frmEGSDagitilmayacakGunBilgileri(bool somestr, bool yaztatili, bool birinciara, bool ikinciara, List<DagitilmayacakGun> gunler, bool tarihAraligi, DateTime baslangic, DateTime bitis)
-        {
-            Text = "Dağıtılmayacak Gün Bilgileri";
-        }
-    }
-
     public class frmEGSParametre : XtraForm
     {
         public frmEGSParametre(tblParametre parametre, int islem)

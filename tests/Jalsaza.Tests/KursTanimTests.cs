@@ -188,6 +188,17 @@ namespace Jalsaza.Tests
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Picks the place in the wizard's place picker.</summary>
+        static void KursYeriSec(Form wizard, string kursYeri)
+        {
+            Answer<frmKursMerkeziTanimlama>(() => OnClick(Find<ButtonEdit>(wizard, "btnEKursYeri")), picker =>
+            {
+                var yerler = View(picker, "gcKursYerleri");
+                RowClick(Find<GridControl>(picker, "gcKursYerleri"), Enumerable.Range(0, yerler.RowCount).First(i => ((frmKursMerkeziTanimlama.KursYeriSatiri)yerler.GetRow(i)).KursYerAdi == kursYeri));
+                Click(picker, "btnSec");
+            });
+        }
+
         static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
@@ -238,12 +249,7 @@ namespace Jalsaza.Tests
                     Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(9);
                     Assert.Equal(new[] { "Kurs Dağıtma İşlemi Başarılı" }, Mesajlar(() => Click(w, "btnDagit")));
                     Assert.Equal(new DateTime(2027, 3, 10), Find<DateEdit>(w, "deBitisTarihi").DateTime);
-                    Answer<frmKursMerkeziTanimlama>(() => OnClick(Find<ButtonEdit>(w, "btnEKursYeri")), picker =>
-                    {
-                        var yerler = View(picker, "gcKursYerleri");
-                        RowClick(Find<GridControl>(picker, "gcKursYerleri"), Enumerable.Range(0, yerler.RowCount).First(i => ((frmKursMerkeziTanimlama.KursYeriSatiri)yerler.GetRow(i)).KursYerAdi == "KT Sihirbaz Kursu Salonu"));
-                        Click(picker, "btnSec");
-                    });
+                    KursYeriSec(w, "KT Sihirbaz Kursu Salonu");
                     wizard.SetNextPage();
                     // The copy to the MEM database, when the service names one, fails here with its own message.
                     Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
@@ -261,6 +267,78 @@ namespace Jalsaza.Tests
             var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == kurs.ID).OrderBy(d => d.DevamsizlikTarih).ToList();
             Assert.Equal(new[] { pazartesi, pazartesi.AddDays(2), pazartesi.AddDays(7), pazartesi.AddDays(9) }, gunler.Select(d => d.DevamsizlikTarih.Value));
             Assert.All(gunler, d => Assert.Equal(2, d.DevamsizlikGunduz));
+        }
+
+        /// <summary>
+        /// The lesson days skip an official holiday, a semester-break day when the break is left
+        /// out, and a day marked not to be used; a day to be used gets its own hours although it
+        /// is not in the weekly programme; lessons from 18:00 count as night hours.
+        /// </summary>
+        [Fact]
+        public void TheLessonDaysFollowHolidaysDaysNotToBeUsedDaysToBeUsedAndHoursPerDay()
+        {
+            LoginAsAdmin();
+            var ogretmen = WizardVerileri("KT Kural Kursu", "90000000033");
+            // Monday 2028-03-06 is an official holiday, Wednesday 2028-03-08 a semester-break day.
+            foreach (var tatil in new[] { new tblTakvim { Konu = "KT Resmi Tatil", BaslangicTarihi = new DateTime(2028, 3, 6), BitisTarihi = new DateTime(2028, 3, 6), TarihTur = 0 },
+                new tblTakvim { Konu = "KT Sömestr", BaslangicTarihi = new DateTime(2028, 3, 8), BitisTarihi = new DateTime(2028, 3, 8), TarihTur = 3 } })
+            {
+                var takvim = new RequestMessage();
+                takvim.Add(tatil);
+                new Takvim().EkleTekli(takvim);
+            }
+            var rm = new RequestMessage();
+            var kurs = new Kurs().Getir(new RequestMessage()).Get<List<tblKurs>>().Single(k => k.KursAdi == "KT Kural Kursu");
+            kurs.KursSuresi = 11;
+            rm.Add(kurs);
+            new Kurs().Guncelle(rm);
+
+            Answer<frmEGSKursAcmaBilgileri>(() => new frmEGSKursAcmaBilgileri().ShowDialog(), w =>
+            {
+                var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
+                Focus<tblKurs>(View(w, "gcKurslar"), k => k.KursAdi == "KT Kural Kursu");
+                wizard.SetNextPage();
+                var ogretmenler = View(w, "gcOgretmenler");
+                int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
+                ogretmenler.SetRowCellValue(row, ogretmenler.Columns["Sec"], "1");
+                wizard.SetNextPage();
+
+                var pazartesi = new DateTime(2028, 3, 6);
+                Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
+                Find<SpinEdit>(w, "sePazartesiGunlukDersSaati").Value = 2;
+                Find<TimeEdit>(w, "tePazartesiBaslangicSaati").Time = pazartesi.AddHours(9);
+                Find<SpinEdit>(w, "seCarsambaGunlukDersSaati").Value = 2;
+                Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(19);
+                Answer<frmEGSDagitilmayacakGunBilgileri>(() => Click(w, "btnDagitilmayacakGunler"), f =>
+                {
+                    Find<CheckEdit>(f, "chkSomestr").Checked = true;
+                    Find<DateEdit>(f, "deGun").DateTime = new DateTime(2028, 3, 13);
+                    Click(f, "btnGunEkle");
+                    Click(f, "btnTamam");
+                });
+                Answer<frmEGSDagitilacakGunBilgileri>(() => Click(w, "btnOzelDagit"), f =>
+                {
+                    Find<DateEdit>(f, "deGun").DateTime = new DateTime(2028, 3, 10);
+                    Find<SpinEdit>(f, "seSaatSayisi").Value = 3;
+                    Find<TimeEdit>(f, "teBaslangicSaati").Time = pazartesi.AddHours(10);
+                    Click(f, "btnGunEkle");
+                    Click(f, "btnTamam");
+                });
+                Mesajlar(() => Click(w, "btnDagit"));
+                Assert.Equal(new DateTime(2028, 3, 27), Find<DateEdit>(w, "deBitisTarihi").DateTime);
+                KursYeriSec(w, "KT Kural Kursu Salonu");
+                wizard.SetNextPage();
+                Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
+            });
+
+            var db = Db();
+            var egitimKursu = db.tblEgitimPersonels.Single(p => p.PersonelID == ogretmen.ID);
+            Assert.True(egitimKursu.SomestirDagitma);
+            var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == egitimKursu.KursID).OrderBy(d => d.DevamsizlikTarih).ToList()
+                .Select(d => d.DevamsizlikTarih.Value.ToString("MM-dd") + " " + d.DevamsizlikGunduz + "+" + d.DevamsizlikGece);
+            Assert.Equal(new[] { "03-10 3+0", "03-15 0+2", "03-20 2+0", "03-22 0+2", "03-27 2+0" }, gunler);
+            Assert.Equal(new[] { new DateTime(2028, 3, 13) }, db.tblDagitilmayacakGunlers.Where(d => d.EgitimKursuID == egitimKursu.KursID).Select(d => d.Tarih));
+            Assert.Equal(3, db.tblDagitilacakGunlers.Single(d => d.EgitimKursuID == egitimKursu.KursID).SaatSayisi);
         }
 
         /// <summary>Runs the action, closing each message it shows with Tamam; returns their texts.</summary>

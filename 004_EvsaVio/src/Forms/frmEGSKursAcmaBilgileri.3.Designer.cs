@@ -5,8 +5,13 @@ namespace EvsaVio.Forms
 {
     public partial class frmEGSKursAcmaBilgileri
     {
+        private DevExpress.XtraEditors.CheckEdit chkBelirtilenGun;
+        private DevExpress.XtraScheduler.DateNavigator dateNavigator1;
+
         private void InitializeComponent()
         {
+            this.chkBelirtilenGun = new DevExpress.XtraEditors.CheckEdit();
+            this.dateNavigator1 = new DevExpress.XtraScheduler.DateNavigator();
             this.components = new System.ComponentModel.Container();
             this.schedulerStorage1 = new DevExpress.XtraScheduler.SchedulerStorage(this.components);
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -588,6 +593,22 @@ namespace EvsaVio.Forms
             this.xtraScrollableControl1.Controls.Add(this.ckSonGunuBirOncekiDerseAktar);
             this.xtraScrollableControl1.Controls.Add(this.btnOzelDagit);
             this.xtraScrollableControl1.Controls.Add(this.btnDagit);
+            this.xtraScrollableControl1.Controls.Add(this.chkBelirtilenGun);
+            this.xtraScrollableControl1.Controls.Add(this.dateNavigator1);
+            // 
+            // chkBelirtilenGun
+            // 
+            this.chkBelirtilenGun.Location = new System.Drawing.Point(16, 560);
+            this.chkBelirtilenGun.Name = "chkBelirtilenGun";
+            this.chkBelirtilenGun.Size = new System.Drawing.Size(220, 20);
+            this.chkBelirtilenGun.Text = "Belirtilen günlerde dağıt";
+            this.chkBelirtilenGun.CheckedChanged += new System.EventHandler(this.chkBelirtilenGun_CheckedChanged);
+            // 
+            // dateNavigator1
+            // 
+            this.dateNavigator1.Location = new System.Drawing.Point(16, 586);
+            this.dateNavigator1.Name = "dateNavigator1";
+            this.dateNavigator1.Click += new System.EventHandler(this.dateNavigator1_Click);
             this.xtraScrollableControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraScrollableControl1.Name = "xtraScrollableControl1";
             // 
