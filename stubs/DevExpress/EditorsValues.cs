@@ -72,7 +72,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A date and time picker whose EditValue may be null (shown empty, as it starts); DateTime
-    /// answers DateTime.MinValue then.
+    /// answers DateTime.MinValue then. A TimeSpan EditValue is that time of today.
     /// </summary>
     public class DateTimeEditBase : DateTimePicker
     {
@@ -94,7 +94,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 object old = editValue;
-                DateTime? date = value == null || value is DBNull ? (DateTime?)null : Convert.ToDateTime(value);
+                DateTime? date = value == null || value is DBNull ? (DateTime?)null : value is TimeSpan time ? DateTime.Today.Add(time) : Convert.ToDateTime(value);
                 if (date < MinDate || date > MaxDate) date = null;
                 editValue = date;
                 showing = true;

@@ -254,12 +254,24 @@ namespace Jalsaza.Tests
                     // The copy to the MEM database, when the service names one, fails here with its own message.
                     Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
                 });
+
+                // Düzenle opens the saved course on its place and days page; Bitir saves it again.
+                Focus<EgitimKursuPartial>(View(kurslar, "gcEgitimKurslari"), k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
+                Answer<frmEGSKursAcmaBilgileri>(() => Click(kurslar, "btnDuzenle"), w =>
+                {
+                    var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
+                    Assert.Equal("KT Sihirbaz Kursu Salonu", Find<ButtonEdit>(w, "btnEKursYeri").Text);
+                    wizard.SetNextPage();
+                    Find<MemoEdit>(w, "meAciklama").Text = "KT düzenlendi";
+                    Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
+                });
             }
             var db = Db();
             var kurs = db.tblEgitimKursus.Single(k => k.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
             Assert.Equal(pazartesi, kurs.KursBaslangicTarihi);
             Assert.Equal(new DateTime(2027, 3, 10), kurs.KursBitisTarihi);
             Assert.Equal(8, kurs.KursToplamSaati);
+            Assert.Equal("KT düzenlendi", kurs.KursAciklama);
             var personel = db.tblEgitimPersonels.Single(p => p.KursID == kurs.ID);
             Assert.Equal(ogretmen.ID, personel.PersonelID);
             Assert.Equal(8, personel.ToplamDersSaati);
