@@ -50,6 +50,15 @@ namespace DevExpress.XtraGrid
             Grid.SelectionChanged += (s, e) => View?.GridSelectionChanged();
             Grid.CellFormatting += (s, e) => (mainView as GridView)?.GridCellFormatting(e);
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // Mono's check box cell toggles only its shown state: a click on it writes the checked or unchecked value.
+            Grid.CellContentClick += (s, e) =>
+            {
+                if (!(Grid.CurrentCell is DataGridViewCheckBoxCell cell) || cell.ReadOnly) return;
+                var column = (DataGridViewCheckBoxColumn)cell.OwningColumn;
+                object value = Equals(cell.EditedFormattedValue, true) || Equals(cell.EditedFormattedValue, CheckState.Checked) ? column.TrueValue : column.FalseValue;
+                Grid.EndEdit();
+                if (!Equals(cell.Value, value)) cell.Value = value;
+            };
             Grid.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) (mainView as GridView)?.ShowPopupMenu(e.Location); };
             Grid.Resize += (s, e) => (mainView as GridView)?.CalcRowHeights();
         }

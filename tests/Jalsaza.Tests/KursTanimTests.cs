@@ -239,7 +239,7 @@ namespace Jalsaza.Tests
 
                     var ogretmenler = View(w, "gcOgretmenler");
                     int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
-                    ogretmenler.SetRowCellValue(row, ogretmenler.Columns["Sec"], "1");
+                    CheckClick(Find<GridControl>(w, "gcOgretmenler"), row, 0);
                     wizard.SetNextPage();
 
                     Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
@@ -312,7 +312,7 @@ namespace Jalsaza.Tests
                 wizard.SetNextPage();
                 var ogretmenler = View(w, "gcOgretmenler");
                 int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
-                ogretmenler.SetRowCellValue(row, ogretmenler.Columns["Sec"], "1");
+                CheckClick(Find<GridControl>(w, "gcOgretmenler"), row, 0);
                 wizard.SetNextPage();
 
                 var pazartesi = new DateTime(2028, 3, 6);
@@ -370,6 +370,15 @@ namespace Jalsaza.Tests
                 action();
             }
             return mesajlar;
+        }
+
+        /// <summary>A mouse click on the check box of a row's cell.</summary>
+        static void CheckClick(GridControl grid, int row, int column)
+        {
+            var rows = grid.Controls.OfType<DataGridView>().Single();
+            rows.CurrentCell = rows[column, row];
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(rows, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
         /// <summary>A mouse click on a row of the grid.</summary>
