@@ -328,24 +328,6 @@ namespace EvsaVio
         }
     }
 
-    public class frmLROnayCizelgesiEk3 : XtraForm
-    {
-        public frmLROnayCizelgesiEk3()
-        {
-            Text = "Onay Çizelgesi (Ek-3)";
-        }
-    }
-
-    public class frmLROnayCizelgesiEk7 : XtraForm
-    {
-        public frmLROnayCizelgesiEk7()
-        {
-            Text = "Onay Çizelgesi (Ek-7)";
-        }
-
-        public static tblPersonel _selectedPersonelOnayCizelgesiUye;
-    }
-
     public class frmLROnemliBildirimler : XtraForm
     {
         public frmLROnemliBildirimler()

@@ -128,7 +128,13 @@ namespace EvsaVio
 
         private void btnOgretmeneGonder_Click(object sender, EventArgs e)
         {
-
+            RequestMessage req = new RequestMessage();
+            req.Add(new tblEgitimPersonel() { KursID = selectedEgitimKursu.ID });
+            foreach (var ep in daEgitimPersonel.GetirKursIdIle(req).Get<List<tblEgitimPersonel>>())
+            {
+                selectedPersonelEP = ep;
+                OgretmeneGonder();
+            }
         }
 
         private Jalsaza.EntityFramework.tblPersonel GetirPersonelBilgisi(int personelID)

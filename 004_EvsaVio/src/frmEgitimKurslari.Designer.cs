@@ -52,6 +52,7 @@ namespace EvsaVio
             this.btnKursiyerListesi = new DevExpress.XtraEditors.SimpleButton();
             this.btnKapak = new DevExpress.XtraEditors.SimpleButton();
             this.btnDenetimFormu = new DevExpress.XtraEditors.SimpleButton();
+            this.btnOgretmeneGonder = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1.SuspendLayout();
             this.panelControl2.SuspendLayout();
             this.panelControl3.SuspendLayout();
@@ -429,6 +430,7 @@ namespace EvsaVio
             this.panelControl5.Controls.Add(this.btnKursDefteri);
             this.panelControl5.Controls.Add(this.btnKursiyerListesi);
             this.panelControl5.Controls.Add(this.btnDenetimFormu);
+            this.panelControl5.Controls.Add(this.btnOgretmeneGonder);
             this.panelControl5.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl5.Name = "panelControl5";
             this.panelControl5.Size = new System.Drawing.Size(896, 34);
@@ -465,6 +467,14 @@ namespace EvsaVio
             this.btnDenetimFormu.Text = "Denetim Formu";
             this.btnDenetimFormu.Click += new System.EventHandler(this.btnDenetimFormu_Click);
             // 
+            // btnOgretmeneGonder
+            // 
+            this.btnOgretmeneGonder.Location = new System.Drawing.Point(415, 5);
+            this.btnOgretmeneGonder.Name = "btnOgretmeneGonder";
+            this.btnOgretmeneGonder.Size = new System.Drawing.Size(110, 23);
+            this.btnOgretmeneGonder.Text = "Öğretmene Gönder";
+            this.btnOgretmeneGonder.Click += new System.EventHandler(this.btnOgretmeneGonder_Click);
+            // 
             // frmEgitimKurslari
             // 
             this.ClientSize = new System.Drawing.Size(900, 560);
@@ -482,5 +492,7 @@ namespace EvsaVio
             this.panelControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private DevExpress.XtraEditors.SimpleButton btnOgretmeneGonder;
     }
 }

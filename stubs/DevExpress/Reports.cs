@@ -10,7 +10,8 @@
 //     <Control Type="XRLabel" Name="label9" Text="..." Band="ReportHeader" />
 //                                                            a named control that FindControl finds
 //                                                            (Type: an XR class name; Band: a
-//                                                            BandKind name, ReportHeader if left out)
+//                                                            BandKind name, ReportHeader if left out;
+//                                                            an XRTable's Rows="1" gives it template rows)
 //   </Report>
 //
 // Everything but Name may be left out. The fields shown are the listed ones and those that
@@ -359,6 +360,8 @@ namespace DevExpress.XtraReports.UI
                 var control = (XRControl)Activator.CreateInstance(type);
                 control.Name = (string)element.Attribute("Name");
                 control.Text = (string)element.Attribute("Text") ?? "";
+                for (int i = 0; control is XRTable && i < ((int?)element.Attribute("Rows") ?? 0); i++)
+                    ((XRTable)control).Rows.Add(XRTableRow.CreateRow(10f, 1));
                 var kind = (string)element.Attribute("Band");
                 Bands[kind == null ? BandKind.ReportHeader : (BandKind)Enum.Parse(typeof(BandKind), kind)].Controls.Add(control);
             }
@@ -374,7 +377,8 @@ namespace DevExpress.XtraReports.UI
             foreach (var band in Bands)
                 foreach (var control in band.Controls.Where(c => !string.IsNullOrEmpty(c.Name)))
                     root.Add(new XElement("Control", new XAttribute("Type", control.GetType().Name), new XAttribute("Name", control.Name),
-                        new XAttribute("Text", control.Text ?? ""), new XAttribute("Band", band.Kind)));
+                        new XAttribute("Text", control.Text ?? ""), new XAttribute("Band", band.Kind),
+                        control is XRTable ? new XAttribute("Rows", ((XRTable)control).Rows.Count) : null));
             new XDocument(root).Save(path);
             LayoutPath = path;
         }

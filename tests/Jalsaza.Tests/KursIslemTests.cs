@@ -70,6 +70,69 @@ namespace Jalsaza.Tests
             return new Devamsizlik().GetirKursIdIleBirlestirmeden(rm).Get<List<tblDevamsizlik>>();
         }
 
+        /// <summary>A course with a course definition, one teacher (2 day hours on Mondays) and that teacher's attendance rows.</summary>
+        static (tblEgitimKursu kurs, tblPersonel personel) AddCourseWithTeacher(int kursNo, string kursAdi, string tc, params int[] devamGunleri)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblKurs { KursAdi = kursAdi, KursTuru = "Genel" });
+            var tanim = new Kurs().Ekle(rm).Get<tblKurs>();
+            rm = new RequestMessage();
+            rm.Add(new tblPersonel { Ad = "Derya", Soyad = "Kurs" + kursNo, TcKimlikNo = tc, Brans = "Resim", OgrenimDurumu = "Lisans" });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            var personel = new Personel().Ekle(rm).Get<tblPersonel>();
+            var kurs = AddCourse("Açık", kursNo);
+            kurs.KursID = tanim.KursidNo;
+            rm = new RequestMessage();
+            rm.Add(kurs);
+            new EgitimKursu().Guncelle(rm);
+            rm = new RequestMessage();
+            rm.Add(new tblEgitimPersonel
+            {
+                KursID = kurs.ID, PersonelID = personel.ID, BaslangicTarihi = kurs.KursBaslangicTarihi, BitisTarihi = kurs.KursBitisTarihi, ToplamDersSaati = 40,
+                PzrtGunduzSaat = 2, PzrtGeceSaat = 0, SaliGunduzSaat = 0, SaliGeceSaat = 0, CarsambaGunduzSaat = 0, CarsambaGeceSaat = 0, PersembeGunduzSaat = 0, PersembeGeceSaat = 0,
+                CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0
+            });
+            new EgitimPersonel().Ekle(rm);
+            rm = new RequestMessage();
+            rm.Add(devamGunleri.Select(gun => new tblDevamsizlik { DevamsizlikKursID = kurs.ID, DevamsizlikPersonelID = personel.ID, DevamsizlikTarih = DateTime.Today.AddDays(gun), DevamsizlikGunduz = 2, DevamsizlikGece = 0, DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0 }).ToList());
+            new Devamsizlik().EkleCoklu(rm);
+            return (kurs, personel);
+        }
+
+        /// <summary>
+        /// Runs action with the institution's service user name set, so the screens sign in to the
+        /// service stand-in, and with the course plan and book buttons shown (PlanDefter).
+        /// </summary>
+        static void WithServiceUser(Action action)
+        {
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            kurum.ServisKullaniciAdi = "kursislem";
+            kurum.PlanDefter = true;
+            var rm = new RequestMessage();
+            rm.Add(kurum);
+            new KurumBilgileri().Guncelle(rm);
+            try { action(); }
+            finally
+            {
+                kurum.ServisKullaniciAdi = null;
+                kurum.PlanDefter = false;
+                rm = new RequestMessage();
+                rm.Add(kurum);
+                new KurumBilgileri().Guncelle(rm);
+            }
+        }
+
+        /// <summary>The texts of the report preview window that action opens; the window is closed.</summary>
+        static List<string> Preview(Action action)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            Run(action);
+            Form preview = Application.OpenForms.Cast<Form>().Except(before).Single(f => f.Controls.OfType<DataGridView>().Any());
+            var texts = preview.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+            preview.Close();
+            return texts;
+        }
+
         static GridView View(Form form, string grid)
         {
             return (GridView)Find<GridControl>(form, grid).MainView;
@@ -230,6 +293,83 @@ namespace Jalsaza.Tests
                     Assert.Equal((DateTime.Today.AddDays(2), 4), (Course(kurs.ID).KursBitisTarihi, Course(kurs.ID).KursToplamSaati));
                 }
             }
+        }
+        [Fact]
+        public void ApprovalChartListsACourseWithItsTeacherAndPrintsItWithTheCommitteeMember()
+        {
+            var (kurs, personel) = AddCourseWithTeacher(7301, "Ebru Sanatı", "73010000001");
+            using (var form = new frmLROnayCizelgesiEk7())
+            {
+                form.Show();
+                Find<DateEdit>(form, "txtTarihBaslangic").DateTime = DateTime.Today.AddDays(-10);
+                Run(() => Click(form, "btnListele"));
+                var satirlar = Enumerable.Range(0, View(form, "gcOnayCizelgesi").RowCount).Select(i => (SP_L_ONAYCIZELGESIResult)View(form, "gcOnayCizelgesi").GetRow(i)).ToList();
+                var satir = satirlar.Single(r => r.ID == kurs.ID);
+                Assert.Equal(("Ebru Sanatı", "Derya Kurs7301", 2), (satir.KursAdi, satir.AdSoyad, satir.HaftalikCalismaSaati));
+                Assert.All(satirlar, r => Assert.True(r.KursBaslangicTarihi >= DateTime.Today.AddDays(-10)));
+
+                Run(() => Click(form, "btnKomisyonUyesi"), dialog =>
+                {
+                    ((frmOgretmenTanimlama)dialog).selectedOgretmen = personel;
+                    Click(dialog, "btnSec");
+                });
+                Assert.Equal("Derya Kurs7301", Find<LabelControl>(form, "lblKomisyonUyesi").Text);
+                var rapor = Preview(() => Click(form, "btnYazdir"));
+                Assert.Contains("Ebru Sanatı", rapor);
+                Assert.Contains("HALK EĞİTİMİ MERKEZİ MÜDÜRLÜĞÜ", rapor);
+                Assert.Contains("Resim", rapor);
+            }
+        }
+
+        [Fact]
+        public void CourseBookComesOutWithTheCoursesLessonDays()
+        {
+            var (kurs, _) = AddCourseWithTeacher(7401, "Seramik", "74010000001", -7, -2);
+            WithServiceUser(() =>
+            {
+                using (var form = new frmEgitimKurslari(0))
+                {
+                    form.Show();
+                    Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                    Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                    var defter = Preview(() => Click(form, "btnKursDefteri"));
+                    Assert.Contains("Seramik Kursu Ders Defteri", defter);
+                    Assert.Contains(DateTime.Today.AddDays(-7).ToString("dd/MM/yyyy"), defter);
+                    Assert.Contains(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), defter);
+                    Assert.Contains("1. Ders", defter);
+                }
+            });
+        }
+
+        [Fact]
+        public void TraineeApplicationsAreApprovedIntoACoursePickedInTheCourseListAndRejected()
+        {
+            var kurs = AddCourseWithTeacher(7501, "Dikiş", "75019999999").kurs;
+            WithServiceUser(() =>
+            {
+                var servis = new EvsaVio.EvsaVioSrvs.THServis();
+                int hem = servis.HemGirisi(new EvsaVio.EvsaVioSrvs.HemBilgileri { Token = "test", UserName = "kursislem" });
+                servis.HemKursiyerBasvuruEkle("test", hem, new[] { "75010000001", "75010000002" }.Select(tc => new EvsaVio.EvsaVioSrvs.KursiyerBilgileri { TCKN = tc, AdSoyad = "Kursiyer " + tc, BasvuruTarihi = DateTime.Today }).ToArray());
+                using (var form = new frmLRKursiyerDetayListe())
+                {
+                    form.Show();
+                    var basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    basvurular.Single(b => b.TCKN == "75010000001").Sec = "1";
+                    var messages = Run(() => Click(form, "btnOnayla"), dialog =>
+                    {
+                        Focus<EgitimKursuPartial>(View(dialog, "gcKurslar"), k => k.EgitimKursu.ID == kurs.ID);
+                        Click(dialog, "btnSec");
+                    });
+                    Assert.Equal(new[] { "İşlem Başarılı" }, messages);
+
+                    basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    basvurular.Single(b => b.TCKN == "75010000002").Sec = "1";
+                    Run(() => Click(form, "btnBasvuruReddet"));
+                }
+                var kursta = servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID);
+                Assert.Equal(new[] { ("75010000001", "Onaylandı") }, kursta.Select(b => (b.TCKN, b.BasvuruDurumu)));
+                Assert.Equal("Reddedildi", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000002").BasvuruDurumu);
+            });
         }
     }
 }
