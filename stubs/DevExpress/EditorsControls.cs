@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : EditorCollection<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
     }
 
     public class RadioGroupItem
