@@ -10,7 +10,8 @@ using System.Linq;
 using System.Windows.Forms;
 using EvsaVio.Properties;
 using EvsaVio.EvsaVioSrvs;
-using System.Data.OleDb;
+using System.IO;
+using OfficeOpenXml;
 using System.Data;
 using DevExpress.XtraSplashScreen;
 
@@ -18,7 +19,7 @@ namespace EvsaVio
 {
     public partial class frmExcelYukleKursiyer : DevExpress.XtraEditors.XtraForm
     {
-        OleDbConnection baglantiExcel;
+        ExcelPackage paketExcel;
 
         tblKurumBilgileri SelectedKurumBilgileri { get; set; }
 
@@ -65,7 +66,7 @@ namespace EvsaVio
         private void btnDosyaSec_Click(object sender, EventArgs e)
         {
             openFileDialog1.InitialDirectory = "c:\\";
-            openFileDialog1.Filter = "Excel Files|*.xls;*.xlsx";
+            openFileDialog1.Filter = "Excel Files|*.xlsx";
             openFileDialog1.FilterIndex = 2;
             openFileDialog1.RestoreDirectory = true;
 
@@ -77,26 +78,18 @@ namespace EvsaVio
         }
 
         /// <summary>
-        /// Opens the workbook through the ACE OLE DB provider and lists its sheet names. The
-        /// connection stays open for ExceldenVeriyiCek. Names are appended, so choosing a second
-        /// file adds to the earlier list.
+        /// Opens the workbook (an .xlsx, read with EPPlus) and lists its sheet names. The package
+        /// stays open for ExceldenVeriyiCek. Names are appended, so choosing a second file adds to
+        /// the earlier list.
         /// </summary>
         private void SayfalariGetir(string dosyaAdi)
         {
-            string conexion = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + dosyaAdi + "; Extended Properties=Excel 12.0;";
-            baglantiExcel = new OleDbConnection(conexion);
-
-            if (baglantiExcel.State == ConnectionState.Closed)
+            paketExcel = new ExcelPackage(new FileInfo(dosyaAdi));
+            foreach (ExcelWorksheet sayfa in paketExcel.Workbook.Worksheets) // Sayfaları dolaş
             {
-                baglantiExcel.Open();
+                cmbExcelSayfa.Properties.Items.Add(sayfa.Name);
             }
-            DataTable dt = new DataTable();
-            dt = baglantiExcel.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
-            foreach (DataRow satir in dt.Rows) // Satırları dolaş
-            {
-                cmbExcelSayfa.Properties.Items.Add(satir["TABLE_NAME"]);
-            }
-            cmbExcelSayfa.SelectedItem = dt.Rows[0]["TABLE_NAME"];
+            cmbExcelSayfa.SelectedItem = paketExcel.Workbook.Worksheets[1].Name;
         }
 
         /// <summary>
@@ -127,17 +120,14 @@ namespace EvsaVio
             {
 
 
-                if (baglantiExcel.State == ConnectionState.Closed)
-                {
-                    baglantiExcel.Open();
-                }
-
-                // Doubling any ']' keeps the sheet name inside the brackets.
-                string query = "Select * FROM [" + SayfaAdi.Replace("]", "]]") + "]";
-                OleDbDataAdapter da = new OleDbDataAdapter(query, baglantiExcel);
+                // The sheet's first row names the columns; the rows below it are the table's
+                // rows, empty cells DBNull.
+                ExcelWorksheet sayfa = paketExcel.Workbook.Worksheets[SayfaAdi];
                 DataTable dt = new DataTable();
-                da.Fill(dt);
-                baglantiExcel.Close();
+                for (int c = 1; c <= sayfa.Dimension.End.Column; c++)
+                    dt.Columns.Add();
+                for (int r = 2; r <= sayfa.Dimension.End.Row; r++)
+                    dt.Rows.Add(Enumerable.Range(1, dt.Columns.Count).Select(c => sayfa.Cells[r, c].Value ?? DBNull.Value).ToArray());
                 List<KursiyerBilgileri> kursiyerBilgileriler = new List<KursiyerBilgileri>();
 
                 // Starts at 1, so the table's first row is never sent. The total in the summary

@@ -371,5 +371,37 @@ namespace Jalsaza.Tests
                 Assert.Equal("Reddedildi", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000002").BasvuruDurumu);
             });
         }
+        [Fact]
+        public void ExcelImportSendsTheSheetsTraineesAsApplications()
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kursiyerler-" + Guid.NewGuid() + ".xlsx");
+            using (var paket = new OfficeOpenXml.ExcelPackage())
+            {
+                var sayfa = paket.Workbook.Worksheets.Add("Kursiyerler");
+                sayfa.Cells[1, 1].Value = "KURSİYER LİSTESİ";
+                sayfa.Cells[2, 1].Value = "Sıra";
+                sayfa.Cells[2, 3].Value = "T.C. Kimlik No";
+                sayfa.Cells[3, 1].Value = 1; sayfa.Cells[3, 3].Value = "76010000001"; sayfa.Cells[3, 4].Value = "Ayla Excel"; sayfa.Cells[3, 5].Value = "(532) 123-45 67";
+                sayfa.Cells[4, 1].Value = 2; sayfa.Cells[4, 4].Value = "Kimliksiz Satır";
+                paket.SaveAs(new System.IO.FileInfo(dosya));
+            }
+            WithServiceUser(() =>
+            {
+                // The list's Excel button is hidden by its designer; the import form is the one it opens.
+                using (var form = new frmExcelYukleKursiyer())
+                {
+                    form.Show();
+                    typeof(frmExcelYukleKursiyer).GetMethod("SayfalariGetir", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { dosya });
+                    Assert.Equal("Kursiyerler", Find<ComboBoxEdit>(form, "cmbExcelSayfa").SelectedItem);
+                    Assert.Equal(new[] { "2 kursiyerden 1 tanesi başarıyla aktarıldı." }, Run(() => Click(form, "btnEkle")));
+                    Assert.True(form.Durum);
+                }
+                var servis = new EvsaVio.EvsaVioSrvs.THServis();
+                int hem = servis.HemGirisi(new EvsaVio.EvsaVioSrvs.HemBilgileri { Token = "test", UserName = "kursislem" });
+                var basvuru = servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "76010000001");
+                Assert.Equal(("Ayla Excel", "5321234567", "Beklemede"), (basvuru.AdSoyad, basvuru.Ceptel, basvuru.BasvuruDurumu));
+            });
+            System.IO.File.Delete(dosya);
+        }
     }
 }
