@@ -471,7 +471,7 @@ namespace EvsaVio
             // 
             this.btnOgretmeneGonder.Location = new System.Drawing.Point(415, 5);
             this.btnOgretmeneGonder.Name = "btnOgretmeneGonder";
-            this.btnOgretmeneGonder.Size = new System.Drawing.Size(110, 23);
+            this.btnOgretmeneGonder.Size = new System.Drawing.Size(130, 23);
             this.btnOgretmeneGonder.Text = "Öğretmene Gönder";
             this.btnOgretmeneGonder.Click += new System.EventHandler(this.btnOgretmeneGonder_Click);
             // 

@@ -45,10 +45,10 @@ namespace EvsaVio.Forms
             // 
             this.rgIslem.Location = new System.Drawing.Point(150, 50);
             this.rgIslem.Name = "rgIslem";
+            this.rgIslem.Size = new System.Drawing.Size(220, 25);
             this.rgIslem.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "Kursu Kapat"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "Plan Değişikliği")});
-            this.rgIslem.Size = new System.Drawing.Size(220, 25);
             this.rgIslem.TabIndex = 1;
             // 
             // lblKapatmaSayisi
