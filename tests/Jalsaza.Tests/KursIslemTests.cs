@@ -36,7 +36,7 @@ namespace Jalsaza.Tests
                 login.Show();
                 Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
                 Find<TextEdit>(login, "txtSifre").Text = "admin";
-                Find<SimpleButton>(login, "btnGiris").PerformClick();
+                Assert.Empty(Run(() => Find<SimpleButton>(login, "btnGiris").PerformClick()));
             }
         }
 
@@ -101,13 +101,15 @@ namespace Jalsaza.Tests
 
         /// <summary>
         /// Runs action with the institution's service user name set, so the screens sign in to the
-        /// service stand-in, and with the course plan and book buttons shown (PlanDefter).
+        /// service stand-in, with the course plan and book buttons shown (PlanDefter) and mail to
+        /// teachers allowed (MailGonder).
         /// </summary>
         static void WithServiceUser(Action action)
         {
             var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
             kurum.ServisKullaniciAdi = "kursislem";
             kurum.PlanDefter = true;
+            kurum.MailGonder = true;
             var rm = new RequestMessage();
             rm.Add(kurum);
             new KurumBilgileri().Guncelle(rm);
@@ -116,6 +118,7 @@ namespace Jalsaza.Tests
             {
                 kurum.ServisKullaniciAdi = null;
                 kurum.PlanDefter = false;
+                kurum.MailGonder = false;
                 rm = new RequestMessage();
                 rm.Add(kurum);
                 new KurumBilgileri().Guncelle(rm);
@@ -342,7 +345,7 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
-        public void TraineeApplicationsAreApprovedIntoACoursePickedInTheCourseListAndRejected()
+        public void TraineeApplicationsAreApprovedIntoACoursePickedInTheCourseListRejectedAndTakenOff()
         {
             var kurs = AddCourseWithTeacher(7501, "Dikiş", "75019999999").kurs;
             WithServiceUser(() =>
@@ -362,13 +365,21 @@ namespace Jalsaza.Tests
                     });
                     Assert.Equal(new[] { "İşlem Başarılı" }, messages);
 
+                    var kursta = servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID);
+                    Assert.Equal(new[] { ("75010000001", "Onaylandı") }, kursta.Select(b => (b.TCKN, b.BasvuruDurumu)));
+
                     basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    Assert.Equal("Dikiş", basvurular.Single(b => b.TCKN == "75010000001").OnaylananKurs);
                     basvurular.Single(b => b.TCKN == "75010000002").Sec = "1";
                     Run(() => Click(form, "btnBasvuruReddet"));
+                    Assert.Equal("Reddedildi", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000002").BasvuruDurumu);
+
+                    basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    basvurular.Single(b => b.TCKN == "75010000001").Sec = "1";
+                    Run(() => Click(form, "btnReddet"));
                 }
-                var kursta = servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID);
-                Assert.Equal(new[] { ("75010000001", "Onaylandı") }, kursta.Select(b => (b.TCKN, b.BasvuruDurumu)));
-                Assert.Equal("Reddedildi", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000002").BasvuruDurumu);
+                Assert.Empty(servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID));
+                Assert.Equal("Beklemede", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000001").BasvuruDurumu);
             });
         }
         [Fact]
@@ -402,6 +413,93 @@ namespace Jalsaza.Tests
                 Assert.Equal(("Ayla Excel", "5321234567", "Beklemede"), (basvuru.AdSoyad, basvuru.Ceptel, basvuru.BasvuruDurumu));
             });
             System.IO.File.Delete(dosya);
+        }
+        [Fact]
+        public void ClosedCoursesPrintTheirClosingLetterAndArchivedCoursesComeBack()
+        {
+            var kurs = AddCourseWithTeacher(7701, "Çini", "77010000001", -6, -2).kurs;
+            kurs.KursDurumu = "Kapalı";
+            kurs.KursKapatilmaTarihi = DateTime.Today.AddDays(-1);
+            kurs.KapatmaNedeni = "Kursiyer azlığı";
+            var rm = new RequestMessage();
+            rm.Add(kurs);
+            new EgitimKursu().Guncelle(rm);
+            using (var form = new frmEgitimKurslariKapatma())
+            {
+                form.Show();
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                var belge = Preview(() => Click(form, "btnKursKapatmaBelgesi"));
+                Assert.Contains(belge, t => t.Contains("Kursiyer azlığı nedenle kursu henüz tamamlamadan kapattınız. Kurs toplam 40 saat okutulması gerekirken 4 saat okutularak geriye 36 saat"));
+            }
+
+            using (var form = new frmEgitimKurslari(0))
+            {
+                form.Show();
+                Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                Assert.Contains("Kurs başarıyla güncellendi.", Run(() => Click(form, "btnArsiveAl")));
+                Assert.Equal(1, Course(kurs.ID).ArsivMi);
+            }
+            using (var form = new frmEgitimKurslariArsivleme())
+            {
+                form.Show();
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                Assert.Contains("Kurs başarıyla güncellendi.", Run(() => Click(form, "btnArsivdenAl")));
+                Assert.Equal(0, Course(kurs.ID).ArsivMi);
+                Assert.DoesNotContain(Enumerable.Range(0, View(form, "gcEgitimKurslari").RowCount), i => ((EgitimKursuPartial)View(form, "gcEgitimKurslari").GetRow(i)).EgitimKursu.ID == kurs.ID);
+            }
+        }
+
+        [Fact]
+        public void CourseIsSentToItsTeacherThroughTheService()
+        {
+            var (kurs, personel) = AddCourseWithTeacher(7801, "Ahşap Boyama", "78010000001");
+            personel.EMail = "ogretmen@example.org";
+            personel.BelgeGonder = true;
+            var rm = new RequestMessage();
+            rm.Add(personel);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Guncelle(rm);
+            // The send writes its documents under the relative Data/Ogretmen: kept out of the output
+            // folder, where a Data folder beside DATA would be taken for it.
+            string klasor = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kursislem-" + Guid.NewGuid())).FullName;
+            try
+            {
+                WithServiceUser(() =>
+                {
+                    using (var form = new frmEgitimKurslari(0))
+                    {
+                        form.Show();
+                        Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                        Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                        Assert.Equal(new[] { "Kurs öğretmene başarıyla gönderildi." }, Run(() => Click(form, "btnOgretmeneGonder")));
+                    }
+                });
+            }
+            finally
+            {
+                System.IO.Directory.Delete(Environment.CurrentDirectory, true);
+                Environment.CurrentDirectory = klasor;
+            }
+        }
+        [Fact]
+        public void CourseDetailListFiltersByCourseNameAndPrintsTheList()
+        {
+            AddCourseWithTeacher(7601, "Kurs Detay Testi", "76019999999");
+            using (var form = new frmLRKursDetayListe())
+            {
+                form.Show();
+                var kursAdlari = Find<CheckedComboBoxEdit>(form, "cmbKursAdlari");
+                kursAdlari.Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => i.Description == "Kurs Detay Testi").CheckState = CheckState.Checked;
+                Run(() => Click(form, "btnListele"));
+                var view = View(form, "gcEgitimKurslari");
+                var satir = (EgitimKursuDetay)view.GetRow(0);
+                Assert.Equal((1, "Kurs Detay Testi", 7601), (view.RowCount, satir.Kurs.KursAdi, satir.EgitimKursu.KursNo.Value));
+                var liste = Preview(() => Click(form, "btnYazdir"));
+                Assert.Contains("Kurs Detay Testi", liste);
+                Assert.Contains("Derya Kurs7601 ", liste);
+            }
         }
     }
 }
