@@ -36,7 +36,7 @@ namespace Jalsaza.Tests
                 login.Show();
                 Find<TextEdit>(login, "txtKullaniciAdi").Text = "admin";
                 Find<TextEdit>(login, "txtSifre").Text = "admin";
-                Find<SimpleButton>(login, "btnGiris").PerformClick();
+                Assert.Empty(Run(() => Find<SimpleButton>(login, "btnGiris").PerformClick()));
             }
         }
 
@@ -68,6 +68,72 @@ namespace Jalsaza.Tests
             var rm = new RequestMessage();
             rm.Add(new tblDevamsizlik { DevamsizlikKursID = kursId });
             return new Devamsizlik().GetirKursIdIleBirlestirmeden(rm).Get<List<tblDevamsizlik>>();
+        }
+
+        /// <summary>A course with a course definition, one teacher (2 day hours on Mondays) and that teacher's attendance rows.</summary>
+        static (tblEgitimKursu kurs, tblPersonel personel) AddCourseWithTeacher(int kursNo, string kursAdi, string tc, params int[] devamGunleri)
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblKurs { KursAdi = kursAdi, KursTuru = "Genel" });
+            var tanim = new Kurs().Ekle(rm).Get<tblKurs>();
+            rm = new RequestMessage();
+            rm.Add(new tblPersonel { Ad = "Derya", Soyad = "Kurs" + kursNo, TcKimlikNo = tc, Brans = "Resim", OgrenimDurumu = "Lisans" });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            var personel = new Personel().Ekle(rm).Get<tblPersonel>();
+            var kurs = AddCourse("Açık", kursNo);
+            kurs.KursID = tanim.KursidNo;
+            rm = new RequestMessage();
+            rm.Add(kurs);
+            new EgitimKursu().Guncelle(rm);
+            rm = new RequestMessage();
+            rm.Add(new tblEgitimPersonel
+            {
+                KursID = kurs.ID, PersonelID = personel.ID, BaslangicTarihi = kurs.KursBaslangicTarihi, BitisTarihi = kurs.KursBitisTarihi, ToplamDersSaati = 40,
+                PzrtGunduzSaat = 2, PzrtGeceSaat = 0, SaliGunduzSaat = 0, SaliGeceSaat = 0, CarsambaGunduzSaat = 0, CarsambaGeceSaat = 0, PersembeGunduzSaat = 0, PersembeGeceSaat = 0,
+                CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0
+            });
+            new EgitimPersonel().Ekle(rm);
+            rm = new RequestMessage();
+            rm.Add(devamGunleri.Select(gun => new tblDevamsizlik { DevamsizlikKursID = kurs.ID, DevamsizlikPersonelID = personel.ID, DevamsizlikTarih = DateTime.Today.AddDays(gun), DevamsizlikGunduz = 2, DevamsizlikGece = 0, DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0 }).ToList());
+            new Devamsizlik().EkleCoklu(rm);
+            return (kurs, personel);
+        }
+
+        /// <summary>
+        /// Runs action with the institution's service user name set, so the screens sign in to the
+        /// service stand-in, with the course plan and book buttons shown (PlanDefter) and mail to
+        /// teachers allowed (MailGonder).
+        /// </summary>
+        static void WithServiceUser(Action action)
+        {
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            kurum.ServisKullaniciAdi = "kursislem";
+            kurum.PlanDefter = true;
+            kurum.MailGonder = true;
+            var rm = new RequestMessage();
+            rm.Add(kurum);
+            new KurumBilgileri().Guncelle(rm);
+            try { action(); }
+            finally
+            {
+                kurum.ServisKullaniciAdi = null;
+                kurum.PlanDefter = false;
+                kurum.MailGonder = false;
+                rm = new RequestMessage();
+                rm.Add(kurum);
+                new KurumBilgileri().Guncelle(rm);
+            }
+        }
+
+        /// <summary>The texts of the report preview window that action opens; the window is closed.</summary>
+        static List<string> Preview(Action action)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            Run(action);
+            Form preview = Application.OpenForms.Cast<Form>().Except(before).Single(f => f.Controls.OfType<DataGridView>().Any());
+            var texts = preview.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+            preview.Close();
+            return texts;
         }
 
         static GridView View(Form form, string grid)
@@ -229,6 +295,210 @@ namespace Jalsaza.Tests
                     Assert.Same(kapatma.dList, plan.dList);
                     Assert.Equal((DateTime.Today.AddDays(2), 4), (Course(kurs.ID).KursBitisTarihi, Course(kurs.ID).KursToplamSaati));
                 }
+            }
+        }
+        [Fact]
+        public void ApprovalChartListsACourseWithItsTeacherAndPrintsItWithTheCommitteeMember()
+        {
+            var (kurs, personel) = AddCourseWithTeacher(7301, "Ebru Sanatı", "73010000001");
+            using (var form = new frmLROnayCizelgesiEk7())
+            {
+                form.Show();
+                Find<DateEdit>(form, "txtTarihBaslangic").DateTime = DateTime.Today.AddDays(-10);
+                Run(() => Click(form, "btnListele"));
+                var satirlar = Enumerable.Range(0, View(form, "gcOnayCizelgesi").RowCount).Select(i => (SP_L_ONAYCIZELGESIResult)View(form, "gcOnayCizelgesi").GetRow(i)).ToList();
+                var satir = satirlar.Single(r => r.ID == kurs.ID);
+                Assert.Equal(("Ebru Sanatı", "Derya Kurs7301", 2), (satir.KursAdi, satir.AdSoyad, satir.HaftalikCalismaSaati));
+                Assert.All(satirlar, r => Assert.True(r.KursBaslangicTarihi >= DateTime.Today.AddDays(-10)));
+
+                Run(() => Click(form, "btnKomisyonUyesi"), dialog =>
+                {
+                    ((frmOgretmenTanimlama)dialog).selectedOgretmen = personel;
+                    Click(dialog, "btnSec");
+                });
+                Assert.Equal("Derya Kurs7301", Find<LabelControl>(form, "lblKomisyonUyesi").Text);
+                var rapor = Preview(() => Click(form, "btnYazdir"));
+                Assert.Contains("Ebru Sanatı", rapor);
+                Assert.Contains("HALK EĞİTİMİ MERKEZİ MÜDÜRLÜĞÜ", rapor);
+                Assert.Contains("Resim", rapor);
+            }
+        }
+
+        [Fact]
+        public void CourseBookComesOutWithTheCoursesLessonDays()
+        {
+            var (kurs, _) = AddCourseWithTeacher(7401, "Seramik", "74010000001", -7, -2);
+            WithServiceUser(() =>
+            {
+                using (var form = new frmEgitimKurslari(0))
+                {
+                    form.Show();
+                    Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                    Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                    var defter = Preview(() => Click(form, "btnKursDefteri"));
+                    Assert.Contains("Seramik Kursu Ders Defteri", defter);
+                    Assert.Contains(DateTime.Today.AddDays(-7).ToString("dd/MM/yyyy"), defter);
+                    Assert.Contains(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), defter);
+                    Assert.Contains("1. Ders", defter);
+                }
+            });
+        }
+
+        [Fact]
+        public void TraineeApplicationsAreApprovedIntoACoursePickedInTheCourseListRejectedAndTakenOff()
+        {
+            var kurs = AddCourseWithTeacher(7501, "Dikiş", "75019999999").kurs;
+            WithServiceUser(() =>
+            {
+                var servis = new EvsaVio.EvsaVioSrvs.THServis();
+                int hem = servis.HemGirisi(new EvsaVio.EvsaVioSrvs.HemBilgileri { Token = "test", UserName = "kursislem" });
+                servis.HemKursiyerBasvuruEkle("test", hem, new[] { "75010000001", "75010000002" }.Select(tc => new EvsaVio.EvsaVioSrvs.KursiyerBilgileri { TCKN = tc, AdSoyad = "Kursiyer " + tc, BasvuruTarihi = DateTime.Today }).ToArray());
+                using (var form = new frmLRKursiyerDetayListe())
+                {
+                    form.Show();
+                    var basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    basvurular.Single(b => b.TCKN == "75010000001").Sec = "1";
+                    var messages = Run(() => Click(form, "btnOnayla"), dialog =>
+                    {
+                        Focus<EgitimKursuPartial>(View(dialog, "gcKurslar"), k => k.EgitimKursu.ID == kurs.ID);
+                        Click(dialog, "btnSec");
+                    });
+                    Assert.Equal(new[] { "İşlem Başarılı" }, messages);
+
+                    var kursta = servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID);
+                    Assert.Equal(new[] { ("75010000001", "Onaylandı") }, kursta.Select(b => (b.TCKN, b.BasvuruDurumu)));
+
+                    basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    Assert.Equal("Dikiş", basvurular.Single(b => b.TCKN == "75010000001").OnaylananKurs);
+                    basvurular.Single(b => b.TCKN == "75010000002").Sec = "1";
+                    Run(() => Click(form, "btnBasvuruReddet"));
+                    Assert.Equal("Reddedildi", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000002").BasvuruDurumu);
+
+                    basvurular = (List<EvsaVio.EvsaVioSrvs.KursiyerBilgileri>)Find<GridControl>(form, "gcKursiyer").DataSource;
+                    basvurular.Single(b => b.TCKN == "75010000001").Sec = "1";
+                    Run(() => Click(form, "btnReddet"));
+                }
+                Assert.Empty(servis.HemKursiyerBasvurulariGetirEgitimKursuID("test", hem, kurs.ID));
+                Assert.Equal("Beklemede", servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "75010000001").BasvuruDurumu);
+            });
+        }
+        [Fact]
+        public void ExcelImportSendsTheSheetsTraineesAsApplications()
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kursiyerler-" + Guid.NewGuid() + ".xlsx");
+            using (var paket = new OfficeOpenXml.ExcelPackage())
+            {
+                var sayfa = paket.Workbook.Worksheets.Add("Kursiyerler");
+                sayfa.Cells[1, 1].Value = "KURSİYER LİSTESİ";
+                sayfa.Cells[2, 1].Value = "Sıra";
+                sayfa.Cells[2, 3].Value = "T.C. Kimlik No";
+                sayfa.Cells[3, 1].Value = 1; sayfa.Cells[3, 3].Value = "76010000001"; sayfa.Cells[3, 4].Value = "Ayla Excel"; sayfa.Cells[3, 5].Value = "(532) 123-45 67";
+                sayfa.Cells[4, 1].Value = 2; sayfa.Cells[4, 4].Value = "Kimliksiz Satır";
+                paket.SaveAs(new System.IO.FileInfo(dosya));
+            }
+            WithServiceUser(() =>
+            {
+                // The list's Excel button is hidden by its designer; the import form is the one it opens.
+                using (var form = new frmExcelYukleKursiyer())
+                {
+                    form.Show();
+                    typeof(frmExcelYukleKursiyer).GetMethod("SayfalariGetir", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { dosya });
+                    Assert.Equal("Kursiyerler", Find<ComboBoxEdit>(form, "cmbExcelSayfa").SelectedItem);
+                    Assert.Equal(new[] { "2 kursiyerden 1 tanesi başarıyla aktarıldı." }, Run(() => Click(form, "btnEkle")));
+                    Assert.True(form.Durum);
+                }
+                var servis = new EvsaVio.EvsaVioSrvs.THServis();
+                int hem = servis.HemGirisi(new EvsaVio.EvsaVioSrvs.HemBilgileri { Token = "test", UserName = "kursislem" });
+                var basvuru = servis.HemKursiyerBasvurulariGetir("test", hem).Single(b => b.TCKN == "76010000001");
+                Assert.Equal(("Ayla Excel", "5321234567", "Beklemede"), (basvuru.AdSoyad, basvuru.Ceptel, basvuru.BasvuruDurumu));
+            });
+            System.IO.File.Delete(dosya);
+        }
+        [Fact]
+        public void ClosedCoursesPrintTheirClosingLetterAndArchivedCoursesComeBack()
+        {
+            var kurs = AddCourseWithTeacher(7701, "Çini", "77010000001", -6, -2).kurs;
+            kurs.KursDurumu = "Kapalı";
+            kurs.KursKapatilmaTarihi = DateTime.Today.AddDays(-1);
+            kurs.KapatmaNedeni = "Kursiyer azlığı";
+            var rm = new RequestMessage();
+            rm.Add(kurs);
+            new EgitimKursu().Guncelle(rm);
+            using (var form = new frmEgitimKurslariKapatma())
+            {
+                form.Show();
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                var belge = Preview(() => Click(form, "btnKursKapatmaBelgesi"));
+                Assert.Contains(belge, t => t.Contains("Kursiyer azlığı nedenle kursu henüz tamamlamadan kapattınız. Kurs toplam 40 saat okutulması gerekirken 4 saat okutularak geriye 36 saat"));
+            }
+
+            using (var form = new frmEgitimKurslari(0))
+            {
+                form.Show();
+                Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                Assert.Contains("Kurs başarıyla güncellendi.", Run(() => Click(form, "btnArsiveAl")));
+                Assert.Equal(1, Course(kurs.ID).ArsivMi);
+            }
+            using (var form = new frmEgitimKurslariArsivleme())
+            {
+                form.Show();
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                Assert.Contains("Kurs başarıyla güncellendi.", Run(() => Click(form, "btnArsivdenAl")));
+                Assert.Equal(0, Course(kurs.ID).ArsivMi);
+                Assert.DoesNotContain(Enumerable.Range(0, View(form, "gcEgitimKurslari").RowCount), i => ((EgitimKursuPartial)View(form, "gcEgitimKurslari").GetRow(i)).EgitimKursu.ID == kurs.ID);
+            }
+        }
+
+        [Fact]
+        public void CourseIsSentToItsTeacherThroughTheService()
+        {
+            var (kurs, personel) = AddCourseWithTeacher(7801, "Ahşap Boyama", "78010000001");
+            personel.EMail = "ogretmen@example.org";
+            personel.BelgeGonder = true;
+            var rm = new RequestMessage();
+            rm.Add(personel);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Guncelle(rm);
+            // The send writes its documents under the relative Data/Ogretmen: kept out of the output
+            // folder, where a Data folder beside DATA would be taken for it.
+            string klasor = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kursislem-" + Guid.NewGuid())).FullName;
+            try
+            {
+                WithServiceUser(() =>
+                {
+                    using (var form = new frmEgitimKurslari(0))
+                    {
+                        form.Show();
+                        Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                        Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                        Assert.Equal(new[] { "Kurs öğretmene başarıyla gönderildi." }, Run(() => Click(form, "btnOgretmeneGonder")));
+                    }
+                });
+            }
+            finally
+            {
+                System.IO.Directory.Delete(Environment.CurrentDirectory, true);
+                Environment.CurrentDirectory = klasor;
+            }
+        }
+        [Fact]
+        public void CourseDetailListFiltersByCourseNameAndPrintsTheList()
+        {
+            AddCourseWithTeacher(7601, "Kurs Detay Testi", "76019999999");
+            using (var form = new frmLRKursDetayListe())
+            {
+                form.Show();
+                var kursAdlari = Find<CheckedComboBoxEdit>(form, "cmbKursAdlari");
+                kursAdlari.Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Single(i => i.Description == "Kurs Detay Testi").CheckState = CheckState.Checked;
+                Run(() => Click(form, "btnListele"));
+                var view = View(form, "gcEgitimKurslari");
+                var satir = (EgitimKursuDetay)view.GetRow(0);
+                Assert.Equal((1, "Kurs Detay Testi", 7601), (view.RowCount, satir.Kurs.KursAdi, satir.EgitimKursu.KursNo.Value));
+                var liste = Preview(() => Click(form, "btnYazdir"));
+                Assert.Contains("Kurs Detay Testi", liste);
+                Assert.Contains("Derya Kurs7601 ", liste);
             }
         }
     }
