@@ -70,7 +70,7 @@ namespace Jalsaza.Tests
             return new Devamsizlik().GetirKursIdIleBirlestirmeden(rm).Get<List<tblDevamsizlik>>();
         }
 
-        /// <summary>A course with a course definition, one teacher (2 day hours on Mondays) and that teacher's attendance rows.</summary>
+        /// <summary>A course with a course definition, one teacher (2 day hours on Mondays, 09:00-11:00) and that teacher's attendance rows.</summary>
         static (tblEgitimKursu kurs, tblPersonel personel) AddCourseWithTeacher(int kursNo, string kursAdi, string tc, params int[] devamGunleri)
         {
             var rm = new RequestMessage();
@@ -90,7 +90,8 @@ namespace Jalsaza.Tests
             {
                 KursID = kurs.ID, PersonelID = personel.ID, BaslangicTarihi = kurs.KursBaslangicTarihi, BitisTarihi = kurs.KursBitisTarihi, ToplamDersSaati = 40,
                 PzrtGunduzSaat = 2, PzrtGeceSaat = 0, SaliGunduzSaat = 0, SaliGeceSaat = 0, CarsambaGunduzSaat = 0, CarsambaGeceSaat = 0, PersembeGunduzSaat = 0, PersembeGeceSaat = 0,
-                CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0
+                CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0,
+                PazartesiGunduzCSBas = TimeSpan.FromHours(9), PazartesiGunduzCSBit = TimeSpan.FromHours(11)
             });
             new EgitimPersonel().Ekle(rm);
             rm = new RequestMessage();
@@ -499,6 +500,41 @@ namespace Jalsaza.Tests
                 var liste = Preview(() => Click(form, "btnYazdir"));
                 Assert.Contains("Kurs Detay Testi", liste);
                 Assert.Contains("Derya Kurs7601 ", liste);
+            }
+        }
+        [Fact]
+        public void AssignmentLetterIsForTheTeacherPickedAmongTheCoursesTeachers()
+        {
+            var kurs = AddCourseWithTeacher(7201, "Takı Tasarımı", "72010000001").kurs;
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { Ad = "Selin", Soyad = "İkinci", TcKimlikNo = "72010000002" });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            var ikinci = new Personel().Ekle(rm).Get<tblPersonel>();
+            rm = new RequestMessage();
+            rm.Add(new tblEgitimPersonel
+            {
+                KursID = kurs.ID, PersonelID = ikinci.ID, BaslangicTarihi = kurs.KursBaslangicTarihi, BitisTarihi = kurs.KursBitisTarihi, ToplamDersSaati = 20,
+                PzrtGunduzSaat = 0, PzrtGeceSaat = 0, SaliGunduzSaat = 3, SaliGeceSaat = 0, CarsambaGunduzSaat = 0, CarsambaGeceSaat = 0, PersembeGunduzSaat = 0, PersembeGeceSaat = 0,
+                CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0,
+                SaliGunduzCSBas = TimeSpan.FromHours(13), SaliGunduzCSBit = TimeSpan.FromHours(16)
+            });
+            new EgitimPersonel().Ekle(rm);
+            using (var form = new frmEgitimKurslari(0))
+            {
+                form.Show();
+                Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Run(() => Click(form, "btnKursGorevlendirmeBelgesi"), dialog =>
+                {
+                    Focus<tblPersonel>(View(dialog, "gcPersonel"), p => p.ID == ikinci.ID);
+                    Click(dialog, "btnSec");
+                });
+                Form preview = Application.OpenForms.Cast<Form>().Except(before).Single();
+                var belge = string.Join("\n", preview.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                preview.Close();
+                Assert.Contains("Sayın Selin İkinci", belge);
+                Assert.DoesNotContain("Derya", belge);
             }
         }
     }
