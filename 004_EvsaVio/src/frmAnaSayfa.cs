@@ -385,7 +385,7 @@ namespace EvsaVio
                     }
                 }
 
-                if (!File.Exists("DATA\\Notification_01.07.2026.conf"))
+                if (!File.Exists("DATA/Notification_01.07.2026.conf"))
                 {
                     Kurulum daKurulum = new Kurulum();
                     string bildirimDosyasi = System.Windows.Forms.Application.StartupPath + "\\DATA\\Notification_01.07.2026.conf";
@@ -434,7 +434,7 @@ namespace EvsaVio
                             }
                         }
                     }
-                    if (File.Exists("DATA\\Notification_01.01.2026.conf"))
+                    if (File.Exists("DATA/Notification_01.01.2026.conf"))
                         File.Delete("DATA\\Notification_01.01.2026.conf");
                 }
 

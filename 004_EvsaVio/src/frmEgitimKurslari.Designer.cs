@@ -141,7 +141,7 @@ namespace EvsaVio
             // colKursNo
             // 
             this.colKursNo.Caption = "Kurs No";
-            this.colKursNo.FieldName = "KursNo";
+            this.colKursNo.FieldName = "EgitimKursu.KursNo";
             this.colKursNo.Name = "colKursNo";
             this.colKursNo.Visible = true;
             this.colKursNo.VisibleIndex = 3;
@@ -149,7 +149,7 @@ namespace EvsaVio
             // colKursAdi
             // 
             this.colKursAdi.Caption = "Kurs Adı";
-            this.colKursAdi.FieldName = "KursAdi";
+            this.colKursAdi.FieldName = "Kurs.KursAdi";
             this.colKursAdi.Name = "colKursAdi";
             this.colKursAdi.Visible = true;
             this.colKursAdi.VisibleIndex = 4;
@@ -189,7 +189,7 @@ namespace EvsaVio
             // colKursBaslangicTarihi
             // 
             this.colKursBaslangicTarihi.Caption = "Baş. Tarihi";
-            this.colKursBaslangicTarihi.FieldName = "KursBaslangicTarihi";
+            this.colKursBaslangicTarihi.FieldName = "EgitimKursu.KursBaslangicTarihi";
             this.colKursBaslangicTarihi.Name = "colKursBaslangicTarihi";
             this.colKursBaslangicTarihi.Visible = true;
             this.colKursBaslangicTarihi.VisibleIndex = 9;
@@ -197,7 +197,7 @@ namespace EvsaVio
             // colKursBitisTarihi
             // 
             this.colKursBitisTarihi.Caption = "Bitiş Tarihi";
-            this.colKursBitisTarihi.FieldName = "KursBitisTarihi";
+            this.colKursBitisTarihi.FieldName = "EgitimKursu.KursBitisTarihi";
             this.colKursBitisTarihi.Name = "colKursBitisTarihi";
             this.colKursBitisTarihi.Visible = true;
             this.colKursBitisTarihi.VisibleIndex = 10;

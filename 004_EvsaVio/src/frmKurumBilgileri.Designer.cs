@@ -79,6 +79,9 @@ namespace EvsaVio
             this.ckGorevlendirmeGonder = new DevExpress.XtraEditors.CheckEdit();
             this.ckSMSGonder = new DevExpress.XtraEditors.CheckEdit();
             this.ckMailGonder = new DevExpress.XtraEditors.CheckEdit();
+            this.ckKursiyer = new DevExpress.XtraEditors.CheckEdit();
+            this.ckPlanDefter = new DevExpress.XtraEditors.CheckEdit();
+            this.ckKursuzIslem = new DevExpress.XtraEditors.CheckEdit();
             this.btnKaydet = new DevExpress.XtraEditors.SimpleButton();
             this.btnKapat = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -515,9 +518,30 @@ namespace EvsaVio
             this.ckMailGonder.Size = new System.Drawing.Size(370, 19);
             this.ckMailGonder.TabIndex = 35;
             // 
+            // ckKursiyer
+            // 
+            this.ckKursiyer.Location = new System.Drawing.Point(400, 480);
+            this.ckKursiyer.Name = "ckKursiyer";
+            this.ckKursiyer.Properties.Caption = "Kursiyer listesi görünsün";
+            this.ckKursiyer.Size = new System.Drawing.Size(370, 19);
+            // 
+            // ckPlanDefter
+            // 
+            this.ckPlanDefter.Location = new System.Drawing.Point(400, 506);
+            this.ckPlanDefter.Name = "ckPlanDefter";
+            this.ckPlanDefter.Properties.Caption = "Kurs planı ve kurs defteri görünsün";
+            this.ckPlanDefter.Size = new System.Drawing.Size(370, 19);
+            // 
+            // ckKursuzIslem
+            // 
+            this.ckKursuzIslem.Location = new System.Drawing.Point(400, 532);
+            this.ckKursuzIslem.Name = "ckKursuzIslem";
+            this.ckKursuzIslem.Properties.Caption = "Kurssuz devam maaş karşılığı girilsin";
+            this.ckKursuzIslem.Size = new System.Drawing.Size(370, 19);
+            // 
             // btnKaydet
             // 
-            this.btnKaydet.Location = new System.Drawing.Point(570, 530);
+            this.btnKaydet.Location = new System.Drawing.Point(570, 566);
             this.btnKaydet.Name = "btnKaydet";
             this.btnKaydet.Text = "Kaydet";
             this.btnKaydet.Size = new System.Drawing.Size(100, 28);
@@ -526,7 +550,7 @@ namespace EvsaVio
             // 
             // btnKapat
             // 
-            this.btnKapat.Location = new System.Drawing.Point(680, 530);
+            this.btnKapat.Location = new System.Drawing.Point(680, 566);
             this.btnKapat.Name = "btnKapat";
             this.btnKapat.Text = "Kapat";
             this.btnKapat.Size = new System.Drawing.Size(100, 28);
@@ -535,9 +559,12 @@ namespace EvsaVio
             // 
             // frmKurumBilgileri
             // 
-            this.ClientSize = new System.Drawing.Size(790, 570);
+            this.ClientSize = new System.Drawing.Size(790, 606);
             this.Controls.Add(this.btnKapat);
             this.Controls.Add(this.btnKaydet);
+            this.Controls.Add(this.ckKursuzIslem);
+            this.Controls.Add(this.ckPlanDefter);
+            this.Controls.Add(this.ckKursiyer);
             this.Controls.Add(this.ckMailGonder);
             this.Controls.Add(this.ckSMSGonder);
             this.Controls.Add(this.ckGorevlendirmeGonder);
@@ -673,6 +700,9 @@ namespace EvsaVio
         private DevExpress.XtraEditors.CheckEdit ckGorevlendirmeGonder;
         private DevExpress.XtraEditors.CheckEdit ckSMSGonder;
         private DevExpress.XtraEditors.CheckEdit ckMailGonder;
+        private DevExpress.XtraEditors.CheckEdit ckKursiyer;
+        private DevExpress.XtraEditors.CheckEdit ckPlanDefter;
+        private DevExpress.XtraEditors.CheckEdit ckKursuzIslem;
         private DevExpress.XtraEditors.SimpleButton btnKaydet;
         private DevExpress.XtraEditors.SimpleButton btnKapat;
     }

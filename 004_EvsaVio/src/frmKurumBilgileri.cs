@@ -79,6 +79,9 @@ namespace EvsaVio
             ckGorevlendirmeGonder.Checked = SelectedKurumBilgileri.GorevlendirmeGonder == true;
             ckSMSGonder.Checked = SelectedKurumBilgileri.SMSGonder == true;
             ckMailGonder.Checked = SelectedKurumBilgileri.MailGonder == true;
+            ckKursiyer.Checked = SelectedKurumBilgileri.Kursiyer == true;
+            ckPlanDefter.Checked = SelectedKurumBilgileri.PlanDefter == true;
+            ckKursuzIslem.Checked = SelectedKurumBilgileri.KursuzIslem == true;
         }
 
         /// <summary>A stored password that the key can't open shows empty.</summary>
@@ -134,6 +137,9 @@ namespace EvsaVio
             kurum.GorevlendirmeGonder = ckGorevlendirmeGonder.Checked;
             kurum.SMSGonder = ckSMSGonder.Checked;
             kurum.MailGonder = ckMailGonder.Checked;
+            kurum.Kursiyer = ckKursiyer.Checked;
+            kurum.PlanDefter = ckPlanDefter.Checked;
+            kurum.KursuzIslem = ckKursuzIslem.Checked;
 
             RequestMessage requestMessage = new RequestMessage();
             requestMessage.Add(kurum);

@@ -29,6 +29,12 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnLoad(EventArgs e)
         {
             DockRibbon();
+            // Without a window manager (Xvfb) a maximized window keeps its designed size: it takes the screen.
+            if (WindowState == FormWindowState.Maximized)
+            {
+                WindowState = FormWindowState.Normal;
+                Bounds = Screen.PrimaryScreen.WorkingArea;
+            }
             base.OnLoad(e);
         }
 

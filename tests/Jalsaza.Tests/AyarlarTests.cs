@@ -72,7 +72,14 @@ namespace Jalsaza.Tests
                     Find<TextEdit>(form, "txtWeb").Text = "hem.example";
                     Find<TextEdit>(form, "txtSmsSifre").Text = "gizli";
                     Find<CheckEdit>(form, "ckMailGonder").Checked = true;
+                    Find<CheckEdit>(form, "ckPlanDefter").Checked = true;
                     Assert.Equal("Kurum bilgileri başarıyla kaydedildi.", Tamam(form, "btnKaydet"));
+                }
+                // The course list shows its plan and notebook buttons by that switch.
+                using (var form = new frmEgitimKurslari(0))
+                {
+                    form.Show();
+                    Assert.True(Find<SimpleButton>(form, "btnKursDefteri").Visible);
                 }
                 var kayitli = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
                 Assert.Equal("1234567890", kayitli.VergiNo);
