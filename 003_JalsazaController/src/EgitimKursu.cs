@@ -681,7 +681,7 @@ namespace Jalsaza.Controller
 
         /// <summary>
         /// Newest ID first, each course with its course definition (null when KursID matches
-        /// none), its staff names and branches joined with ", ", and the users whose IDs are
+        /// none), its staff names, branches and types joined with ", ", and the users whose IDs are
         /// stored as text in KursAcanKullanici and KursOnaylayanKullanici.
         /// </summary>
         private List<EgitimKursuPartial> KursBilgileriyleGetir(IQueryable<tblEgitimKursu> kurslar)
@@ -701,6 +701,7 @@ namespace Jalsaza.Controller
                 List<tblPersonel> kursPersonelleri = personeller.Where(d => d.ID == item.EgitimKursu.ID).Select(d => d.p).ToList();
                 item.EgitimKursuPersonelAdSoyad = string.Join(", ", kursPersonelleri.Select(p => p.Ad + " " + p.Soyad));
                 item.EgitimKursuPersonelBrans = string.Join(", ", kursPersonelleri.Select(p => p.Brans));
+                item.EgitimKursuPersonelTur = string.Join(", ", kursPersonelleri.Select(p => p.Tur));
                 item.UserAcan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursAcanKullanici);
                 item.UserOnaylayan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursOnaylayanKullanici);
             }
