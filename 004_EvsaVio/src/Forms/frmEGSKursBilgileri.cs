@@ -54,7 +54,7 @@ namespace EvsaVio.Forms
                 KursAdi = txtKursAdi.Text,
                 KursTuru = txtKursTuru.Text,
                 KursSuresi = (int)seKursSuresi.Value,
-                KursYeterlilik = (int)seKursYeterlilik.Value,
+                KursYeterlilik = seKursYeterlilik.Value == 0 ? (int?)null : (int)seKursYeterlilik.Value,
                 GenelToplam = (int)seGenelToplam.Value,
                 KursSeviye = (int)seKursSeviye.Value,
                 OnayTarihi = (DateTime?)dteOnayTarihi.EditValue
