@@ -258,6 +258,9 @@ namespace Jalsaza.Tests
                 Assert.Equal("7201", Find<TextEdit>(onay, "txtKursNo").Text);
                 Assert.Equal(new[] { "e-Yaygın numarasını giriniz." }, Run(() => Click(onay, "btnOnayla")));
                 Find<TextEdit>(onay, "txtEYayginNo").Text = "EY-7201";
+                // The course reports write the course number into their rows: it can't be left out.
+                Find<TextEdit>(onay, "txtKursNo").Text = "";
+                Assert.Equal(new[] { "Kurs No sayı olmalıdır." }, Run(() => Click(onay, "btnOnayla")));
                 Find<TextEdit>(onay, "txtKursNo").Text = "72A";
                 Assert.Equal(new[] { "Kurs No sayı olmalıdır." }, Run(() => Click(onay, "btnOnayla")));
                 Assert.False(onay.IslemDurum);

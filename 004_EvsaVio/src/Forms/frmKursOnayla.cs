@@ -38,7 +38,7 @@ namespace EvsaVio.Forms
                 Messages.ShowWarningMessage("Uyarı", "e-Yaygın numarasını giriniz.");
                 return;
             }
-            if (txtKursNo.Text.Trim() != "" && !int.TryParse(txtKursNo.Text.Trim(), out kursNo))
+            if (!int.TryParse(txtKursNo.Text.Trim(), out kursNo))
             {
                 Messages.ShowWarningMessage("Uyarı", "Kurs No sayı olmalıdır.");
                 return;
