@@ -69,9 +69,12 @@ namespace Jalsaza.Tests
                 Answer<frmEGSKursBilgileri>(() => Click(form, "btnDuzenle"), f =>
                 {
                     Find<TextEdit>(f, "txtKursTuru").Text = "Mesleki";
+                    Find<SpinEdit>(f, "seKursYeterlilik").Value = 0;
                     Click(f, "btnKaydet");
                 });
                 Assert.Equal("Mesleki", Db().tblKurs.Single(k => k.KursAdi == "KT Bilgisayar İşletmenliği").KursTuru);
+                // No Yeterlilik is kept empty: the wizard then takes the course's KursSuresi.
+                Assert.Null(Db().tblKurs.Single(k => k.KursAdi == "KT Bilgisayar İşletmenliği").KursYeterlilik);
                 Tamam<InformationMessage>(() => Click(form, "btnKategoriSil"));
                 Assert.True(Db().tblKursKategoris.Any(k => k.KategoriAdi == "KT Bilişim"));
                 Answer<frmEGSKursBilgileri>(() => Click(form, "btnSil"), f =>
@@ -257,6 +260,8 @@ namespace Jalsaza.Tests
 
                 // Düzenle opens the saved course on its place and days page; Bitir saves it again.
                 Focus<EgitimKursuPartial>(View(kurslar, "gcEgitimKurslari"), k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
+                var liste = View(kurslar, "gcEgitimKurslari");
+                Assert.Equal(("Kemal Sihirbaz", "Ücretli Öğretmen"), ((string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelAdSoyad"), (string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelTur")));
                 Answer<frmEGSKursAcmaBilgileri>(() => Click(kurslar, "btnDuzenle"), w =>
                 {
                     var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
