@@ -681,7 +681,7 @@ namespace Jalsaza.Controller
 
         /// <summary>
         /// Newest ID first, each course with its course definition (null when KursID matches
-        /// none), its staff names, branches and types joined with ", ", and the users whose IDs are
+        /// none), its row number (SiraNo, from 1), its staff names, branches and types joined with ", ", and the users whose IDs are
         /// stored as text in KursAcanKullanici and KursOnaylayanKullanici.
         /// </summary>
         private List<EgitimKursuPartial> KursBilgileriyleGetir(IQueryable<tblEgitimKursu> kurslar)
@@ -702,6 +702,7 @@ namespace Jalsaza.Controller
                 item.EgitimKursuPersonelAdSoyad = string.Join(", ", kursPersonelleri.Select(p => p.Ad + " " + p.Soyad));
                 item.EgitimKursuPersonelBrans = string.Join(", ", kursPersonelleri.Select(p => p.Brans));
                 item.EgitimKursuPersonelTur = string.Join(", ", kursPersonelleri.Select(p => p.Tur));
+                item.SiraNo = result.IndexOf(item) + 1;
                 item.UserAcan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursAcanKullanici);
                 item.UserOnaylayan = kullanicilar.FirstOrDefault(k => k.ID.ToString() == item.EgitimKursu.KursOnaylayanKullanici);
             }

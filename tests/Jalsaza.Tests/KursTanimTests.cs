@@ -262,6 +262,8 @@ namespace Jalsaza.Tests
                 Focus<EgitimKursuPartial>(View(kurslar, "gcEgitimKurslari"), k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
                 var liste = View(kurslar, "gcEgitimKurslari");
                 Assert.Equal(("Kemal Sihirbaz", "Ücretli Öğretmen"), ((string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelAdSoyad"), (string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelTur")));
+                // Sıra No counts the list from the newest course.
+                Assert.Equal(1, liste.GetRowCellValue(liste.FocusedRowHandle, "SiraNo"));
                 Answer<frmEGSKursAcmaBilgileri>(() => Click(kurslar, "btnDuzenle"), w =>
                 {
                     var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
