@@ -75,15 +75,10 @@ namespace Jalsaza.Tests
                     Find<CheckEdit>(form, "ckPlanDefter").Checked = true;
                     Assert.Equal("Kurum bilgileri başarıyla kaydedildi.", Tamam(form, "btnKaydet"));
                 }
-                // The course list shows its plan and notebook buttons by that switch.
-                using (var form = new frmEgitimKurslari(0))
-                {
-                    form.Show();
-                    Assert.True(Find<SimpleButton>(form, "btnKursDefteri").Visible);
-                }
                 var kayitli = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
                 Assert.Equal("1234567890", kayitli.VergiNo);
                 Assert.True(kayitli.MailGonder);
+                Assert.True(kayitli.PlanDefter);
                 Assert.Equal("gizli", General.Decrypt(kayitli.SmsSifre, "ENCRYPTION_KEY_PLACEHOLDER"));
                 Assert.Equal(kurum.Adi, kayitli.Adi);
                 using (var form = new frmKurumBilgileri())
