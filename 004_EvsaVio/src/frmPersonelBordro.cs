@@ -99,7 +99,8 @@ namespace EvsaVio
             if (personelKatsayilar == null) personelKatsayilar = GetPersonelKatSayi().ToList();
             var pk = personelKatsayilar.Where(d => d.PersonelTuru == personel.Tur).OrderByDescending(d => d.KatsayiID == katsayi.KatsayiidNo).ThenByDescending(d => d.ID).FirstOrDefault() ?? new tblPersonelKatsayi();
             var pb = new tblPersonelBordro { TanimID = SelectedTanim.ID, PersonelID = personel.ID, SeciliMi = 1, AutoCalc = 1, GunduzSaat = 0, GeceSaat = 0, DevamsizSaat = 0, RaporSaat = 0,
-                SinavUcretiSaat = 0, NobetGoreviSaat = 0, BelleticilikSaat = 0, EgzersizGoreviSaat = 0, MEBSinavUcret = 0 };
+                SinavUcretiSaat = 0, NobetGoreviSaat = 0, BelleticilikSaat = 0, EgzersizGoreviSaat = 0, MEBSinavUcret = 0,
+                GunduxDYKSaat = 0, GeceDYKSaat = 0 };
 
             // Hours by kind: what was held less the absences; volunteer rows are not paid.
             foreach (var d in (devamsizliklar ?? new List<DevamsizlikEgitimKursuPartial>()).Select(s => s.Devamsizlik).Where(s => s.DevamsizlikPersonelID == personel.ID && s.DevamsizlikTipi != "Gönüllü"))

@@ -131,6 +131,18 @@ namespace Jalsaza.Tests
                 // The enforcement deduction comes off what is left of the file, and goes back on deletion.
                 Assert.True(kayitli.IcraKesintisi > 0);
                 Assert.Equal(5000m - kayitli.IcraKesintisi, kalan());
+                // The payroll report prints the line as computed (no empty DYK hours).
+                using (var rapor = new frmLRBordroRaporlari("Personel Aylık Bordrosu", "PersonelAylikBordrosu.repx"))
+                {
+                    Answer<frmPersonelBordroTanimlamalari>(() => rapor.Show(), picker =>
+                    {
+                        var view = (GridView)Find<GridControl>(picker, "gcBordroTanimlamalari").MainView;
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((tblPersonelBordroTanim)view.GetRow(i)).ID == tanim.ID);
+                        Find<SimpleButton>(picker, "btnSec").PerformClick();
+                    });
+                    Find<SimpleButton>(rapor, "btnYazdir").PerformClick();
+                    System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Text == "Personel Aylık Bordrosu" && !(f is frmLRBordroRaporlari)).Close();
+                }
 
                 string uyari = null;
                 Answer<InformationMessage>(() => Find<SimpleButton>(form, "btnHesapla").PerformClick(), m => { uyari = Find<LabelControl>(m, "lblMesaj").Text; Find<SimpleButton>(m, "sbtnTamam").PerformClick(); });
