@@ -380,8 +380,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (updating) return;
             object value = GridControl.Grid[columnIndex, rowIndex].Value;
-            var check = GridControl.Grid.Columns[columnIndex] as DataGridViewCheckBoxColumn;
-            if (check != null) value = (value is bool ? (bool)value : value is CheckState ? (CheckState)value == CheckState.Checked : Equals(value, check.TrueValue)) ? check.TrueValue : check.FalseValue;
             SetRowCellValue(rowIndex, shownColumns[columnIndex], value);
         }
 
