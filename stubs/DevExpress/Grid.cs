@@ -53,10 +53,11 @@ namespace DevExpress.XtraGrid
             // Mono's check box cell toggles only its shown state: a click on it writes the checked or unchecked value.
             Grid.CellContentClick += (s, e) =>
             {
-                if (!(Grid.CurrentCell is DataGridViewCheckBoxCell cell) || cell.ReadOnly) return;
+                if (e.RowIndex < 0 || !(Grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell cell) || cell.ReadOnly) return;
                 var column = (DataGridViewCheckBoxColumn)cell.OwningColumn;
-                object value = Equals(cell.EditedFormattedValue, true) || Equals(cell.EditedFormattedValue, CheckState.Checked) ? column.TrueValue : column.FalseValue;
-                Grid.EndEdit();
+                object value = Equals(cell.EditingCellFormattedValue, true) || Equals(cell.EditingCellFormattedValue, CheckState.Checked) ? column.TrueValue : column.FalseValue;
+                Grid.CancelEdit();
+                cell.EditingCellValueChanged = false;
                 if (!Equals(cell.Value, value)) cell.Value = value;
             };
             Grid.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) (mainView as GridView)?.ShowPopupMenu(e.Location); };

@@ -228,13 +228,19 @@ namespace Jalsaza.Tests
                 Assert.Equal("4", Gunduz(Satir(form, ikinci), gun.AddDays(2)));
                 Assert.Equal("", Gunduz(Satir(form, secilmeyen), gun));
 
-                sec();
+                // Here the two are ticked with the mouse, one after the other.
+                var view = (GridView)Find<GridControl>(form, "gcDevamsizlik").MainView;
+                foreach (var p in new[] { birinci, ikinci })
+                    KursTanimTests.CheckClick(Find<GridControl>(form, "gcDevamsizlik"), Enumerable.Range(0, view.RowCount).Single(i => ((SP_L_DEVAMSIZLIKResult)view.GetRow(i)).ID == p.ID));
+                string secili = null;
                 Answer<frmDevamsizlikGirisToplu>(() => Find<SimpleButton>(form, "btnTopluDevamsizlikEkle").PerformClick(), dialog =>
                 {
+                    secili = Find<LabelControl>(dialog, "lblPersonel").Text;
                     tarihler(dialog, gun, gun.AddDays(1));
                     Find<CheckEdit>(dialog, "chkRapor").Checked = true;
                     Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
                 });
+                Assert.Equal("2 personel seçili", secili);
                 Assert.Equal("0", Gunduz(Satir(form, birinci), gun.AddDays(1)));
                 Assert.Equal(8, Satir(form, birinci).DevamsizlikGunduzToplam);
 

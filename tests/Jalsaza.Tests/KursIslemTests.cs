@@ -153,7 +153,7 @@ namespace Jalsaza.Tests
         /// confirmations with Evet, messages with Tamam (their texts are returned), any other
         /// dialog but the wait form with answer.
         /// </summary>
-        static List<string> Run(Action action, Action<Form> answer = null)
+        internal static List<string> Run(Action action, Action<Form> answer = null)
         {
             var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var messages = new List<string>();

@@ -229,6 +229,11 @@ namespace Jalsaza.Tests
         {
             LoginAsAdmin();
             var ogretmen = WizardVerileri("KT Sihirbaz Kursu", "90000000022");
+            var rm = new RequestMessage();
+            var ikinci = new tblPersonel { Ad = "Leyla", Soyad = "Sihirbaz", TcKimlikNo = "90000000023", Donem = General.UserInformation.Donem, Arsiv = false, Tur = "Ücretli Öğretmen" };
+            rm.Add(ikinci);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Ekle(rm);
             // Monday 2027-03-01, 2 hours on Mondays and Wednesdays from 09:00: 8 hours end on Wednesday 2027-03-10.
             var pazartesi = new DateTime(2027, 3, 1);
             using (var kurslar = new frmEgitimKurslari(0))
@@ -240,18 +245,25 @@ namespace Jalsaza.Tests
                     Focus<tblKurs>(View(w, "gcKurslar"), k => k.KursAdi == "KT Sihirbaz Kursu");
                     wizard.SetNextPage();
 
+                    // Both teachers ticked with the mouse, one after the other; each gets the same plan.
                     var ogretmenler = View(w, "gcOgretmenler");
-                    int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
-                    CheckClick(Find<GridControl>(w, "gcOgretmenler"), row, 0);
+                    foreach (var p in new[] { ogretmen, ikinci })
+                        CheckClick(Find<GridControl>(w, "gcOgretmenler"), Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == p.ID));
                     wizard.SetNextPage();
 
-                    Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
-                    Find<SpinEdit>(w, "sePazartesiGunlukDersSaati").Value = 2;
-                    Find<TimeEdit>(w, "tePazartesiBaslangicSaati").Time = pazartesi.AddHours(9);
-                    Find<SpinEdit>(w, "seCarsambaGunlukDersSaati").Value = 2;
-                    Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(9);
-                    Assert.Equal(new[] { "Kurs Dağıtma İşlemi Başarılı" }, Mesajlar(() => Click(w, "btnDagit")));
-                    Assert.Equal(new DateTime(2027, 3, 10), Find<DateEdit>(w, "deBitisTarihi").DateTime);
+                    var secilenler = View(w, "gcSecilmisOgretmenler");
+                    Assert.Equal(2, secilenler.RowCount);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        secilenler.FocusedRowHandle = i;
+                        Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
+                        Find<SpinEdit>(w, "sePazartesiGunlukDersSaati").Value = 2;
+                        Find<TimeEdit>(w, "tePazartesiBaslangicSaati").Time = pazartesi.AddHours(9);
+                        Find<SpinEdit>(w, "seCarsambaGunlukDersSaati").Value = 2;
+                        Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(9);
+                        Assert.Equal(new[] { "Kurs Dağıtma İşlemi Başarılı" }, Mesajlar(() => Click(w, "btnDagit")));
+                        Assert.Equal(new DateTime(2027, 3, 10), Find<DateEdit>(w, "deBitisTarihi").DateTime);
+                    }
                     KursYeriSec(w, "KT Sihirbaz Kursu Salonu");
                     wizard.SetNextPage();
                     // The copy to the MEM database, when the service names one, fails here with its own message.
@@ -261,7 +273,8 @@ namespace Jalsaza.Tests
                 // Düzenle opens the saved course on its place and days page; Bitir saves it again.
                 Focus<EgitimKursuPartial>(View(kurslar, "gcEgitimKurslari"), k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
                 var liste = View(kurslar, "gcEgitimKurslari");
-                Assert.Equal(("Kemal Sihirbaz", "Ücretli Öğretmen"), ((string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelAdSoyad"), (string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelTur")));
+                Assert.Equal(new[] { "Kemal Sihirbaz", "Leyla Sihirbaz" }, ((string)liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelAdSoyad")).Split(new[] { ", " }, StringSplitOptions.None).OrderBy(a => a));
+                Assert.Equal("Ücretli Öğretmen, Ücretli Öğretmen", liste.GetRowCellValue(liste.FocusedRowHandle, "EgitimKursuPersonelTur"));
                 // Sıra No counts the list from the newest course.
                 Assert.Equal(1, liste.GetRowCellValue(liste.FocusedRowHandle, "SiraNo"));
                 Answer<frmEGSKursAcmaBilgileri>(() => Click(kurslar, "btnDuzenle"), w =>
@@ -272,18 +285,40 @@ namespace Jalsaza.Tests
                     Find<MemoEdit>(w, "meAciklama").Text = "KT düzenlendi";
                     Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
                 });
+
+                // Onayla gives the course the number that Görevlendirme Belgesi prints; the letter asks
+                // which of the two teachers it is for.
+                Focus<EgitimKursuPartial>(liste, k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
+                KursIslemTests.Run(() => Click(kurslar, "btnOnayla"), f =>
+                {
+                    Find<TextEdit>(f, "txtEYayginNo").Text = "EY-7301";
+                    Find<TextEdit>(f, "txtKursNo").Text = "7301";
+                    Click(f, "btnOnayla");
+                });
+                Focus<EgitimKursuPartial>(liste, k => k.EgitimKursu.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
+                var acik = Application.OpenForms.Cast<Form>().ToList();
+                List<string> secilebilenler = null;
+                Answer<frmEgitimKurslariPersonelSec>(() => Click(kurslar, "btnKursGorevlendirmeBelgesi"), f =>
+                {
+                    var personel = View(f, "gcPersonel");
+                    secilebilenler = Enumerable.Range(0, personel.RowCount).Select(i => ((tblPersonel)personel.GetRow(i)).Ad).OrderBy(a => a).ToList();
+                    Click(f, "btnSec");
+                });
+                foreach (var onizleme in Application.OpenForms.Cast<Form>().Except(acik).ToList()) onizleme.Close();
+                Assert.Equal(new[] { "Kemal", "Leyla" }, secilebilenler);
             }
             var db = Db();
             var kurs = db.tblEgitimKursus.Single(k => k.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
             Assert.Equal(pazartesi, kurs.KursBaslangicTarihi);
             Assert.Equal(new DateTime(2027, 3, 10), kurs.KursBitisTarihi);
-            Assert.Equal(8, kurs.KursToplamSaati);
+            // The course total is its teachers' hours together.
+            Assert.Equal(16, kurs.KursToplamSaati);
             Assert.Equal("KT düzenlendi", kurs.KursAciklama);
-            var personel = db.tblEgitimPersonels.Single(p => p.KursID == kurs.ID);
-            Assert.Equal(ogretmen.ID, personel.PersonelID);
-            Assert.Equal(8, personel.ToplamDersSaati);
+            var personeller = db.tblEgitimPersonels.Where(p => p.KursID == kurs.ID).OrderBy(p => p.PersonelID).ToList();
+            Assert.Equal(new int?[] { ogretmen.ID, ikinci.ID }, personeller.Select(p => p.PersonelID));
+            Assert.All(personeller, p => Assert.Equal(8, p.ToplamDersSaati));
             Assert.NotEmpty(db.tblEgitimHaftaliks.Where(h => h.KursID == kurs.ID));
-            var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == kurs.ID).OrderBy(d => d.DevamsizlikTarih).ToList();
+            var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == kurs.ID && d.DevamsizlikPersonelID == ikinci.ID).OrderBy(d => d.DevamsizlikTarih).ToList();
             Assert.Equal(new[] { pazartesi, pazartesi.AddDays(2), pazartesi.AddDays(7), pazartesi.AddDays(9) }, gunler.Select(d => d.DevamsizlikTarih.Value));
             Assert.All(gunler, d => Assert.Equal(2, d.DevamsizlikGunduz));
         }
@@ -319,7 +354,7 @@ namespace Jalsaza.Tests
                 wizard.SetNextPage();
                 var ogretmenler = View(w, "gcOgretmenler");
                 int row = Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == ogretmen.ID);
-                CheckClick(Find<GridControl>(w, "gcOgretmenler"), row, 0);
+                CheckClick(Find<GridControl>(w, "gcOgretmenler"), row);
                 wizard.SetNextPage();
 
                 var pazartesi = new DateTime(2028, 3, 6);
@@ -379,13 +414,16 @@ namespace Jalsaza.Tests
             return mesajlar;
         }
 
-        /// <summary>A mouse click on the check box of a row's cell.</summary>
-        static void CheckClick(GridControl grid, int row, int column)
+        /// <summary>A mouse click (down, up) on the check box of a row in the grid's check column.</summary>
+        internal static void CheckClick(GridControl grid, int row)
         {
             var rows = grid.Controls.OfType<DataGridView>().Single();
-            rows.CurrentCell = rows[column, row];
-            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(rows, new object[] { new DataGridViewCellEventArgs(column, row) });
+            int column = rows.Columns.OfType<DataGridViewCheckBoxColumn>().Single().Index;
+            rows.FirstDisplayedScrollingRowIndex = row;
+            var cell = rows.GetCellDisplayRectangle(column, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(on, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(rows, new object[] { click });
         }
 
         /// <summary>A mouse click on a row of the grid.</summary>
