@@ -72,7 +72,8 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A date and time picker whose EditValue may be null (shown empty, as it starts); DateTime
-    /// answers DateTime.MinValue then. A TimeSpan EditValue is that time of today.
+    /// answers DateTime.MinValue then. A TimeSpan EditValue is that time of today. An empty one
+    /// shows its parts while it has the focus, from today (a time from 00:00), to be typed or stepped.
     /// </summary>
     public class DateTimeEditBase : DateTimePicker
     {
@@ -101,6 +102,7 @@ namespace DevExpress.XtraEditors
                 CustomFormat = date == null ? " " : format;
                 if (date != null) base.Value = date.Value;
                 showing = false;
+                Invalidate();
                 if (!Equals(old, editValue)) OnEditValueChanged(EventArgs.Empty);
             }
         }
@@ -139,6 +141,23 @@ namespace DevExpress.XtraEditors
         {
             base.OnCloseUp(e);
             if (editValue == null) EditValue = base.Value;
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (editValue != null) return;
+            showing = true;
+            base.Value = DateTime.Today;
+            CustomFormat = format;
+            showing = false;
+            Refresh();
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e);
+            if (editValue == null) EditValue = null;
         }
     }
 

@@ -374,7 +374,8 @@ namespace Jalsaza.Tests
                 {
                     Find<DateEdit>(f, "deGun").DateTime = new DateTime(2028, 3, 10);
                     Find<SpinEdit>(f, "seSaatSayisi").Value = 3;
-                    Find<TimeEdit>(f, "teBaslangicSaati").Time = pazartesi.AddHours(10);
+                    // The empty start time is typed: the hour, then the minutes.
+                    Yaz(Find<TimeEdit>(f, "teBaslangicSaati"), Keys.Right, '1', '0', Keys.Right, '0', '0');
                     Click(f, "btnGunEkle");
                     Click(f, "btnTamam");
                 });
@@ -392,7 +393,8 @@ namespace Jalsaza.Tests
                 .Select(d => d.DevamsizlikTarih.Value.ToString("MM-dd") + " " + d.DevamsizlikGunduz + "+" + d.DevamsizlikGece);
             Assert.Equal(new[] { "03-10 3+0", "03-15 0+2", "03-20 2+0", "03-22 0+2", "03-27 2+0" }, gunler);
             Assert.Equal(new[] { new DateTime(2028, 3, 13) }, db.tblDagitilmayacakGunlers.Where(d => d.EgitimKursuID == egitimKursu.KursID).Select(d => d.Tarih));
-            Assert.Equal(3, db.tblDagitilacakGunlers.Single(d => d.EgitimKursuID == egitimKursu.KursID).SaatSayisi);
+            var ozelGun = db.tblDagitilacakGunlers.Single(d => d.EgitimKursuID == egitimKursu.KursID);
+            Assert.Equal((3, TimeSpan.FromHours(10)), (ozelGun.SaatSayisi, ozelGun.BaslangicSaati));
         }
 
         /// <summary>Runs the action, closing each message it shows with Tamam; returns their texts.</summary>
@@ -412,6 +414,15 @@ namespace Jalsaza.Tests
                 action();
             }
             return mesajlar;
+        }
+
+        /// <summary>Keys typed into the control after it takes the focus: a Keys is pressed, a char typed.</summary>
+        static void Yaz(Control control, params object[] keys)
+        {
+            control.Focus();
+            foreach (object key in keys)
+                if (key is Keys k) typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(k) });
+                else typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyPressEventArgs((char)key) });
         }
 
         /// <summary>A mouse click (down, up) on the check box of a row in the grid's check column.</summary>
