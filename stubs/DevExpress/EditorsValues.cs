@@ -78,7 +78,7 @@ namespace DevExpress.XtraEditors
     public class DateTimeEditBase : DateTimePicker
     {
         object editValue;
-        bool showing;
+        bool showing, dropped;
         readonly string format;
 
         internal DateTimeEditBase(string format)
@@ -86,6 +86,7 @@ namespace DevExpress.XtraEditors
             this.format = format;
             Format = DateTimePickerFormat.Custom;
             CustomFormat = " ";
+            DropDown += (s, e) => dropped = true;
         }
 
         [Bindable(true)]
@@ -136,16 +137,15 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
         }
 
-        /// <summary>Closing the calendar on the date it opened at still chooses that date.</summary>
-        protected override void OnCloseUp(EventArgs e)
-        {
-            base.OnCloseUp(e);
-            if (editValue == null) EditValue = base.Value;
-        }
-
+        /// <summary>
+        /// Back from the calendar (mono raises no CloseUp), closing it on the date it opened at
+        /// still chooses that date.
+        /// </summary>
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
+            if (dropped && editValue == null) EditValue = base.Value;
+            dropped = false;
             if (editValue != null) return;
             showing = true;
             base.Value = DateTime.Today;
