@@ -57,6 +57,13 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged(EventArgs e) { EditValueChanged?.Invoke(this, e); }
 
+        /// <summary>The item picked; a value set without picking from the list is the edit value.</summary>
+        public new object SelectedItem
+        {
+            get { return base.SelectedItem ?? editValue; }
+            set { base.SelectedItem = value; }
+        }
+
         void ShowValue(object value)
         {
             filling = true;

@@ -325,6 +325,8 @@ namespace Jalsaza.Tests
                 liste.Show();
                 Answer<frmOgretmenExcelYukle>(() => Find<SimpleButton>(liste, "btnExceldenYukle").PerformClick(), yukle =>
                 {
+                    // Yükle before a file is chosen asks for the sheet.
+                    Assert.Equal("Lüften Aktarılacak Verilerin Bulunduğu Sayfayı Seçiniz", Mesaj(() => Find<SimpleButton>(yukle, "btnEkle").PerformClick()));
                     // The file the open-file dialog would give.
                     typeof(frmOgretmenExcelYukle).GetMethod("SayfalariGetir", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(yukle, new object[] { dosya });
                     sonuc = Mesaj(() => Find<SimpleButton>(yukle, "btnEkle").PerformClick());
