@@ -352,7 +352,7 @@ namespace SqlServerStandIn
             if (t.IsInteger) return "INTEGER";
             switch (t.Kind)
             {
-                case Kind.Decimal: case Kind.Money: case Kind.Float: case Kind.Real: return "REAL";
+                case Kind.Decimal: case Kind.Money: case Kind.Float: case Kind.Real: return "FLOAT";
                 case Kind.NVarChar: case Kind.VarChar: return "TEXT COLLATE NOCASE";
                 case Kind.Binary: return "BLOB";
                 default: return "TEXT";

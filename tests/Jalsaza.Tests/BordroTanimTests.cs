@@ -84,12 +84,12 @@ namespace Jalsaza.Tests
                     Find<TextEdit>(dialog, "txtPersonelTuru").Text = "Kadrosuz Usta Öğretici";
                     Find<CalcEdit>(dialog, "ceSGKGelirOrani").Text = "14";
                     Find<CalcEdit>(dialog, "ceSGKGiderOrani1").Text = 20.5m.ToString();
-                    Find<CalcEdit>(dialog, "ceGunduzSaatUcreti").Text = "150";
+                    Find<CalcEdit>(dialog, "ceGunduzSaatUcreti").Text = 258.9m.ToString();
                     Find<CalcEdit>(dialog, "ceGeceSaatUcreti").Text = "175";
                     Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
                 });
                 var satir = Assert.Single(Rows<tblPersonelKatsayi>(View(form, "gcPersonelBazliKatsayilar")));
-                Assert.Equal(("Kadrosuz Usta Öğretici", 150d, 175d, 20.5m), (satir.PersonelTuru, satir.GunduzSaatUcreti, satir.GeceSaatUcreti, satir.SGKGiderOrani1));
+                Assert.Equal(("Kadrosuz Usta Öğretici", 258.9d, 175d, 20.5m), (satir.PersonelTuru, satir.GunduzSaatUcreti, satir.GeceSaatUcreti, satir.SGKGiderOrani1));
                 Assert.Equal(KatsayiId("BT Katsayısı"), satir.KatsayiID);
             }
         }
