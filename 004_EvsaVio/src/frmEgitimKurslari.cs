@@ -387,7 +387,9 @@ namespace EvsaVio
             DialogResult DResult = Messages.ShowConfirmationMessage("Kurs Kapatma Onayı", "Kursu kapatmak / Plan Değişikliği yapmak istiyor musunuz?");
             if (DResult == DialogResult.Yes)
             {
-                Forms.frmEgitimKursKapatma frm = new Forms.frmEgitimKursKapatma(selectedEgitimKursu);
+                // The list reloads when the dialogs return and moves the selection: the clicked course is kept.
+                tblEgitimKursu kurs = selectedEgitimKursu;
+                Forms.frmEgitimKursKapatma frm = new Forms.frmEgitimKursKapatma(kurs);
                 // Everything after the closing dialog runs inside its FormClosed handler. A
                 // changed plan first trims attendance past the closing date, then the plan-change
                 // form opens with the computed and the chosen closing dates.
@@ -395,18 +397,18 @@ namespace EvsaVio
 
                     if (frm.DeDegismi)
                     {
-                        KursSil(frm.dList, selectedEgitimKursu);
+                        KursSil(frm.dList, kurs);
                     }
 
-                    EvsaVio.Forms.frmKurPlanDegisiklik KurPlanDegForm = new Forms.frmKurPlanDegisiklik(selectedEgitimKursu, frm.HesaplanmisKapanmaTarihi, frm.KapanmaTarihi, frm.dList);
+                    EvsaVio.Forms.frmKurPlanDegisiklik KurPlanDegForm = new Forms.frmKurPlanDegisiklik(kurs, frm.HesaplanmisKapanmaTarihi, frm.KapanmaTarihi, frm.dList);
                     KurPlanDegForm.FormClosed += (aa, bb) => {
                         // The plan-change form sets devam only when its work is confirmed.
                         // Attendance is trimmed again against the updated closing date before the
                         // taught and remaining hours are recalculated.
                         if (KurPlanDegForm.devam)
                         {
-                            KursSil(KurPlanDegForm.dList, selectedEgitimKursu);
-                            KursBilgileriniHazirla(selectedEgitimKursu, KurPlanDegForm.dList);
+                            KursSil(KurPlanDegForm.dList, kurs);
+                            KursBilgileriniHazirla(kurs, KurPlanDegForm.dList);
                         }
                     };
                     // With option "2" the closing form is closed again from inside its own

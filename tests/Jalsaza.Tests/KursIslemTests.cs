@@ -202,6 +202,8 @@ namespace Jalsaza.Tests
         public void ApprovingClosingAndDeletingACourseThroughTheCourseList()
         {
             var kurs = AddCourse("Onay Bekliyor", 7101, -3, 4);
+            // Another course, first in the list after the closing dialog's return reloads it.
+            var diger = AddCourse("Onay Bekliyor", 7100, 5);
             using (var form = new frmEgitimKurslari(0))
             {
                 form.Show();
@@ -236,6 +238,7 @@ namespace Jalsaza.Tests
                 Assert.Equal(("Kapalı", DateTime.Today, "Kursiyer azlığı"), (saved.KursDurumu, saved.KursKapatilmaTarihi, saved.KapatmaNedeni));
                 Assert.Equal((DateTime.Today, 2), (saved.KursBitisTarihi, saved.KursToplamSaati));
                 Assert.Equal(new[] { DateTime.Today.AddDays(-3) }, Attendance(kurs.ID).Select(d => d.DevamsizlikTarih.Value));
+                Assert.Equal((DateTime.Today.AddDays(30), 40, 1), (Course(diger.ID).KursBitisTarihi.Value, Course(diger.ID).KursToplamSaati.Value, Attendance(diger.ID).Count));
 
                 filtre.SelectedIndex = 0;
                 Focus<EgitimKursuPartial>(view, k => k.EgitimKursu.ID == kurs.ID);
