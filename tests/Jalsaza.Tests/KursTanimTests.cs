@@ -44,11 +44,12 @@ namespace Jalsaza.Tests
             using (var form = new frmKursTanimlama())
             {
                 form.Show();
-                Answer<InputBox>(() => Click(form, "btnKategoriEkle"), f =>
-                {
-                    Find<TextEdit>(f, "txtDeger").Text = "KT Bilişim";
-                    Click(f, "sbtnTamam");
-                });
+                foreach (string ad in new[] { "KT Bilişim", "KT Dil" })
+                    Answer<InputBox>(() => Click(form, "btnKategoriEkle"), f =>
+                    {
+                        Find<TextEdit>(f, "txtDeger").Text = ad;
+                        Click(f, "sbtnTamam");
+                    });
                 var kategoriler = View(form, "gcKategoriler");
                 Focus<tblKursKategori>(kategoriler, k => k.KategoriAdi == "KT Bilişim");
                 Answer<frmEGSKursBilgileri>(() => Click(form, "btnEkle"), f =>
@@ -81,6 +82,14 @@ namespace Jalsaza.Tests
                     Answer<ConfirmationMessage>(() => Click(f, "btnKaydet"), c => Click(c, "sbtnEvet")));
                 Assert.False(Db().tblKurs.Any(k => k.KursAdi == "KT Bilgisayar İşletmenliği"));
                 Assert.Equal(0, kurslar.RowCount);
+            }
+
+            // Both categories are stored: they show when the screen is opened again.
+            using (var form = new frmKursTanimlama())
+            {
+                form.Show();
+                var kategoriler = View(form, "gcKategoriler");
+                Assert.Subset(new HashSet<string>(Enumerable.Range(0, kategoriler.RowCount).Select(i => ((tblKursKategori)kategoriler.GetRow(i)).KategoriAdi)), new HashSet<string> { "KT Bilişim", "KT Dil" });
             }
 
             using (var form = new frmKursMerkeziTanimlama(0))
