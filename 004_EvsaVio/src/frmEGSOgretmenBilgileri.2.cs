@@ -470,6 +470,8 @@ namespace EvsaVio
 
         private void btnKesintiDuzenle_Click(object sender, EventArgs e)
         {
+            // The focused entry is edited, also when no selection change has set selectedIcra yet.
+            selectedIcra = gvKurumIcra.GetFocusedRow() as tblPersonelIcraKesintisi ?? selectedIcra;
             var frm = new frmEGSOgretmenIcra(selectedIcra);
             frm.ShowDialog();
             tblPersonelIcraKesintisi icra = frm.SelectedIcraKesinti;

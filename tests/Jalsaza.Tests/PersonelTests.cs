@@ -187,6 +187,36 @@ namespace Jalsaza.Tests
             }
         }
 
+        [Fact]
+        public void IcraDuzenleOnTheCardEditsTheFocusedEntryAndKapatAddsNoRow()
+        {
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonel { TcKimlikNo = "31111111128", Ad = "Duzen", Soyad = "Icra", Tur = "Ücretli Öğretmen", Cinsiyet = "Kadın", CepTel = "5550000001", HaftalikSaatSinir = 30, GunlukSaatSinir = 8, DogumTarihi = new DateTime(1980, 5, 1), Donem = General.UserInformation.Donem });
+            rm.Add(new List<tblPersonelIcraKesintisi> { new tblPersonelIcraKesintisi { DosyaNo = "2026/41", KurumAdi = "Ankara 1. İcra Dairesi", Toplam = 1000m, Kesilen = 0m, Kalan = 1000m, Aktif = true },
+                new tblPersonelIcraKesintisi { DosyaNo = "2026/42", KurumAdi = "Ankara 2. İcra Dairesi", Toplam = 2000m, Kesilen = 0m, Kalan = 2000m, Aktif = true } });
+            var personel = new Personel().Ekle(rm).Get<tblPersonel>();
+            using (var kart = new frmEGSOgretmenBilgileri(personel))
+            {
+                kart.Show();
+                var duzenle = Sekmede<SimpleButton>(kart, "btnKesintiDuzenle");
+                string odakli = Satirlar<tblPersonelIcraKesintisi>(kart, "gcKurumIcra")[0].DosyaNo;
+                Answer<frmEGSOgretmenIcra>(() => duzenle.PerformClick(), icra =>
+                {
+                    Assert.Equal(odakli, Find<TextEdit>(icra, "txtDosyaNo").Text);
+                    Find<SpinEdit>(icra, "seKesilen").Value = 300;
+                    Find<SimpleButton>(icra, "btnKaydet").PerformClick();
+                });
+                Answer<frmEGSOgretmenIcra>(() => duzenle.PerformClick(), icra => Find<SimpleButton>(icra, "btnKapat").PerformClick());
+                Assert.Equal("Personel başarıyla güncellendi.", Mesaj(() => Find<SimpleButton>(kart, "btnDuzenle").PerformClick()));
+                rm = new RequestMessage();
+                rm.Add(personel);
+                var icralar = new PersonelIcraKesintisi().GetirPersonelIdIle(rm).Get<List<tblPersonelIcraKesintisi>>();
+                Assert.Equal(2, icralar.Count);
+                var duzenlenen = icralar.Single(i => i.DosyaNo == odakli);
+                Assert.Equal((300m, duzenlenen.Toplam - 300m), (duzenlenen.Kesilen.Value, duzenlenen.Kalan));
+            }
+        }
+
         /// <summary>Clicks the row of the person, then the button; answers Evet and returns the message that follows.</summary>
         static string Onayla(Form form, string grid, int personelId, string buton)
         {
