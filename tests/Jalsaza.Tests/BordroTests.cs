@@ -111,8 +111,9 @@ namespace Jalsaza.Tests
             var personel = Personel("Ekranci", "Bordro Ekran Usta Öğretici");
             Devam(personel, new DateTime(2026, 1, 5), 10, 4);
             Devam(personel, new DateTime(2026, 2, 5), 6, 0);
-            Ekle(new PersonelIcraKesintisi().Ekle, new tblPersonelIcraKesintisi { PersonelID = personel.ID, DosyaNo = "2026/3", Toplam = 5000m, Kalan = 5000m, Aktif = true });
-            Func<decimal?> kalan = () => new PersonelIcraKesintisi().GetirPersonelIdListIle(Istek(new List<int> { personel.ID })).Get<List<tblPersonelIcraKesintisi>>().Single().Kalan;
+            Ekle(new PersonelIcraKesintisi().Ekle, new tblPersonelIcraKesintisi { PersonelID = personel.ID, DosyaNo = "2026/3", Toplam = 5200m, Kesilen = 200m, Kalan = 5000m, Aktif = true });
+            Func<tblPersonelIcraKesintisi> dosya = () => new PersonelIcraKesintisi().GetirPersonelIdListIle(Istek(new List<int> { personel.ID })).Get<List<tblPersonelIcraKesintisi>>().Single();
+            Func<decimal?> kalan = () => dosya().Kalan;
             using (var form = Ac(OgretmenTur.Ogretmen, tanim))
             {
                 var gvPersonel = (GridView)Find<GridControl>(form, "gcPersonel").MainView;
@@ -128,9 +129,9 @@ namespace Jalsaza.Tests
                 var kayitli = Bordrolar(personel).Single();
                 Assert.Equal(tanim.ID, kayitli.TanimID);
                 Assert.Equal(hesaplanan.EleGecen, kayitli.EleGecen);
-                // The enforcement deduction comes off what is left of the file, and goes back on deletion.
+                // The enforcement deduction is recorded as taken from the file and comes off what is left; what is left goes back on deletion.
                 Assert.True(kayitli.IcraKesintisi > 0);
-                Assert.Equal(5000m - kayitli.IcraKesintisi, kalan());
+                Assert.Equal((5000m - kayitli.IcraKesintisi, 200m + kayitli.IcraKesintisi), (kalan(), dosya().Kesilen));
                 // The payroll report prints the line as computed (no empty DYK hours).
                 using (var rapor = new frmLRBordroRaporlari("Personel Aylık Bordrosu", "PersonelAylikBordrosu.repx"))
                 {
