@@ -32,7 +32,8 @@ namespace EvsaVio
             rm.Add(belgeTuru);
             List<tblParametre> belgeTurleri = new Parametre().GetirParametreBaslikIle(rm).Get<List<tblParametre>>();
             if (belgeTurleri != null)
-                foreach (tblParametre p in belgeTurleri) cmbBegeTuru.Properties.Items.Add(p.PAdi);
+                // The exports read the first two characters as the document code: each type begins with its code.
+                foreach (tblParametre p in belgeTurleri) cmbBegeTuru.Properties.Items.Add(p.PKodu + " - " + p.PAdi);
 
             lueKatsayi.EditValue = _tanim.KatsayiID;
             txtTanimi.Text = _tanim.Tanimi;

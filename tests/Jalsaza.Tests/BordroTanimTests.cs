@@ -98,7 +98,8 @@ namespace Jalsaza.Tests
         public void PayrollDefinitionIsAddedThroughItsDialogAndPicked()
         {
             int katsayiId = KatsayiKur("BT Tanım Katsayısı");
-            Parametre("03 - BT Tanım Belgesi");
+            // The exports write the first two characters as the document code: the type is kept beginning with its code.
+            Parametre("BT Tüm Sigorta Kolları", "01");
             int yil = DonemYili();
             using (var form = new frmPersonelBordroTanimlamalari("", false))
             {
@@ -111,13 +112,13 @@ namespace Jalsaza.Tests
                     Find<DateEdit>(dialog, "deBitis").DateTime = new DateTime(yil, 12, 31);
                     Find<SpinEdit>(dialog, "seYili").Value = yil;
                     Find<ComboBoxEdit>(dialog, "cmbAyi").EditValue = "Aralık";
-                    Assert.Contains("03 - BT Tanım Belgesi", Find<ComboBoxEdit>(dialog, "cmbBegeTuru").Properties.Items.Cast<object>());
-                    Find<ComboBoxEdit>(dialog, "cmbBegeTuru").EditValue = "03 - BT Tanım Belgesi";
+                    Assert.Contains("01 - BT Tüm Sigorta Kolları", Find<ComboBoxEdit>(dialog, "cmbBegeTuru").Properties.Items.Cast<object>());
+                    Find<ComboBoxEdit>(dialog, "cmbBegeTuru").EditValue = "01 - BT Tüm Sigorta Kolları";
                     Find<TextEdit>(dialog, "txtKurumSicilNoKontrolNo").Text = "1234567-89";
                     Find<SimpleButton>(dialog, "btnKaydet").PerformClick();
                 });
                 var tanim = Tanim("BT Aralık Tanımı");
-                Assert.Equal((katsayiId, new DateTime(yil, 12, 1), new DateTime(yil, 12, 31), yil, "Aralık", "03 - BT Tanım Belgesi", "1234567-89"),
+                Assert.Equal((katsayiId, new DateTime(yil, 12, 1), new DateTime(yil, 12, 31), yil, "Aralık", "01 - BT Tüm Sigorta Kolları", "1234567-89"),
                     (tanim.KatsayiID.Value, tanim.Baslangic.Value, tanim.Bitis.Value, tanim.Yili.Value, tanim.Ayi, tanim.BegeTuru, tanim.KurumSicilNoKontrolNo));
                 Assert.NotEmpty(form._selectedPersonelBordroTanims);
                 Assert.All(form._selectedPersonelBordroTanims, t => Assert.Equal(tanim.ID, t.ID));
@@ -437,10 +438,10 @@ namespace Jalsaza.Tests
             return int.Parse(General.UserInformation.Donem.Split('-')[0]);
         }
 
-        static tblParametre Parametre(string ad)
+        static tblParametre Parametre(string ad, string kod = null)
         {
             var rm = new RequestMessage();
-            rm.Add(new tblParametre { PBaslikKodu = General.prmBaslikBelgeTuru, PAdi = ad, PKodu = ad.Substring(0, 2) });
+            rm.Add(new tblParametre { PBaslikKodu = General.prmBaslikBelgeTuru, PAdi = ad, PKodu = kod ?? ad.Substring(0, 2) });
             return new Parametre().Ekle(rm).Get<tblParametre>();
         }
 
