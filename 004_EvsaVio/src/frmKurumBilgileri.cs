@@ -11,8 +11,8 @@ namespace EvsaVio
     /// <summary>
     /// The institution's information (the active tblKurumBilgileri row): name, address, province and
     /// district, contact, tax and bank details, the service, SMS and SGK accounts and the sending
-    /// switches. Fields are read and stored as Forms.frmBordroTanimlamalari does; a password left
-    /// empty keeps the stored one.
+    /// switches. Fields are read and stored as Forms.frmBordroTanimlamalari does, the SGK passwords
+    /// under the key Helper.QuadaviaHelper reads them with; a password left empty keeps the stored one.
     /// </summary>
     public partial class frmKurumBilgileri : XtraForm
     {
@@ -91,9 +91,9 @@ namespace EvsaVio
             catch (Exception) { return ""; }
         }
 
-        static string SifreYaz(string yeni, string eski)
+        static string SifreYaz(string yeni, string eski, string anahtar = "ENCRYPTION_KEY_PLACEHOLDER")
         {
-            return yeni == "" ? eski : General.Encrypt(yeni, "ENCRYPTION_KEY_PLACEHOLDER");
+            return yeni == "" ? eski : General.Encrypt(yeni, anahtar);
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -125,9 +125,9 @@ namespace EvsaVio
             kurum.SmsSifre = SifreYaz(txtSmsSifre.Text, kurum.SmsSifre);
             kurum.SmsBaslik = txtSmsBaslik.Text;
             kurum.SGKKullaniciAdi = txtSGKKullaniciAdi.Text;
-            kurum.SGKSifre = SifreYaz(txtSGKSifre.Text, kurum.SGKSifre);
+            kurum.SGKSifre = SifreYaz(txtSGKSifre.Text, kurum.SGKSifre, "Evsavio");
             kurum.SGKKurumKod = txtKurumKodu.Text;
-            kurum.IsyeriSifre = SifreYaz(txtIsyeriSifre.Text, kurum.IsyeriSifre);
+            kurum.IsyeriSifre = SifreYaz(txtIsyeriSifre.Text, kurum.IsyeriSifre, "Evsavio");
             kurum.SGKSicil26Hane = txtSGKSicil26.Text;
             kurum.KursBilgiFormuGonder = ckKursBilgiFormuGonder.Checked;
             kurum.KursDefterigonder = ckKursDefteriGonder.Checked;

@@ -447,6 +447,52 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void SgkPasswordsSavedInKurumBilgileriGetTheCardsEntryAndExitAReferenceAndReceipt()
+        {
+            var personel = PersonelEkle("39999999990", "Kurum");
+            var rm = new RequestMessage();
+            rm.Add(new tblPersonelKatsayi { KatsayiID = new Katsayi().Getir(new RequestMessage()).Get<List<tblKatsayi>>().First().KatsayiidNo, PersonelTuru = personel.Tur, GunduzSaatUcreti = 200, GeceSaatUcreti = 250, SGKGelirOrani = 15m, SGKGiderOrani1 = 21.75m, SGKGiderOrani2 = 2m });
+            new PersonelKatsayi().Ekle(rm);
+            using (var kurum = new frmKurumBilgileri())
+            {
+                kurum.Show();
+                Find<TextEdit>(kurum, "txtSGKSifre").Text = "sistem";
+                Find<TextEdit>(kurum, "txtIsyeriSifre").Text = "isyeri";
+                Assert.Equal("Kurum bilgileri başarıyla kaydedildi.", Mesaj(() => Find<SimpleButton>(kurum, "btnKaydet").PerformClick()));
+            }
+            var sonuclar = new List<string>();
+            void Kaydet(Form form)
+            {
+                int sayfa = 0;
+                sonuclar.Add(Mesaj(() => sayfa = Makbuz(() => Find<SimpleButton>(form, "btnKaydet").PerformClick())));
+                Assert.Equal(1, sayfa);
+            }
+            using (var kart = new frmEGSOgretmenBilgileri(personel))
+            {
+                kart.Show();
+                Answer<EvsaVio.Forms.frmSGKGiris>(() => Sekmede<SimpleButton>(kart, "btnGirisEkle").PerformClick(), giris =>
+                {
+                    Find<DateEdit>(giris, "txtGirisTarihi").DateTime = DateTime.Today;
+                    Kaydet(giris);
+                });
+                Answer<EvsaVio.Forms.frmSGKCikis>(() => Sekmede<SimpleButton>(kart, "btnCikisEkle").PerformClick(), cikis =>
+                {
+                    Find<DateEdit>(cikis, "txtCikisTarihi").DateTime = DateTime.Today;
+                    Find<SimpleButton>(cikis, "btnBordroHesapla").PerformClick();
+                    Find<ButtonEdit>(cikis, "btnIstenCikisNedeni").Text = "04 - Belirsiz süreli iş sözleşmesinin işveren tarafından fesih";
+                    Find<ButtonEdit>(cikis, "cmbBelgeTuru").Text = "01 - Tüm sigorta kolları";
+                    Kaydet(cikis);
+                });
+            }
+            Assert.Equal(2, sonuclar.Count);
+            foreach (var sonuc in sonuclar)
+            {
+                Assert.StartsWith("SGK kaydı başarıyla yapıldı. Ref No: ", sonuc);
+                Assert.Contains("referansKodu=\"" + sonuc.Split(' ').Last() + "\"", File.ReadAllText(Path.Combine(fixture.SgkData, "Kayitlar.xml")));
+            }
+        }
+
+        [Fact]
         public void SgkRefusesABadUserOrRecordAndAnUnknownReferenceAndTheEntryIsKeptLocally()
         {
             Assert.Equal("SGK Referans kodu bulunamadı.", Mesaj(() => EvsaVio.Helper.QuadaviaHelper.SgkPdfDokumAl(SgkDokumTuru.IstenCikis, "")));
