@@ -236,22 +236,6 @@ namespace Jalsaza.Tests
             }
             finally { main.Dispose(); }
 
-            // A log row written as this user is listed for them.
-            Log.LogEkle(3, 0);
-            using (var form = new frmLRKullaniciLog())
-            {
-                form.Show();
-                Assert.Equal(kullanici.ID, Find<LookUpEdit>(form, "cmbKullanici").EditValue);
-                Find<SimpleButton>(form, "btnListele").PerformClick();
-                var rows = (List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource;
-                var row = Assert.Single(rows);
-                Assert.Equal("ayla.ayarlar", row.KullaniciAdi);
-                Assert.Equal(new Modul().Getir(new RequestMessage()).Get<List<tblYetki>>().Single(y => y.ID == 3).YetkiAdi, row.YetkiAdi);
-                Find<DateEdit>(form, "dteBitis").DateTime = DateTime.Today.AddDays(-2);
-                Find<SimpleButton>(form, "btnListele").PerformClick();
-                Assert.Empty((List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource);
-            }
-
             using (var form = new frmKullaniciIslemleri())
             {
                 form.Show();
@@ -266,6 +250,44 @@ namespace Jalsaza.Tests
             Assert.DoesNotContain(new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>(), k => k.KullaniciAdi == "ayla.ayarlar");
             GirisYap("admin", "admin");
         }
+        [Fact]
+        public void TheLogListNamesADeletedCourseAndAnArchivedTeacherWithTheirRecords()
+        {
+            GirisYap("admin", "admin");
+            var rm = new RequestMessage();
+            rm.Add(new tblEgitimKursu { Donem = General.UserInformation.Donem, KursDurumu = "Açık", ArsivMi = 0, KursNo = 9181, KursBaslangicTarihi = DateTime.Today, KursBitisTarihi = DateTime.Today.AddDays(30) });
+            var kurs = new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>();
+            rm = new RequestMessage();
+            rm.Add(new tblPersonel { Ad = "Leyla", Soyad = "Loglar", TcKimlikNo = "91810000001", Tur = "Ücretli Öğretmen", Donem = General.UserInformation.Donem, Arsiv = false });
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            var personel = new Personel().Ekle(rm).Get<tblPersonel>();
+            using (var form = new frmEgitimKurslari(0))
+            {
+                form.Show();
+                Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                Odakla<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                Answer<InformationMessage>(() => Evet(form, "btnSil"), m => Find<SimpleButton>(m, "sbtnTamam").PerformClick());
+            }
+            using (var form = new frmOgretmenTanimlama(0))
+            {
+                form.Show();
+                var view = View(form, "gcOgretmenler");
+                KursTanimTests.RowClick(Find<GridControl>(form, "gcOgretmenler"), Enumerable.Range(0, view.RowCount).Single(i => ((tblPersonel)view.GetRow(i)).ID == personel.ID));
+                Answer<InformationMessage>(() => Evet(form, "btnArsivle"), m => Find<SimpleButton>(m, "sbtnTamam").PerformClick());
+            }
+            using (var form = new frmLRKullaniciLog())
+            {
+                form.Show();
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                var rows = (List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource;
+                Assert.Contains(rows, r => r.YetkiAdi == "Kurs Sil " && r.KayitID == kurs.ID && r.KullaniciAdi == "admin");
+                Assert.Contains(rows, r => r.YetkiAdi == "Öğretmen Arşive Al" && r.Aciklama == "Leyla Loglar");
+                Find<DateEdit>(form, "dteBitis").DateTime = DateTime.Today.AddDays(-2);
+                Find<SimpleButton>(form, "btnListele").PerformClick();
+                Assert.Empty((List<KullaniciLog.KullaniciLoglari>)Find<GridControl>(form, "gcLog").DataSource);
+            }
+        }
+
         [Fact]
         public void ABackupRestoresTheEarlierState()
         {
