@@ -68,9 +68,9 @@ namespace EvsaVio
         private void btnDuzenle_Click(object sender, EventArgs e)
         {
             tblKullanici secili = gvKullanici.GetFocusedRow() as tblKullanici;
-            if (secili == null)
+            if (secili == null || txtKullaniciAdi.Text.Trim() == "")
             {
-                Messages.ShowWarningMessage("Kullanıcı", "Lütfen listeden bir kullanıcı seçiniz!");
+                Messages.ShowWarningMessage("Kullanıcı", secili == null ? "Lütfen listeden bir kullanıcı seçiniz!" : "Kullanıcı adı ve şifre giriniz.");
                 return;
             }
             RequestMessage rm = new RequestMessage();

@@ -251,6 +251,19 @@ namespace Jalsaza.Tests
             GirisYap("admin", "admin");
         }
         [Fact]
+        public void EditingAUserRefusesAnEmptyUserName()
+        {
+            using (var form = new frmKullaniciIslemleri())
+            {
+                form.Show();
+                Odakla<tblKullanici>(View(form, "gcKullanici"), k => k.KullaniciAdi == "admin");
+                Find<TextEdit>(form, "txtKullaniciAdi").Text = " ";
+                Assert.Equal("Kullanıcı adı ve şifre giriniz.", Tamam(form, "btnDuzenle"));
+            }
+            Assert.Contains(new Kullanici().Getir(new RequestMessage()).Get<List<tblKullanici>>(), k => k.KullaniciAdi == "admin");
+        }
+
+        [Fact]
         public void TheLogListNamesADeletedCourseAndAnArchivedTeacherWithTheirRecords()
         {
             GirisYap("admin", "admin");
