@@ -396,7 +396,7 @@ namespace EvsaVio
                         try
                         {
                             WebClient client = new WebClient();
-                            client.DownloadFile(Properties.Settings.Default.KatsayiGuncellemeAdresi, "DATA\\Katsayi_AGI_Personel.sql");
+                            client.DownloadFile(Properties.Settings.Default.KatsayiGuncellemeAdresi, "DATA/Katsayi_AGI_Personel.sql");
                         }
                         catch (Exception)
                         {

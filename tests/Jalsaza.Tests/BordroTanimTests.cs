@@ -248,6 +248,29 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void CoefficientDownloadWithNoScriptServedIsNotReportedAsDone()
+        {
+            KatsayiKur("BT İndirilemeyen Katsayı");
+            File.Delete(Path.Combine(_fixture.ServiceData, "Katsayi_AGI_Personel.sql"));
+            var mesajlar = new List<string>();
+            Action<InformationMessage> oku = m => { mesajlar.Add(Find<LabelControl>(m, "lblMesaj").Text); Find<SimpleButton>(m, "sbtnTamam").PerformClick(); };
+            using (var form = new EvsaVio.Forms.frmBordroTanimlamalari())
+            {
+                form.Show();
+                var katsayilar = Find<ComboBoxEdit>(form, "cmbKatsayilar");
+                katsayilar.SelectedIndex = katsayilar.Properties.Items.IndexOf("BT İndirilemeyen Katsayı");
+                Answer(() => Press(form, "btn_Katsayi"), oku);
+            }
+            // The main window's start asks once, until its marker is written.
+            File.Delete("DATA/Notification_01.07.2026.conf");
+            frmAnaSayfa main = null;
+            Answer(() => Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, m => Find<SimpleButton>(m, "sbtnEvet").PerformClick()), oku);
+            main.Dispose();
+            Assert.Empty(mesajlar);
+            Assert.False(File.Exists("DATA/Katsayi_AGI_Personel.sql"));
+        }
+
+        [Fact]
         public void TeacherSlipIsSentToTheServiceWhenTheInstitutionSendsMail()
         {
             var tanim = TanimKur("BT Gönderim", 1, out var personeller);

@@ -169,7 +169,7 @@ namespace EvsaVio.Forms
                 try
                 {
                     WebClient myWebClient = new WebClient();
-                    myWebClient.DownloadFile(Properties.Settings.Default.KatsayiGuncellemeAdresi, "DATA\\Katsayi_AGI_Personel.sql");
+                    myWebClient.DownloadFile(Properties.Settings.Default.KatsayiGuncellemeAdresi, "DATA/Katsayi_AGI_Personel.sql");
                 }
                 catch (Exception)
                 {
