@@ -540,5 +540,39 @@ namespace Jalsaza.Tests
                 Assert.DoesNotContain("Derya", belge);
             }
         }
+        [Fact]
+        public void InspectionFormPrintsTheProvinceAndDistrictPickedInKurumBilgileri()
+        {
+            var kurs = AddCourseWithTeacher(7901, "Kilim Dokuma", "79010000001").kurs;
+            var kurum = new KurumBilgileri().GetirAktif(new RequestMessage()).Get<tblKurumBilgileri>();
+            try
+            {
+                using (var form = new frmKurumBilgileri())
+                {
+                    form.Show();
+                    var il = Find<LookUpEdit>(form, "cmbIl");
+                    il.SelectedIndex = il.FindStringExact("ANKARA");
+                    var ilce = Find<LookUpEdit>(form, "cmbIlce");
+                    Assert.Equal(25, ilce.Items.Count);
+                    ilce.SelectedIndex = ilce.FindStringExact("ÇANKAYA");
+                    Assert.Equal(new[] { "Kurum bilgileri başarıyla kaydedildi." }, Run(() => Click(form, "btnKaydet")));
+                }
+                using (var form = new frmEgitimKurslari(0))
+                {
+                    form.Show();
+                    Find<ComboBoxEdit>(form, "cmbFiltreleme").SelectedIndex = 0;
+                    Focus<EgitimKursuPartial>(View(form, "gcEgitimKurslari"), k => k.EgitimKursu.ID == kurs.ID);
+                    var denetim = Preview(() => Click(form, "btnDenetimFormu"));
+                    Assert.Contains("ANKARA", denetim);
+                    Assert.Contains("ÇANKAYA", denetim);
+                }
+            }
+            finally
+            {
+                var rm = new RequestMessage();
+                rm.Add(kurum);
+                new KurumBilgileri().Guncelle(rm);
+            }
+        }
     }
 }
