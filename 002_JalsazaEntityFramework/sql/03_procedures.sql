@@ -107,7 +107,8 @@ GO
 -- staff member on one course: for each assignment row (tblEgitimPersonel) of that course and
 -- staff member, a day-time line (odd DersSira) and an evening line (even DersSira). A line's
 -- seven *BasBit columns hold that weekday's lesson times as "hh:mm-hh:mm" (from the
--- *GunduzCSBas/Bit or *GeceCSBas/Bit times; empty when unset), so the letter report drops
+-- *GunduzCSBas/Bit or *GeceCSBas/Bit times; empty when unset or the start is 00:00, which the
+-- course wizard writes for a day without lessons), so the letter report drops
 -- a line whose seven days are all empty. PTSabah..PZGece are the day and evening hours of
 -- Monday..Sunday and HaftalikCalismaSaati their sum; Metin is empty (the form writes it).
 CREATE PROCEDURE HalkEgitim.SP_L_GOREVLENDIRMEBELGESI
@@ -129,31 +130,31 @@ BEGIN
         ek.[KursBitisTarihi] AS [KursBitisTarihi],
         ek.[KursToplamSaati] AS [KursToplamSaati],
         ISNULL(ep.[PzrtGunduzSaat], 0) + ISNULL(ep.[PzrtGeceSaat], 0) + ISNULL(ep.[SaliGunduzSaat], 0) + ISNULL(ep.[SaliGeceSaat], 0) + ISNULL(ep.[CarsambaGunduzSaat], 0) + ISNULL(ep.[CarsambaGeceSaat], 0) + ISNULL(ep.[PersembeGunduzSaat], 0) + ISNULL(ep.[PersembeGeceSaat], 0) + ISNULL(ep.[CumaGunduzSaat], 0) + ISNULL(ep.[CumaGeceSaat], 0) + ISNULL(ep.[CmrtsGunduzSaat], 0) + ISNULL(ep.[CmrtsGeceSaat], 0) + ISNULL(ep.[PazarGunduzSaat], 0) + ISNULL(ep.[PazarGeceSaat], 0) AS [HaftalikCalismaSaati],
-        CONVERT(VarChar(11), CASE WHEN ep.[PazartesiGunduzCSBas] IS NULL OR ep.[PazartesiGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PazartesiGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[PazartesiGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[PazartesiGunduzCSBas]) = 0 OR ep.[PazartesiGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazartesiGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazartesiGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazartesiGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazartesiGunduzCSBit])), 2, 2) END) AS [PazartesiBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[SaliGunduzCSBas] IS NULL OR ep.[SaliGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[SaliGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[SaliGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[SaliGunduzCSBas]) = 0 OR ep.[SaliGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[SaliGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[SaliGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[SaliGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[SaliGunduzCSBit])), 2, 2) END) AS [SaliBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CarsambaGunduzCSBas] IS NULL OR ep.[CarsambaGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CarsambaGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[CarsambaGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[CarsambaGunduzCSBas]) = 0 OR ep.[CarsambaGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CarsambaGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CarsambaGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CarsambaGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CarsambaGunduzCSBit])), 2, 2) END) AS [CarsambaBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[PersembeGunduzCSBas] IS NULL OR ep.[PersembeGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PersembeGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[PersembeGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[PersembeGunduzCSBas]) = 0 OR ep.[PersembeGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PersembeGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PersembeGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PersembeGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PersembeGunduzCSBit])), 2, 2) END) AS [PersembeBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CumaGunduzCSBas] IS NULL OR ep.[CumaGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CumaGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[CumaGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[CumaGunduzCSBas]) = 0 OR ep.[CumaGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumaGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumaGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumaGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumaGunduzCSBit])), 2, 2) END) AS [CumaBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CumartesiGunduzCSBas] IS NULL OR ep.[CumartesiGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CumartesiGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[CumartesiGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[CumartesiGunduzCSBas]) = 0 OR ep.[CumartesiGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumartesiGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumartesiGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumartesiGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumartesiGunduzCSBit])), 2, 2) END) AS [CumartesiBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[PazarGunduzCSBas] IS NULL OR ep.[PazarGunduzCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PazarGunduzCSBas] IS NULL OR DATEPART(HOUR, ep.[PazarGunduzCSBas]) * 60 + DATEPART(MINUTE, ep.[PazarGunduzCSBas]) = 0 OR ep.[PazarGunduzCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazarGunduzCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazarGunduzCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazarGunduzCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazarGunduzCSBit])), 2, 2) END) AS [PazarBasBit],
@@ -192,31 +193,31 @@ BEGIN
         ek.[KursBitisTarihi] AS [KursBitisTarihi],
         ek.[KursToplamSaati] AS [KursToplamSaati],
         ISNULL(ep.[PzrtGunduzSaat], 0) + ISNULL(ep.[PzrtGeceSaat], 0) + ISNULL(ep.[SaliGunduzSaat], 0) + ISNULL(ep.[SaliGeceSaat], 0) + ISNULL(ep.[CarsambaGunduzSaat], 0) + ISNULL(ep.[CarsambaGeceSaat], 0) + ISNULL(ep.[PersembeGunduzSaat], 0) + ISNULL(ep.[PersembeGeceSaat], 0) + ISNULL(ep.[CumaGunduzSaat], 0) + ISNULL(ep.[CumaGeceSaat], 0) + ISNULL(ep.[CmrtsGunduzSaat], 0) + ISNULL(ep.[CmrtsGeceSaat], 0) + ISNULL(ep.[PazarGunduzSaat], 0) + ISNULL(ep.[PazarGeceSaat], 0) AS [HaftalikCalismaSaati],
-        CONVERT(VarChar(11), CASE WHEN ep.[PazartesiGeceCSBas] IS NULL OR ep.[PazartesiGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PazartesiGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[PazartesiGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[PazartesiGeceCSBas]) = 0 OR ep.[PazartesiGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazartesiGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazartesiGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazartesiGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazartesiGeceCSBit])), 2, 2) END) AS [PazartesiBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[SaliGeceCSBas] IS NULL OR ep.[SaliGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[SaliGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[SaliGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[SaliGeceCSBas]) = 0 OR ep.[SaliGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[SaliGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[SaliGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[SaliGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[SaliGeceCSBit])), 2, 2) END) AS [SaliBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CarsambaGeceCSBas] IS NULL OR ep.[CarsambaGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CarsambaGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[CarsambaGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[CarsambaGeceCSBas]) = 0 OR ep.[CarsambaGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CarsambaGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CarsambaGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CarsambaGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CarsambaGeceCSBit])), 2, 2) END) AS [CarsambaBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[PersembeGeceCSBas] IS NULL OR ep.[PersembeGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PersembeGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[PersembeGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[PersembeGeceCSBas]) = 0 OR ep.[PersembeGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PersembeGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PersembeGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PersembeGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PersembeGeceCSBit])), 2, 2) END) AS [PersembeBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CumaGeceCSBas] IS NULL OR ep.[CumaGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CumaGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[CumaGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[CumaGeceCSBas]) = 0 OR ep.[CumaGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumaGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumaGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumaGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumaGeceCSBit])), 2, 2) END) AS [CumaBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[CumartesiGeceCSBas] IS NULL OR ep.[CumartesiGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[CumartesiGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[CumartesiGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[CumartesiGeceCSBas]) = 0 OR ep.[CumartesiGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumartesiGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumartesiGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[CumartesiGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[CumartesiGeceCSBit])), 2, 2) END) AS [CumartesiBasBit],
-        CONVERT(VarChar(11), CASE WHEN ep.[PazarGeceCSBas] IS NULL OR ep.[PazarGeceCSBit] IS NULL THEN '' ELSE
+        CONVERT(VarChar(11), CASE WHEN ep.[PazarGeceCSBas] IS NULL OR DATEPART(HOUR, ep.[PazarGeceCSBas]) * 60 + DATEPART(MINUTE, ep.[PazarGeceCSBas]) = 0 OR ep.[PazarGeceCSBit] IS NULL THEN '' ELSE
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazarGeceCSBas])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazarGeceCSBas])), 2, 2)
             + '-' +
             SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(HOUR, ep.[PazarGeceCSBit])), 2, 2) + ':' + SUBSTRING(CONVERT(VarChar(3), 100 + DATEPART(MINUTE, ep.[PazarGeceCSBit])), 2, 2) END) AS [PazarBasBit],

@@ -288,7 +288,7 @@ namespace EvsaVio
             btnKaydet.Enabled = true;
         }
 
-        /// <summary>Saves the computed lines; an enforcement deduction is recorded on its file and lowers what is left of it.</summary>
+        /// <summary>Saves the computed lines; an enforcement deduction lowers what is left of its file.</summary>
         private void btnKaydet_Click(object sender, EventArgs e)
         {
             var icralar = GetPersonelIcraKesintilerByID(hesaplananlar.Select(b => b.Personel.ID).ToList());
@@ -303,7 +303,6 @@ namespace EvsaVio
                 var icra = icralar.FirstOrDefault(i => b.PersonelBordro.IcraKesintisi > 0 && i.PersonelID == b.Personel.ID && i.DosyaNo == b.PersonelBordro.IcraKesintisiDosyaNo1);
                 if (icra == null) continue;
                 icra.Kalan -= b.PersonelBordro.IcraKesintisi;
-                icra.Kesilen = (icra.Kesilen ?? 0) + b.PersonelBordro.IcraKesintisi;
                 new PersonelIcraKesintisi().Guncelle(Istek(icra));
             }
             BordrolariGetir();

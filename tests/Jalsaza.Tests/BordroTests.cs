@@ -129,9 +129,9 @@ namespace Jalsaza.Tests
                 var kayitli = Bordrolar(personel).Single();
                 Assert.Equal(tanim.ID, kayitli.TanimID);
                 Assert.Equal(hesaplanan.EleGecen, kayitli.EleGecen);
-                // The enforcement deduction is recorded as taken from the file and comes off what is left; what is left goes back on deletion.
+                // The enforcement deduction comes off what is left of the file, Kesilen stays as entered; what is left goes back on deletion.
                 Assert.True(kayitli.IcraKesintisi > 0);
-                Assert.Equal((5000m - kayitli.IcraKesintisi, 200m + kayitli.IcraKesintisi), (kalan(), dosya().Kesilen));
+                Assert.Equal((5000m - kayitli.IcraKesintisi, 200m), (kalan(), dosya().Kesilen));
                 // The payroll report prints the line as computed (no empty DYK hours).
                 using (var rapor = new frmLRBordroRaporlari("Personel Aylık Bordrosu", "PersonelAylikBordrosu.repx"))
                 {

@@ -522,7 +522,9 @@ namespace Jalsaza.Tests
                 KursID = kurs.ID, PersonelID = ikinci.ID, BaslangicTarihi = kurs.KursBaslangicTarihi, BitisTarihi = kurs.KursBitisTarihi, ToplamDersSaati = 20,
                 PzrtGunduzSaat = 0, PzrtGeceSaat = 0, SaliGunduzSaat = 3, SaliGeceSaat = 0, CarsambaGunduzSaat = 0, CarsambaGeceSaat = 0, PersembeGunduzSaat = 0, PersembeGeceSaat = 0,
                 CumaGunduzSaat = 0, CumaGeceSaat = 0, CmrtsGunduzSaat = 0, CmrtsGeceSaat = 0, PazarGunduzSaat = 0, PazarGeceSaat = 0,
-                SaliGunduzCSBas = TimeSpan.FromHours(13), SaliGunduzCSBit = TimeSpan.FromHours(16)
+                SaliGunduzCSBas = TimeSpan.FromHours(13), SaliGunduzCSBit = TimeSpan.FromHours(16),
+                // The wizard writes 00:00 for the times of a day or evening without lessons.
+                SaliGeceCSBas = TimeSpan.Zero, SaliGeceCSBit = TimeSpan.Zero, CumartesiGunduzCSBas = TimeSpan.Zero, CumartesiGunduzCSBit = TimeSpan.Zero
             });
             new EgitimPersonel().Ekle(rm);
             using (var form = new frmEgitimKurslari(0))
@@ -539,7 +541,8 @@ namespace Jalsaza.Tests
                 Form preview = Application.OpenForms.Cast<Form>().Except(before).Single();
                 var belge = string.Join("\n", preview.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
                 preview.Close();
-                Assert.Contains("Sayın Selin İkinci", belge);
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(belge, "Sayın Selin İkinci"));
+                Assert.DoesNotContain("00:00-00:00", belge);
                 Assert.DoesNotContain("Derya", belge);
             }
         }
