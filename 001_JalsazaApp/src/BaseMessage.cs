@@ -38,11 +38,13 @@ namespace Jalsaza.App
 
         public void Add(T dataTransferObject)
         {
+            ObjectLockOperations.SafelyEnsureNotReadonly(Lock);
             _items.Add(dataTransferObject.GetType().FullName, dataTransferObject);
         }
 
         public void Add(List<T> dataTransferObjectList)
         {
+            ObjectLockOperations.SafelyEnsureNotReadonly(Lock);
             _items.Add(dataTransferObjectList.GetType().FullName, dataTransferObjectList);
         }
 
