@@ -86,7 +86,8 @@ namespace Jalsaza.App
             {
                 PropertyInfo sourceInfo = tipimiz.GetProperty(info.Name);
 
-                sourceInfo.SetValue(target, info.GetValue(source, null), null);
+                if (sourceInfo.CanWrite)
+                    sourceInfo.SetValue(target, info.GetValue(source, null), null);
             }
 
             //Tipimizin tüm alanlarını (field) elde ediyoruz.
