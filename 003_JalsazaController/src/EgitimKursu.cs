@@ -376,7 +376,7 @@ namespace Jalsaza.Controller
 
             #region Devamsızlık temizleme
 
-            Devamsizlik devamsizlik = new Devamsizlik();
+            Devamsizlik devamsizlik = ConstrArray == null ? new Devamsizlik() : new Devamsizlik(ConstrArray);
             tblDevamsizlik tblDevamsizlik = new tblDevamsizlik();
 
 
