@@ -35,6 +35,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (tblEgitimPersonel bekleyen in _db.GetChangeSet().Inserts.OfType<tblEgitimPersonel>())
+                    _db.tblEgitimPersonels.DeleteOnSubmit(bekleyen);
                 operationResult.AddException("Eğitim Personel eklenirken hata oluştu", ex);
                 ResponseMessage.OperationResult = operationResult;
                 return ResponseMessage;
