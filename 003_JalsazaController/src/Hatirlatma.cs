@@ -368,12 +368,10 @@ namespace Jalsaza.Controller
                     // rather than shown without a name.
                     if (per != null)
                     {
-                        // Only HatirlatmaOpsiyon dates on or after this entry's start date count
+                        // Only CikisTarihi dates on or after this entry's start date count
                         // as a leaving, so a leaving left over from an earlier employment does not
-                        // close the current one. The filter runs in memory because DateTime.Parse
-                        // on a string column cannot be translated to SQL; a stored value that does
-                        // not parse throws and fails the whole report.
-                        var cikislar = _db.tblHatirlatmas.AsEnumerable().Where(d => d.HatirlatmaKullaniciID == item.PersonelID && d.HatirlatmaOpsiyon != null && (DateTime.Parse(d.HatirlatmaOpsiyon).Date >= item.GirisTarihi.Date)).ToList();
+                        // close the current one.
+                        var cikislar = _db.tblHatirlatmas.Where(d => d.HatirlatmaKullaniciID == item.PersonelID && d.CikisTarihi != null && d.CikisTarihi.Value.Date >= item.GirisTarihi.Date).ToList();
                         SGKGiris sgk = new SGKGiris();
                         sgk.ID = item.ID;
                         sgk.GirisTarihi = item.GirisTarihi.ToString("dd/MM/yyyy");
@@ -381,7 +379,7 @@ namespace Jalsaza.Controller
                         sgk.Gorev = per.Tur;
                         sgk.TcKimlikNo = per.TcKimlikNo;
                         if (cikislar.Count()>0)
-                            sgk.CikisTarihi = cikislar.Max(d => DateTime.Parse(d.HatirlatmaOpsiyon)).ToString("dd/MM/yyyy");
+                            sgk.CikisTarihi = cikislar.Max(d => d.CikisTarihi.Value).ToString("dd/MM/yyyy");
                         else
                             sgk.CikisYapilmayanAy = DateTime.Now.Subtract(item.GirisTarihi).Days / 30;
                         sgkList.Add(sgk);
