@@ -40,6 +40,8 @@ namespace Jalsaza.Controller
 			}
 			catch (Exception exc)
 			{
+				foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblIlce>())
+					_db.tblIlces.DeleteOnSubmit(bekleyen);
 				sonuc.AddException("İlçe eklenirken hata oluştu", exc);
 				donencevap.OperationResult = sonuc;
 				return donencevap;
