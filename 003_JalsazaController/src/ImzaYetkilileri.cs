@@ -37,6 +37,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblImzaYetkilileri>())
+                    _db.tblImzaYetkilileris.DeleteOnSubmit(bekleyen);
                 operationResult.AddException("İmza Yetkilileri eklenirken hata oluştu", ex);
                 responseMessage.OperationResult = operationResult;
             }
