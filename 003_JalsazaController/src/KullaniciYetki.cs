@@ -138,7 +138,7 @@ namespace Jalsaza.Controller
             try
             {
                 tblKullaniciYetkileri KullaniciYetki = requestMessage.Get<tblKullaniciYetkileri>();
-                tblKullaniciYetkileri modulListesi = _db.tblKullaniciYetkileris.First(s => s.KullaniciID.Equals(KullaniciYetki.KullaniciID));
+                tblKullaniciYetkileri modulListesi = _db.tblKullaniciYetkileris.First(s => s.KullaniciID.Equals(KullaniciYetki.KullaniciID) && s.YetkiID.Equals(KullaniciYetki.YetkiID));
                 _db.tblKullaniciYetkileris.DeleteOnSubmit(modulListesi);
                 _db.SubmitChanges();
                 return responseMessage;
