@@ -62,7 +62,7 @@ namespace Jalsaza.Controller
 
                 var varOlanKategori = _db.tblKursKategoris.ToList();
                 var varOlanKurs = _db.tblKurs.ToList();
-                var maxKategoriId = varOlanKategori.Max(d => d.KursKategoriidNo);
+                var maxKategoriId = varOlanKategori.Select(d => d.KursKategoriidNo).DefaultIfEmpty().Max();
 
                 paramKategoriEklenecek.AddRange(paramKursKategori
                     .Where(s => varOlanKategori.Any(t => t.KategoriAdi.ToLower().Equals(s.KategoriAdi.ToLower())) == false));
