@@ -33,6 +33,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblKursKategori>())
+                    _db.tblKursKategoris.DeleteOnSubmit(bekleyen);
                 operationResult.AddException("KursKategori eklenirken hata oluştu", ex);
                 responseMessage.OperationResult = operationResult;
                 return responseMessage;
