@@ -46,6 +46,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblKursiyer>())
+                    _db.tblKursiyers.DeleteOnSubmit(bekleyen);
                 operationResult.AddException("Kursiyer eklenirken hata oluştu", ex);
                 response.OperationResult = operationResult;
                 return response;
