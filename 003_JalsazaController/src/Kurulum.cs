@@ -36,8 +36,12 @@ namespace Jalsaza.Controller
                         }
                         else
                         {
-                            script = script + item;
+                            script = script + item + Environment.NewLine;
                         }
+                    }
+                    if (!string.IsNullOrWhiteSpace(script))
+                    {
+                        _db.ExecuteCommand(script);
                     }
                     _db.SubmitChanges();
                     transactionScope.Complete();
