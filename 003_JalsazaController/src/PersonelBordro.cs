@@ -213,9 +213,9 @@ namespace Jalsaza.Controller
 
             if (bordroOncekiTanim != null)
             {
-                // This separate controller opens its own context on the default connection string,
-                // even when this instance was built from a connection array.
-                PersonelBordro personelBordroController = new PersonelBordro();
+                // The details are read through this instance, so they come from the same context
+                // and connection as the rest of this controller.
+                PersonelBordro personelBordroController = this;
                 RequestMessage requestMessage = new RequestMessage();
                 requestMessage.Add(new List<tblPersonelBordroTanim> { bordroOncekiTanim });
                 ResponseMessage response = personelBordroController.GetirPersonelBordroDetayTanimIdIle(requestMessage);
@@ -395,12 +395,12 @@ namespace Jalsaza.Controller
                 {
                     if (adim == 0)
                     {
-                        bordro.Sgk20 = (toplamSgkGider > 0) ? bordro.Sgk20 - toplam : bordro.Sgk20 + toplam;
+                        bordro.Sgk20 = (toplamSgkGider > 0) ? bordro.Sgk20 + toplam : bordro.Sgk20 - toplam;
                         adim = 1;
                     }
                     else
                     {
-                        bordro.Sgk125 = (toplamSgkGider > 0) ? bordro.Sgk125 - toplam : bordro.Sgk125 + toplam;
+                        bordro.Sgk125 = (toplamSgkGider > 0) ? bordro.Sgk125 + toplam : bordro.Sgk125 - toplam;
                         adim = 0;
                     }
                     toplamSgkGider = (toplamSgkGider > 0) ? toplamSgkGider - toplam : toplamSgkGider + toplam;
@@ -410,7 +410,7 @@ namespace Jalsaza.Controller
                 // zero.
                 while (toplamSgkKisa != 0)
                 {
-                    bordro.Sgk30 = (toplamSgkKisa > 0) ? bordro.Sgk30 - toplam : bordro.Sgk30 + toplam;
+                    bordro.Sgk30 = (toplamSgkKisa > 0) ? bordro.Sgk30 + toplam : bordro.Sgk30 - toplam;
                     toplamSgkKisa = (toplamSgkKisa > 0) ? toplamSgkKisa - toplam : toplamSgkKisa + toplam;
                 }
             }
