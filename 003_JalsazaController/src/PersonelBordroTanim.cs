@@ -221,6 +221,8 @@ namespace Jalsaza.Controller
 
                 var personelBordroUpdate = _db.tblPersonelBordroTanims.
                     First(s => s.ID.Equals(personelBordroTanim.ID));
+                if (_db.Connection.State != System.Data.ConnectionState.Open) _db.Connection.Open();
+                _db.Transaction = _db.Connection.BeginTransaction();
 
               
                 // The definition is submitted as deleted before its payroll rows are read. The
@@ -249,8 +251,8 @@ namespace Jalsaza.Controller
                             // The deducted amount goes back to the outstanding balance. For
                             // example, Kalan 1000 with a deduction of 250 becomes 1250.
                             icra.Kalan = icra.Kalan + item.IcraKesintisi;
-                            // Each balance change and each row deletion is submitted separately.
-                            // Work done before a failure stays committed.
+                            // Each balance change and each row deletion is submitted separately,
+                            // inside one transaction that is rolled back on failure.
                             _db.SubmitChanges();
                         }
                         _db.tblPersonelBordros.DeleteOnSubmit(item);
@@ -259,10 +261,20 @@ namespace Jalsaza.Controller
                     }
                 }
 
+                _db.Transaction.Commit();
+                _db.Transaction = null;
+                _db.Connection.Close();
+
                 return responseMessage;
             }
             catch (Exception ex)
             {
+                if (_db.Transaction != null)
+                {
+                    _db.Transaction.Rollback();
+                    _db.Transaction = null;
+                    _db.Connection.Close();
+                }
                 operationResult.AddException("PersonelBordroTanim silinirken hata oluştu", ex);
                 responseMessage.OperationResult = operationResult;
                 return responseMessage;
