@@ -54,6 +54,9 @@ namespace Jalsaza.Controller
             }
             catch (Exception exc)
             {
+                foreach (object eklenen in _db.GetChangeSet().Inserts)
+                    _db.GetTable(eklenen.GetType()).DeleteOnSubmit(eklenen);
+
                 result.AddException("PersonelIcraKesintisi eklenirken hata oluştu", exc);
                 respondMessage.OperationResult = result;
                 return respondMessage;
