@@ -56,6 +56,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception exp)
             {
+                foreach (var eklenen in _db.GetChangeSet().Inserts)
+                    _db.GetTable(eklenen.GetType()).DeleteOnSubmit(eklenen);
                 operationResult.AddException("PersonelSertifika eklenirken hata oluştu", exp);
                 responseMessage.OperationResult = operationResult;
                 return responseMessage;
