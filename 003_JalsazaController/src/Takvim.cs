@@ -346,10 +346,10 @@ namespace Jalsaza.Controller
                 try
                 {
                     var gun = requestMessage.Get<DateTime>();
-                    // ToShortDateString inside the query may not translate to SQL; any failure
+                    // Only the date part is compared; any failure
                     // comes back as an error response. The result is true when a type 1 entry
                     // starts on that day.
-                    var tarihTur = _db.tblTakvims.Any(s => s.BaslangicTarihi.Value.ToShortDateString() == gun.Date.ToShortDateString() && s.TarihTur == 1);
+                    var tarihTur = _db.tblTakvims.Any(s => s.BaslangicTarihi.Value.Date == gun.Date && s.TarihTur == 1);
                     rm.Add(tarihTur);
                     return rm;
                 }
