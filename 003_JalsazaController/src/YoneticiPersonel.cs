@@ -39,6 +39,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblYoneticiPersonel>())
+                    _db.tblYoneticiPersonels.DeleteOnSubmit(bekleyen);
                 opr.AddException("Yönetici Personel eklenirken hata oluştu", ex);
                 res.OperationResult = opr;
                 return res;
