@@ -108,8 +108,16 @@ namespace EvsaVio.Forms
                     kurumBilgileri.SGKKullaniciAdi = txtSGKKullaniciAdi.Text;
                     kurumBilgileri.SGKSifre = General.Encrypt(txtSGKSifre.Text, "ENCRYPTION_KEY_PLACEHOLDER");
                     kurumBilgileri.SGKKurumKod = txtKurumKodu.Text;
+                    kurumBilgileri.IsyeriSifre = General.Encrypt(txtIsyeriSifre.Text, "ENCRYPTION_KEY_PLACEHOLDER");
+                    kurumBilgileri.SGKSicil26Hane = txtSGKSicil26.Text;
                     kurumBilgileri.ServisSifre = General.Encrypt(txtServisSifre.Text, "ENCRYPTION_KEY_PLACEHOLDER");
                     kurumBilgileri.ServisKullaniciAdi = txtServisKullaniciAdi.Text;
+                    kurumBilgileri.KursBilgiFormuGonder = ckKursBilgiFormuGonder.Checked;
+                    kurumBilgileri.KursDefterigonder = ckKursDefteriGonder.Checked;
+                    kurumBilgileri.KursPlaniGonder = ckKursPlaniGonder.Checked;
+                    kurumBilgileri.PuantajGonder = ckPuantajGonder.Checked;
+                    kurumBilgileri.BordroGonder = ckBordroGonder.Checked;
+                    kurumBilgileri.GorevlendirmeGonder = ckGorevlendirmeGonder.Checked;
                     kurumBilgileri.SMSGonder = ckSMSGonder.Checked;
                     kurumBilgileri.MailGonder = ckMailGonder.Checked;
                 }
@@ -224,6 +232,11 @@ namespace EvsaVio.Forms
                 requestMessage.Add(item);
                 var controller = new PersonelKatsayi();
                 var responseMessage = controller.Guncelle(requestMessage);
+                if (responseMessage.OperationResult != null && !responseMessage.OperationResult.IsSucceeded)
+                {
+                    Messages.ShowExceptionMessage("Hata", "Personel katsayı verileri güncellenirken hata oluştu.");
+                    return;
+                }
             }
             GetPersonelBazliKatsayilar();
 
