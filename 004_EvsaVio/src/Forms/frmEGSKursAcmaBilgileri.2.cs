@@ -192,7 +192,7 @@ namespace EvsaVio.Forms
                 {
                     // Choosing a different course type drops the teacher, weekly and attendance
                     // rows built for the old one. Choosing the same type again keeps them.
-                    if (_selectedKurs.KursidNo != _kurs.KursidNo)
+                    if (_selectedKurs == null || _selectedKurs.KursidNo != _kurs.KursidNo)
                     {
                         EgitimPersonelList = new List<tblEgitimPersonel>();
                         EgitimHaftalikList = new List<tblEgitimHaftalik>();
@@ -524,10 +524,11 @@ namespace EvsaVio.Forms
         {
             frmKursMerkeziTanimlama kursYeriTanimlama = new frmKursMerkeziTanimlama(1);
             // The label is refreshed from _selectedKursyer when the dialog closes. It shows
-            // whatever value that field holds at that moment.
+            // whatever value that field holds at that moment, if any.
             kursYeriTanimlama.FormClosed += (a, b) =>
             {
-                btnEKursYeri.Text = _selectedKursyer.KursYerAdi;
+                if (_selectedKursyer != null)
+                    btnEKursYeri.Text = _selectedKursyer.KursYerAdi;
             };
             kursYeriTanimlama.ShowDialog();
         }
