@@ -648,7 +648,7 @@ namespace EvsaVio.Forms
             var hftlkders = EgitimHaftalikList.Where(s => s.PersonelID == _selectedPersonel.ID).OrderBy(s => s.SaatMiktari).ToList();
             // Each pass covers one week. The seven blocks below handle Monday to Sunday in order,
             // advancing one day after each. A break ends the whole walk once the total is reached.
-            while (zamansayac < ktt)
+            while (zamansayac < ktt && (pazartesi + sali + carsamba + persembe + cuma + cumartesi + pazar > 0 || !programdakiGunlerdeDagit))
             {
                 if (chkGonullu.Checked)
                 {
@@ -1382,10 +1382,11 @@ namespace EvsaVio.Forms
             // removes the latest record and moves the end date back.
             if (ckSonGunuOncekiGuneAktar.Checked)
             {
-                tblDevamsizlik sonGun = DevamsizlikList.OrderByDescending(d => d.DevamsizlikTarih).FirstOrDefault();
-                tblDevamsizlik oncekiGun = DevamsizlikList.OrderByDescending(d => d.DevamsizlikTarih).Take(2).LastOrDefault();
+                tblDevamsizlik sonGun = DevamsizlikList.Where(d => d.DevamsizlikPersonelID == _selectedPersonel.ID).OrderByDescending(d => d.DevamsizlikTarih).FirstOrDefault();
+                tblDevamsizlik oncekiGun = DevamsizlikList.Where(d => d.DevamsizlikPersonelID == _selectedPersonel.ID).OrderByDescending(d => d.DevamsizlikTarih).Take(2).LastOrDefault();
                 oncekiGun.DevamsizlikGece = oncekiGun.DevamsizlikGece + sonGun.DevamsizlikGece;
                 oncekiGun.DevamsizlikGunduz = oncekiGun.DevamsizlikGunduz + sonGun.DevamsizlikGunduz;
+                oncekiGun.DevamsizlikToplam = oncekiGun.DevamsizlikToplam + sonGun.DevamsizlikToplam;
                 DevamsizlikList.Remove(sonGun);
                 deBitisTarihi.EditValue = oncekiGun.DevamsizlikTarih;
             }
@@ -1494,9 +1495,9 @@ namespace EvsaVio.Forms
                                         // When the stored weekly totals match, the end time comes
                                         // from the other course's stored working window instead.
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.PazartesiGeceCSBit.Value.Hours, EgitimPersonel.PazartesiGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.PazartesiGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.PazartesiGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.PazartesiGunduzCSBit.Value;
                                     }
                                     // The first compared date uses the first-day start and end.
                                     // Later dates use the per-date setting or the earliest weekly
@@ -1558,9 +1559,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.SaliGeceCSBit.Value.Hours, EgitimPersonel.SaliGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.SaliGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.SaliGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.SaliGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -1616,9 +1617,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.CarsambaGeceCSBit.Value.Hours, EgitimPersonel.CarsambaGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.CarsambaGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.CarsambaGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.CarsambaGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -1674,9 +1675,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.PersembeGeceCSBit.Value.Hours, EgitimPersonel.PersembeGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.PersembeGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.PersembeGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.PersembeGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -1732,9 +1733,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.CumaGeceCSBit.Value.Hours, EgitimPersonel.CumaGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.CumaGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.CumaGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.CumaGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -1790,9 +1791,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.CumartesiGeceCSBit.Value.Hours, EgitimPersonel.CumartesiGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.CumartesiGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.CumartesiGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.CumartesiGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -1848,9 +1849,9 @@ namespace EvsaVio.Forms
                                     else
                                     {
                                         if (string.Format("{0:00}:{1:00}", EgitimPersonel.PazarGeceCSBit.Value.Hours, EgitimPersonel.PazarGeceCSBit.Value.Minutes) != "00:00")
-                                            bitendersaati = EgitimPersonel.PazarGunduzCSBit.Value;
-                                        else
                                             bitendersaati = EgitimPersonel.PazarGeceCSBit.Value;
+                                        else
+                                            bitendersaati = EgitimPersonel.PazarGunduzCSBit.Value;
                                     }
                                     if (ilkGun != 0)
                                     {
@@ -2023,13 +2024,13 @@ namespace EvsaVio.Forms
                             }
                         }
                         // The trailing partial block is looked up by the same first-digit block
-                        // number used when building the rows. Because the remainder is nonzero
-                        // here, the inner test always sends it to the evening window.
+                        // number used when building the rows. It goes to the day window when it
+                        // starts before 18:00, otherwise to the evening window.
                         if (Convert.ToInt32(txtDersSaati.Text) > 1 && i == pazartesi && i % Convert.ToInt32(txtDersSaati.Text) != 0)
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var paDersInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && paDersInfoMiktari.PazBaslangicSaat < DogruGiris)
+                            if (paDersInfoMiktari.PazBaslangicSaat < DogruGiris)
                             {
                                 if (paGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     paGunduzCalismaSaatBas = paDersInfoMiktari.PazBaslangicSaat.Value;
@@ -2074,7 +2075,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var saDersInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && saDersInfoMiktari.SaliBaslangicSaat < DogruGiris)
+                            if (saDersInfoMiktari.SaliBaslangicSaat < DogruGiris)
                             {
                                 if (saGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     saGunduzCalismaSaatBas = saDersInfoMiktari.SaliBaslangicSaat.Value;
@@ -2119,7 +2120,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var cGunduzInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && cGunduzInfoMiktari.CarsBaslangicSaat < DogruGiris)
+                            if (cGunduzInfoMiktari.CarsBaslangicSaat < DogruGiris)
                             {
                                 if (caGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     caGunduzCalismaSaatBas = cGunduzInfoMiktari.CarsBaslangicSaat.Value;
@@ -2164,7 +2165,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var peGunduzInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && peGunduzInfoMiktari.PersBaslangicSaat < DogruGiris)
+                            if (peGunduzInfoMiktari.PersBaslangicSaat < DogruGiris)
                             {
                                 if (peGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     peGunduzCalismaSaatBas = peGunduzInfoMiktari.PersBaslangicSaat.Value;
@@ -2209,7 +2210,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var cuGunduzInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && cuGunduzInfoMiktari.CumaBaslangicSaat < DogruGiris)
+                            if (cuGunduzInfoMiktari.CumaBaslangicSaat < DogruGiris)
                             {
                                 if (cuGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     cuGunduzCalismaSaatBas = cuGunduzInfoMiktari.CumaBaslangicSaat.Value;
@@ -2254,7 +2255,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var cmGunduzInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && cmGunduzInfoMiktari.CmrtsBaslangicSaat < DogruGiris)
+                            if (cmGunduzInfoMiktari.CmrtsBaslangicSaat < DogruGiris)
                             {
                                 if (cmGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     cmGunduzCalismaSaatBas = cmGunduzInfoMiktari.CmrtsBaslangicSaat.Value;
@@ -2299,7 +2300,7 @@ namespace EvsaVio.Forms
                         {
                             int saatmiktari = Convert.ToInt32((i / Convert.ToInt32(txtDersSaati.Text)).ToString().Substring(0, 1)) + 1;
                             var pzGunduzInfoMiktari = hftlkders.Where(s => s.SaatMiktari == saatmiktari).FirstOrDefault();
-                            if (i % Convert.ToInt32(txtDersSaati.Text) == 0 && pzGunduzInfoMiktari.PazarBaslangicSaat < DogruGiris)
+                            if (pzGunduzInfoMiktari.PazarBaslangicSaat < DogruGiris)
                             {
                                 if (pzGunduzCalismaSaatBas == new TimeSpan(0, 0, 0))
                                     pzGunduzCalismaSaatBas = pzGunduzInfoMiktari.PazarBaslangicSaat.Value;
