@@ -145,6 +145,7 @@ namespace EvsaVio.Forms
             // teacher is loaded, then the distribution views are refreshed from those values.
             Sifirla();
             SecilmisOgretmen();
+            if (_selectedPersonel == null) return;
             btnOzelDagit_Click(null, null);
             btnDagitilmayacakGunler_Click(null, null);
         }
@@ -308,6 +309,7 @@ namespace EvsaVio.Forms
         private void SecilmisOgretmen()
         {
            
+            if (_selectedPersonel == null) return;
             txtOgretmenAdi.Text = _selectedPersonel.Ad + " " + _selectedPersonel.Soyad;
 
             #region DersPlani hazırlanmış
