@@ -23,11 +23,14 @@ namespace EvsaVio.Forms
                 gcSaatler.DataSource = egitimleri;
 
                 // Hafta başlangıcı ve bitişi
-                DateTime Baslangic = EgitimPersonelList.Where(s => s.PersonelID == _selectedPersonel2.ID).FirstOrDefault().BaslangicTarihi.Value;
-                // Both dates come from the first matching personnel record. There is no null
-                // check, so a person with hour entries but no personnel record, or with a null
-                // start or end date, throws here.
-                DateTime Bitis = EgitimPersonelList.Where(s => s.PersonelID == _selectedPersonel2.ID).FirstOrDefault().BitisTarihi.Value;
+                var egitimPersonel = EgitimPersonelList.Where(s => s.PersonelID == _selectedPersonel2.ID).FirstOrDefault();
+                if (egitimPersonel == null || !egitimPersonel.BaslangicTarihi.HasValue || !egitimPersonel.BitisTarihi.HasValue)
+                    return;
+                DateTime Baslangic = egitimPersonel.BaslangicTarihi.Value;
+                // Both dates come from the first matching personnel record. A person with hour
+                // entries but no personnel record, or with a null start or end date, leaves the
+                // day grid cleared.
+                DateTime Bitis = egitimPersonel.BitisTarihi.Value;
 
                 int today = (int)Baslangic.DayOfWeek;
                 // DayOfWeek counts Sunday as 0, so this moves back to the Monday of the start
