@@ -178,7 +178,7 @@ namespace EvsaVio.Forms
 
 
                     #region DB Kayıt
-                    hatirlatma = new tblHatirlatma();
+                    var yeniHatirlatma = new tblHatirlatma();
 
                     var hatirlatmaRequest = new RequestMessage();
                     hatirlatmaRequest.Add(new tblHatirlatma
@@ -197,11 +197,12 @@ namespace EvsaVio.Forms
                         // Looks for an earlier record for the same exit date, using the dd.MM.yyyy
                         // text written below. Submitting the same date again updates that row
                         // instead of inserting a second one.
-                        hatirlatma = data.Where(d => DateTime.Parse(d.HatirlatmaOpsiyon).Date == CikisTarihi.Date).FirstOrDefault() ?? new tblHatirlatma();
+                        yeniHatirlatma = data.Where(d => DateTime.Parse(d.HatirlatmaOpsiyon).Date == CikisTarihi.Date).FirstOrDefault() ?? new tblHatirlatma();
                     }
 
 
 
+                    hatirlatma = yeniHatirlatma;
                     hatirlatma.CikisTarihi = CikisTarihi;
                     hatirlatma.BordroBaslangicTarihi = BordroBaslangicTarihi;
                     hatirlatma.BordroBitisTarihi = BordroBitisTarihi;
@@ -379,8 +380,8 @@ namespace EvsaVio.Forms
                     try
                     {
                         // This runs after the catch as well, so a record prepared before a failed
-                        // or throwing agency call is still saved locally. It is null only when
-                        // parsing failed before it was created.
+                        // or throwing agency call is still saved locally. It is null when parsing
+                        // or the earlier-record lookup failed before it was assigned.
                         if (hatirlatma != null)
                         {
                             var sp = new RequestMessage();
@@ -474,7 +475,7 @@ namespace EvsaVio.Forms
             if (this.txtBordroTarihi.Text != "" &&
                 this.cmbBordroYil.EditValue != null &&
                 this.txtBordroBitisTarihi.Text != "" &&
-                this.txtBordroTarihi.Text != "")
+                this.txtCikisTarihi.Text != "")
             {
 
                 var controller = new Jalsaza.Controller.Hatirlatma();
@@ -514,9 +515,14 @@ namespace EvsaVio.Forms
 
 
                 // Takes the newest coefficient row (highest ID) for the employee's type. With no
-                // row for that type this is null, and the next access throws.
+                // row for that type this is null, and the calculation stops with a warning.
                 var pKtsyÖnk = frmBordro.GetPersonelKatSayi().Where(d => d.PersonelTuru.Equals(pers.Tur)).OrderByDescending(d => d.ID)
                     .FirstOrDefault();
+                if (pKtsyÖnk == null)
+                {
+                    Messages.ShowWarningMessage("Uyarı", "Personel türü için katsayı tanımı bulunamadı.");
+                    return;
+                }
 
                 frmBordro.SelectedTanim = new tblPersonelBordroTanim
                 {
