@@ -230,23 +230,22 @@ namespace EvsaVio
                 if (RaporAdi.Contains("Detayli"))
                 {
                     var sgk20Oran = (double)item2.SGKGiderOrani1.Value;
-                    // Splits SGKGider1 by the ratios 12/rate and 7.5/rate. For example, with a
-                    // rate of 20 and 1000 in SGKGider1, this gives 600, then 375, leaving 25. The
+                    // Splits SGKGider1 by the ratios 11/rate and 7.5/rate. For example, with a
+                    // rate of 20 and 1000 in SGKGider1, this gives 550, then 375, leaving 75. The
                     // rate must be set, because .Value throws on null. A rate of zero divides to
                     // infinity, and Convert.ToDecimal then throws OverflowException.
-                    decimal x11Aylik = Math.Round(Convert.ToDecimal(item2.SGKGider1) * Convert.ToDecimal(12 / sgk20Oran), 2);
+                    decimal x11Aylik = Math.Round(Convert.ToDecimal(item2.SGKGider1) * Convert.ToDecimal(11 / sgk20Oran), 2);
                     decimal x75Aylik = Math.Round(Convert.ToDecimal(item2.SGKGider1) * Convert.ToDecimal(7.5 / sgk20Oran), 2);
                     // Taking the remainder rather than its own rounded share makes the three parts
                     // always add up exactly to SGKGider1.
                     decimal x2Ay = Convert.ToDecimal(item2.SGKGider1) - x11Aylik - x75Aylik;
 
                     dataRow["SGKGider1_OnBir"] = x11Aylik;
-                    // This applies the current row's rate to every slip in the list and rounds
-                    // once after summing. It can therefore differ by cents from adding up the
-                    // rounded monthly values.
-                    dataRow["PersonelBordroSGKGider1_OnBir_Toplam"] =Math.Round( Convert.ToDecimal(bordroList.Sum(s => s.PersonelBordro.SGKGider1 * Convert.ToDecimal(12 / sgk20Oran))),2);
+                    // This applies each slip's own rate and rounds once after summing. It can
+                    // therefore differ by cents from adding up the rounded monthly values.
+                    dataRow["PersonelBordroSGKGider1_OnBir_Toplam"] =Math.Round( Convert.ToDecimal(bordroList.Sum(s => s.PersonelBordro.SGKGider1 * Convert.ToDecimal(11.0m / s.PersonelBordro.SGKGiderOrani1.Value))),2);
                     dataRow["SGKGider1_YediBucuk"] = x75Aylik;
-                    dataRow["PersonelBordroSGKGider1_YediBucuk_Toplam"] = Math.Round( Convert.ToDecimal(bordroList.Sum(s => s.PersonelBordro.SGKGider1 * Convert.ToDecimal(7.5 / sgk20Oran))),2);
+                    dataRow["PersonelBordroSGKGider1_YediBucuk_Toplam"] = Math.Round( Convert.ToDecimal(bordroList.Sum(s => s.PersonelBordro.SGKGider1 * Convert.ToDecimal(7.5m / s.PersonelBordro.SGKGiderOrani1.Value))),2);
                     dataRow["SGKGider1_Iki"] = x2Ay;
                     dataRow["PersonelBordroSGKGider1_Iki_Toplam"] = Math.Round(Convert.ToDecimal(bordroList.Sum(s => s.PersonelBordro.SGKGider1 - s.PersonelBordro.SGKGider1 * (Convert.ToDecimal(11.0m / s.PersonelBordro.SGKGiderOrani1.Value)) - (s.PersonelBordro.SGKGider1 * Convert.ToDecimal(7.5m / s.PersonelBordro.SGKGiderOrani1.Value)))), 2);
                 }
