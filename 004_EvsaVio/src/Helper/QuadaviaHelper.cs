@@ -27,7 +27,7 @@ namespace EvsaVio.Helper
                 {
                     // Recursion reaches editors inside panels, groups and other containers, to any
                     // depth.
-                    SetAllSpinEditMax(item, 1);
+                    SetAllSpinEditMax(item, MaxValue);
                 }
             }
         }
