@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Net;
 using System.IO;
+using System.Security;
 public class Sms
 {
     public static bool SmsGonder(string SmsKullAdi, string SmsSifre, string SmsBaslik, string Mesaj, string GSM)
@@ -14,7 +15,7 @@ public class Sms
 
 
             string destinationUrl = "http://panel.sms-gateway.example/xmlapi/sendsms";
-            string requestXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SMS><authentication><username>" + SmsKullAdi + "</username><password>" + SmsSifre + "</password></authentication><message><originator>" + SmsBaslik + "</originator><text>" + Mesaj + "</text><unicode>8</unicode><international></international></message><receivers><receiver>" + GSM + "</receiver></receivers></SMS>";
+            string requestXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SMS><authentication><username>" + SecurityElement.Escape(SmsKullAdi) + "</username><password>" + SecurityElement.Escape(SmsSifre) + "</password></authentication><message><originator>" + SecurityElement.Escape(SmsBaslik) + "</originator><text>" + SecurityElement.Escape(Mesaj) + "</text><unicode>8</unicode><international></international></message><receivers><receiver>" + SecurityElement.Escape(GSM) + "</receiver></receivers></SMS>";
 
             string strResult = postXMLData(destinationUrl, requestXml);
          
