@@ -44,8 +44,8 @@ namespace EvsaVio
                 notifyEvsavio.BalloonTipText = "Güncellemeler Denetleniyor";
                 notifyEvsavio.ShowBalloonTip(10000);
 
-                if (File.Exists(@"DATA\EvsaVio.msi"))
-                    File.Delete(@"DATA\EvsaVio.msi");
+                if (File.Exists(Application.StartupPath + @"\DATA\EvsaVio.msi"))
+                    File.Delete(Application.StartupPath + @"\DATA\EvsaVio.msi");
 
                 List<string> lines = System.IO.File.ReadLines(Application.StartupPath + @"\DATA\meta.dat").ToList();
                 
@@ -61,7 +61,7 @@ namespace EvsaVio
                   
                     byte[] gelenUpdateFile = trnData;
 
-                    File.WriteAllBytes(@"DATA\EvsaVio.msi", gelenUpdateFile);
+                    File.WriteAllBytes(Application.StartupPath + @"\DATA\EvsaVio.msi", gelenUpdateFile);
                     
                     string productCode = "{FE971FB2-42FF-4F24-B00E-8271331BC992}";
                     string arg = "/quiet /x " + productCode;
