@@ -251,8 +251,11 @@ namespace EvsaVio
 
                 tblPersonel personel = PersonelListe.Where(d => d.ID == PersonelID).FirstOrDefault();
 
+                tblPersonel memPersonel = MEMDBPersonelListe.Where(d => d.TcKimlikNo == personel.TcKimlikNo).FirstOrDefault();
+                if (memPersonel == null) return new List<tblDevamsizlik>();
+
                 RequestMessage req = new RequestMessage();
-                EventFilter.EtiketId = MEMDBPersonelListe.Where(d => d.TcKimlikNo == personel.TcKimlikNo).FirstOrDefault().ID;
+                EventFilter.EtiketId = memPersonel.ID;
                 req.Add(EventFilter);
                 ResponseMessage resss = daDevamsizlikMEM.GetirTarihAraligiIle(req);
 
