@@ -592,7 +592,7 @@ namespace EvsaVio
             // 
             this.ogretmen2GunIzinli.Name = "ogretmen2GunIzinli";
             this.ogretmen2GunIzinli.Size = new System.Drawing.Size(176, 22);
-            this.ogretmen2GunIzinli.Tag = "42";
+            this.ogretmen2GunIzinli.Tag = "2Gİ";
             this.ogretmen2GunIzinli.Text = "İzinli";
             this.ogretmen2GunIzinli.Click += new System.EventHandler(this.sagMenu_Click);
             // 
