@@ -672,6 +672,7 @@ namespace EvsaVio
 
             string ilk = _selectedColumn.Name;
             ilk = string.Join("", ilk.ToCharArray().Where(Char.IsDigit));
+            string pozisyon = ilk;
 
             // The day is taken from the digits in the selected column's name, so the name must
             // contain only the position digits. The position must also be a valid day of the
@@ -684,8 +685,8 @@ namespace EvsaVio
             if (cmbTakvimBaslangici.SelectedIndex == 1)
             {
                 t = t.AddDays(14);
-                // ilk is reset to the shifted day number, and the partner Gece/Gunduz column is
-                // looked up by that number. For position 3 the lookup uses "G17…".
+                // ilk is reset to the shifted day number. The partner Gece/Gunduz column is still
+                // looked up by the column position. For position 3 the lookup uses "G3…".
                 ilk = t.Day.ToString();
             }
 
@@ -694,7 +695,7 @@ namespace EvsaVio
             // state. A null cell leaves its string null.
             if (_selectedColumn.Name.Contains("Gece"))
             {
-                column = GV.Columns["G" + ilk + "Gunduz"];
+                column = GV.Columns["G" + pozisyon + "Gunduz"];
                 if (bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, _selectedColumn) != null)
                     Gece = bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, _selectedColumn).ToString();
                 if (bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, column) != null)
@@ -702,7 +703,7 @@ namespace EvsaVio
             }
             if (_selectedColumn.Name.Contains("Gunduz"))
             {
-                column = GV.Columns["G" + ilk + "Gece"];
+                column = GV.Columns["G" + pozisyon + "Gece"];
                 if (bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, _selectedColumn) != null)
                     Gunduz = bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, _selectedColumn).ToString();
                 if (bvDevamsizlik.GetRowCellValue(GV.FocusedRowHandle, column) != null)
