@@ -348,9 +348,12 @@ namespace EvsaVio
 
                 foreach (tblDevamsizlik item in devamsizliklarGetir)
                 {
-                    // Each reloaded record is written once per grid row, in grid order.
+                    // In manual mode each reloaded record takes its values from the grid row of the
+                    // same course. In all-day mode every record is written, whatever its course.
                     foreach (DataRow dr in dt.Rows)
                     {
+                        if (chkTumGuneUygula.Checked == false && dr["DevamsizlikKursID"].ToString() != Convert.ToString(item.DevamsizlikKursID))
+                            continue;
                         if (chkTumGuneUygula.Checked == true)
                         {
                             item.DevamsizlikDevamsizGunduz = item.DevamsizlikGunduz;
