@@ -533,14 +533,14 @@ namespace EvsaVio
         {
             // Any key the negated class matches is swallowed. Inside a character class \b means
             // backspace, so that key is let through.
-            Regex regex = new Regex("[^a-zA-Z\\s\\b-ıiğüşöçIİĞÜŞÖÇ]");
+            Regex regex = new Regex("[^a-zA-Z\\s\\b\\-ıiğüşöçIİĞÜŞÖÇ]");
             if (regex.IsMatch(e.KeyChar.ToString()))
                 e.Handled = true;
         }
 
         private void txtGenelSoyadi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Regex regex = new Regex("[^a-zA-Z\\s\\b-ıiğüşöçIİĞÜŞÖÇ]");
+            Regex regex = new Regex("[^a-zA-Z\\s\\b\\-ıiğüşöçIİĞÜŞÖÇ]");
             if (regex.IsMatch(e.KeyChar.ToString()))
                 e.Handled = true;
         }
