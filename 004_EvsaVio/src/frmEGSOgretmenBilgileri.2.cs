@@ -41,9 +41,9 @@ namespace EvsaVio
                 Messages.ShowInformationMessage("Personel Türü Bilgileri Hata", selectedPersonel.Tur + " Sistemde Sabit Bilgierinde Tanımlı Değil");
             }
             
-            // -1 selects the "Seçiniz" entry. Otherwise the stored name must match a PAdi in the
-            // education status list.
-            cmbGenelOgrenimDurumu.EditValue = string.IsNullOrEmpty(selectedPersonel.OgrenimDurumu) ? -1 : (bsGenelOgrenimDurumu.DataSource as List<tblParametre>).Where(s => s.PAdi == selectedPersonel.OgrenimDurumu).First().PidNo;
+            // -1 selects the "Seçiniz" entry. Otherwise the stored name is matched against PAdi in
+            // the education status list, and a name that is not found also selects -1.
+            cmbGenelOgrenimDurumu.EditValue = string.IsNullOrEmpty(selectedPersonel.OgrenimDurumu) ? -1 : (bsGenelOgrenimDurumu.DataSource as List<tblParametre>).Where(s => s.PAdi == selectedPersonel.OgrenimDurumu).FirstOrDefault()?.PidNo ?? -1;
             try
             {
                 cmbGenelBransi.EditValue = string.IsNullOrEmpty(selectedPersonel.Brans) ? -1 : (bsGenelBransi.DataSource as List<tblParametre>).Where(s => s.PAdi == selectedPersonel.Brans).First().PidNo;
@@ -92,7 +92,7 @@ namespace EvsaVio
             #region PersonelIcra
             if (selectedPersonel.SgkGirisTarihi != null && selectedPersonel.SgkGirisTarihi > DateTime.MinValue) deKurumSGKGirisTarihi.DateTime = Convert.ToDateTime(selectedPersonel.SgkGirisTarihi);
             if (selectedPersonel.SgkCikisTarihi != null && selectedPersonel.SgkCikisTarihi > DateTime.MinValue) deKurumSGKCikisTarihi.DateTime = Convert.ToDateTime(selectedPersonel.SgkCikisTarihi);
-            cmbKurumIstenCikisNedeni.EditValue = string.IsNullOrEmpty(selectedPersonel.IstenCikisNedeni) ? -1 : (bsKurumIstenCikisNedeni.DataSource as List<tblParametre>).Where(s => s.PAdi == selectedPersonel.IstenCikisNedeni).First().PidNo;
+            cmbKurumIstenCikisNedeni.EditValue = string.IsNullOrEmpty(selectedPersonel.IstenCikisNedeni) ? -1 : (bsKurumIstenCikisNedeni.DataSource as List<tblParametre>).Where(s => s.PAdi == selectedPersonel.IstenCikisNedeni).FirstOrDefault()?.PidNo ?? -1;
             if (!string.IsNullOrEmpty(selectedPersonel.SakatlikDurumu)) cmbGenelSakatlikDurumu.Text = selectedPersonel.SakatlikDurumu;
             #endregion
 
@@ -109,10 +109,10 @@ namespace EvsaVio
 
             // The master's degree box is shown for a type name containing "müdür" or for more than
             // zero salaried weekly hours. Otherwise it is unchecked.
-            if (selectedPersonel.Tur.ToLower().Contains("müdür") || selectedPersonel.MaasHaftalikSaat > 0)
+            if ((selectedPersonel.Tur ?? "").ToLower().Contains("müdür") || selectedPersonel.MaasHaftalikSaat > 0)
             {
                 ckYuksekLisansVar.Visible = true;
-                ckYuksekLisansVar.Checked = selectedPersonel.YuksekLisansVar.Value;
+                ckYuksekLisansVar.Checked = selectedPersonel.YuksekLisansVar == true;
             }
             else
             {
