@@ -74,6 +74,9 @@ namespace EvsaVio
             selectedPersonel.SakatlikDurumu = cmbGenelSakatlikDurumu.SelectedIndex > 0 ? cmbGenelSakatlikDurumu.SelectedItem.ToString() : string.Empty;
             selectedPersonel.Agi = chkKurumAGIBaskaKurum.Checked;
             selectedPersonel.DesteklemeAlmasin = ckDesteklemeOdenmesin.Checked;
+            selectedPersonel.BaskaKurumdaCalisiyor = chkBaskaKurumdaCalisiyor.Checked;
+            selectedPersonel.BESKesinti = ckBESKesinti.Checked;
+            selectedPersonel.BelgeGonder = chkBelgeGonder.Checked;
             // "Seçiniz" is the placeholder item. With it selected, the field keeps its previous
             // value.
             if (!cmbNufusMedeniHali.SelectedItem.Equals("Seçiniz"))
@@ -400,7 +403,7 @@ namespace EvsaVio
         private void txtGenelAdi_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Setting Handled drops any typed character that matches this negated character class.
-            Regex r = new Regex(@"[^a-zA-Z\s\b-ıiğüşöçIİĞÜŞÖÇ]");
+            Regex r = new Regex(@"[^a-zA-Z\s\b\-ıiğüşöçIİĞÜŞÖÇ]");
             if (r.IsMatch(e.KeyChar.ToString()))
             {
                 e.Handled = true;
@@ -408,7 +411,7 @@ namespace EvsaVio
         }
         private void txtGenelSoyadi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Regex r = new Regex(@"[^a-zA-Z\s\b-ıiğüşöçIİĞÜŞÖÇ]");
+            Regex r = new Regex(@"[^a-zA-Z\s\b\-ıiğüşöçIİĞÜŞÖÇ]");
             if (r.IsMatch(e.KeyChar.ToString()))
             {
                 e.Handled = true;
