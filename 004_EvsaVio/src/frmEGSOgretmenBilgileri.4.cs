@@ -447,7 +447,7 @@ namespace EvsaVio
                     Bitis = tblSGK2,
                     Yili = tblHat.BordroYili,
                     Kayitli = 1,
-                    Ayi = AyIsmiBelirle(DateTime.Now.Month),
+                    Ayi = AyIsmiBelirle(tblSGK.Month),
                 };
 
                 tblKatsayi ktsy = FRM.GetKatSayiById((int)pers_ktsayi.KatsayiID);
