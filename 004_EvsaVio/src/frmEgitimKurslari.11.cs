@@ -336,9 +336,9 @@ namespace EvsaVio
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Jalsaza.Messages.Messages.ShowExceptionMessage("Hata", "Gönderilemedi. Hata: " + ex.Message);
             }
 
 
