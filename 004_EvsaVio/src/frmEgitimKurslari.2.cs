@@ -143,6 +143,11 @@ namespace EvsaVio
 
         private void btnGorevlendirmeBeglesiTasarla_Click(object sender, EventArgs e)
         {
+            if (selectedEgitimKursu == null || selectedEgitimKursu.ID == 0)
+            {
+                Messages.ShowWarningMessage("Uyarı", "Kapatılacak kurs seçilmeli!");
+                return;
+            }
             var a = (DevExpress.XtraEditors.SimpleButton)sender;
             // The button's Tag holds the saved layout path; when that file exists it is loaded and
             // opened in the designer, otherwise an empty report with the same columns is designed
@@ -160,8 +165,8 @@ namespace EvsaVio
                 foreach (DataRow dd in dtresult.Rows)
                 {
                     dd["KullaniciAdi"] = UserInformation.Name.ToString();
-                    // Needs a course selected first; this handler never checks selectedEgitimKursu
-                    // for null before using it.
+                    // Needs a course selected first; the handler checks selectedEgitimKursu at its
+                    // start.
                     dd["HalkEgitimMerkeziNo"] = selectedEgitimKursu.HalkEgitimMerkeziNo;
                 }
 
@@ -171,10 +176,9 @@ namespace EvsaVio
                 devamsizlikReq.Add(new tblDevamsizlik() { DevamsizlikKursID = selectedEgitimKursu.ID });
                 var devamsizlikres = dc.GetirKursIdIle(devamsizlikReq);
                 List<tblDevamsizlik> lstdevamsizlik = devamsizlikres.Get<List<tblDevamsizlik>>().OrderBy(s => s.DevamsizlikTarih).ToList();
-                // Sum uses .Value on both nullable hour fields, so any absence row with a null day
-                // or night count throws here; the line below the total is built without .Value,
-                // where a null simply prints as empty text.
-                int toplamDevamsizlik = lstdevamsizlik.Sum(s => s.DevamsizlikGunduz.Value + s.DevamsizlikGece.Value);
+                // Sum counts a null day or night hour as zero; the line below the total is built
+                // without .Value, where a null simply prints as empty text.
+                int toplamDevamsizlik = lstdevamsizlik.Sum(s => s.DevamsizlikGunduz.GetValueOrDefault() + s.DevamsizlikGece.GetValueOrDefault());
                 string devamsizlikBilgi = string.Empty;
                 // This branch lists only the absences of the selected staff member
                 // (selectedPersonelEP), so that member must be chosen before this button is used;
@@ -243,7 +247,7 @@ namespace EvsaVio
                 devamsizlikReq.Add(new tblDevamsizlik() { DevamsizlikKursID = selectedEgitimKursu.ID });
                 var devamsizlikres = dc.GetirKursIdIle(devamsizlikReq);
                 List<tblDevamsizlik> lstdevamsizlik = devamsizlikres.Get<List<tblDevamsizlik>>().OrderBy(s => s.DevamsizlikTarih).ToList();
-                int toplamDevamsizlik = lstdevamsizlik.Sum(s => s.DevamsizlikGunduz.Value + s.DevamsizlikGece.Value);
+                int toplamDevamsizlik = lstdevamsizlik.Sum(s => s.DevamsizlikGunduz.GetValueOrDefault() + s.DevamsizlikGece.GetValueOrDefault());
                 string devamsizlikBilgi = string.Empty;
                 foreach (var item in lstdevamsizlik)
                 {
