@@ -72,8 +72,8 @@ namespace EvsaVio
             var devamsizliklar = gDevamlisizlik.OrderBy(s => s.DevamsizlikTarih).ToList();
 
             // This total covers the absences of every staff member on the course, not only the
-            // selected one. .Value throws if either hour field is null on any record.
-            int TotalDevamsizlik = devamsizliklar.Sum(s => s.DevamsizlikGunduz.Value+s.DevamsizlikGece.Value);
+            // selected one. A null hour field counts as zero.
+            int TotalDevamsizlik = devamsizliklar.Sum(s => s.DevamsizlikGunduz.GetValueOrDefault()+s.DevamsizlikGece.GetValueOrDefault());
 
             string QuestionType = string.Empty;
              
