@@ -122,6 +122,13 @@ namespace EvsaVio
             req.Add(objEP);
             var resenp = daenp.GetirKursIdIle(req);
             var EgitimPersoneller = resenp.Get<List<tblEgitimPersonel>>();
+            if (EgitimPersoneller == null || EgitimPersoneller.Count == 0)
+            {
+                Messages.ShowWarningMessage("Uyarı", "Bu kursa atanmış öğretmen bulunamadı.");
+                this.selectedPersonelEP = new tblEgitimPersonel();
+                this.GorevlendirmeBelgesi = new List<SP_L_GOREVLENDIRMEBELGESIResult>();
+                return;
+            }
             
             var req2 = new RequestMessage();
             req2.Add(selectedEgitimKursu);
