@@ -191,9 +191,9 @@ namespace EvsaVio
             tbl.Rows[kacSatir + 4].Cells[1].Font = new Font("Times New Roman", 10, FontStyle.Bold);
             tbl.Rows[kacSatir + 4].Borders = BorderSide.None;
 
-            // Reads the first remaining data row, so at least one row must survive the filter
-            // above.
-            tbl.Rows[kacSatir + 4].Cells[0].Text = "\n\n" + dtEgitimKurslari.Rows[0]["AdSoyad"].ToString() + "\n\n";
+            // Reads the first remaining data row, or the first unfiltered row when the filter
+            // above removed every row.
+            tbl.Rows[kacSatir + 4].Cells[0].Text = "\n\n" + (dtEgitimKurslari.Rows.Count > 0 ? dtEgitimKurslari : dt).Rows[0]["AdSoyad"].ToString() + "\n\n";
             tbl.Rows[kacSatir + 4].Cells[0].TextAlignment = TextAlignment.MiddleCenter;
             tbl.Rows[kacSatir + 4].Cells[0].Font = new Font("Times New Roman", 10, FontStyle.Bold);
             tbl.Rows[kacSatir + 4].Borders = BorderSide.None;
