@@ -220,7 +220,7 @@ namespace EvsaVio
                                 for (int s = 0; s < bolum; s++)
                                 {
                                     if (item.Tbl_KursModulIcerik.Count() > suzgecSayaci)
-                                        elan.Icerik = item.Tbl_KursModulIcerik[suzgecSayaci++].DefterIcerik;
+                                        elan.Icerik = (s == 0 ? "" : elan.Icerik + ",") + item.Tbl_KursModulIcerik[suzgecSayaci++].DefterIcerik;
                                     elan.Modul = item.Adi;
                                 }
 
