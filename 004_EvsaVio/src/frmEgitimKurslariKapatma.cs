@@ -17,7 +17,7 @@ namespace EvsaVio
         Jalsaza.Controller.EgitimKursu daEgitimKursu = new Jalsaza.Controller.EgitimKursu();
         /// <summary>
         /// Starts as an empty entity, so clicking the report button before any row is focused
-        /// reaches KursID.Value on an unset key.
+        /// does nothing, because the empty entity has no course key.
         /// </summary>
         tblEgitimKursu selectedEgitimKursu = new tblEgitimKursu();
         public frmEgitimKurslariKapatma()
@@ -64,6 +64,8 @@ namespace EvsaVio
         private void btnKursKapatmaBelgesi_Click(object sender, EventArgs e)
         {
             var egitimKursu = selectedEgitimKursu;
+            if (!egitimKursu.KursID.HasValue)
+                return;
             var btn = (DevExpress.XtraEditors.SimpleButton)sender;
             // The path is relative, so it resolves against the process working directory.
             if (File.Exists(btn.Tag.ToString()))
