@@ -42,9 +42,10 @@ namespace EvsaVio
             string SayfaAdi = cmbExcelSayfa.SelectedItem.ToString();
             if (SayfaAdi != "Seçiniz")
             {
-                ExceldenVeriyiCek(SayfaAdi);
                 Durum = true;
-                this.Close();
+                ExceldenVeriyiCek(SayfaAdi);
+                if (Durum)
+                    this.Close();
             }
             else
                 Messages.ShowWarningMessage("Uyarı", "Lüften Tüm alanları seçiniz");
@@ -104,6 +105,12 @@ namespace EvsaVio
             // OperationResult counts as success.
             if (!(rmKurumBilgileri.OperationResult != null && !rmKurumBilgileri.OperationResult.IsSucceeded))
                 SelectedKurumBilgileri = rmKurumBilgileri.Get<tblKurumBilgileri>();
+            if (SelectedKurumBilgileri == null)
+            {
+                Durum = false;
+                Messages.ShowExceptionMessage("Kursiyer Bilgileri Hata", "Kurum bilgileri alınamadı.");
+                return;
+            }
 
 
             HemBilgileri hemBilgileri = new HemBilgileri();
@@ -115,7 +122,10 @@ namespace EvsaVio
             int konum = evsaVioSrvs.HemGirisi(hemBilgileri);
 
             if (konum == 0)
+            {
+                Durum = false;
                 Messages.ShowExceptionMessage("Kursiyer Bilgileri Hata", "Servis Kullanıcı Adı ve Şifresini Kontrol Ediniz.");
+            }
             else
             {
 
