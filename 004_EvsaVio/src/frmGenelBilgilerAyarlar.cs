@@ -428,10 +428,10 @@ namespace EvsaVio
         }
         private void gvCalendar_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            if (e.HitInfo.HitTest == GridHitTest.ViewCaption)
+            if (e.HitInfo.HitTest == GridHitTest.Column)
             {
-                // The grid's own caption menu is suppressed and sagMenu is shown in its place.
-                // Clicks outside the view caption are left to the grid's default handling.
+                // The grid's own column header menu is suppressed and sagMenu is shown in its place.
+                // Clicks outside a column header are left to the grid's default handling.
                 e.Allow = false;
                 // Column 0 is the month-name column and offers the today and go-to-date items.
                 // Every other column offers the year, half-year and quarter choices instead.
