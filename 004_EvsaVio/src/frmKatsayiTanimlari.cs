@@ -71,11 +71,13 @@ namespace EvsaVio
             {
                 if (MessageBox.Show("Silmek istediğinize emin misiniz?", "Dikkat!", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // A row with no database id exists only in memory. Reloading drops it, but it
-                    // also discards every other unsaved addition and edit.
+                    // A row with no database id exists only in memory, so it is taken out of the
+                    // bound list and the other unsaved additions and edits are kept.
                     if(_selectedKatsayi.KatsayiidNo <= 0)
                     {
-                        GetTanimliKatsayilar();
+                        TanimliListeDegisen.RemoveAll(s => ReferenceEquals(s, _selectedKatsayi));
+                        gcTanimliKatsayilar.DataSource = null;
+                        gcTanimliKatsayilar.DataSource = TanimliListeDegisen;
 
                         return;
                     }
@@ -105,7 +107,13 @@ namespace EvsaVio
         {
             // Needs a focused row in the coefficient grid. The new staff rate is tied to that
             // row's KatsayiidNo.
-            Form frm = new Forms.frmEGSPersonelKatsayisi(new tblPersonelKatsayi() { KatsayiID = ((tblKatsayi)gvTanimliKatsayilar.GetFocusedRow()).KatsayiidNo }, 0);
+            tblKatsayi focusedKatsayi = gvTanimliKatsayilar.GetFocusedRow() as tblKatsayi;
+            if (focusedKatsayi == null)
+            {
+                MessageBox.Show("Lütfen bir Katsayı seçiniz");
+                return;
+            }
+            Form frm = new Forms.frmEGSPersonelKatsayisi(new tblPersonelKatsayi() { KatsayiID = focusedKatsayi.KatsayiidNo }, 0);
                 // The staff list is reloaded after the dialog closes, for whichever coefficient
                 // row is focused at that moment. This handler passes 0 as the second argument;
                 // edit passes 1 and delete passes 2.
@@ -185,8 +193,8 @@ namespace EvsaVio
         {
             try
             {
-                // Runs first so the editor values land in the focused entity before the
-                // comparison. Only the focused row picks up form values. Values typed for another
+                // Runs first so the editor values land in the clicked entity before the
+                // comparison. Only the last clicked row picks up form values. Values typed for another
                 // row are overwritten when that row's click reloads the editors.
                 LoadKatSayiTanimBilgileriToEntity();
 
@@ -202,12 +210,16 @@ namespace EvsaVio
                     if (TanimliListe.Count(s => s.KatsayiidNo == degisen.KatsayiidNo) == 0)
                     {
                         request.Add(degisen);
-                        KatKontrol.Ekle(request);
+                        ResponseMessage response = KatKontrol.Ekle(request);
+                        if (response.OperationResult != null && !response.OperationResult.IsSucceeded)
+                            MessageBox.Show("Kaydetme esnasında hata oluştu! Daha sonra tekrar deneyiniz");
                     }
                     else if (TanimliListe.Count(s => s.KatsayiidNo == degisen.KatsayiidNo) > 0 && !TanimliListe.First(s => s.KatsayiidNo == degisen.KatsayiidNo).Equals(degisen))
                     {
                         request.Add(degisen);
-                        KatKontrol.Guncelle(request);
+                        ResponseMessage response = KatKontrol.Guncelle(request);
+                        if (response.OperationResult != null && !response.OperationResult.IsSucceeded)
+                            MessageBox.Show("Kaydetme esnasında hata oluştu! Daha sonra tekrar deneyiniz");
                     }
                     else
                     {
@@ -220,6 +232,7 @@ namespace EvsaVio
             }
             catch (Exception ec)
             {
+                Messages.ShowExceptionMessage("Katsayı Kaydetme Hata", ec.Message);
 
             }
 
@@ -335,12 +348,15 @@ namespace EvsaVio
 
         private void LoadKatSayiTanimBilgileriToEntity()
         {
-            // Needs a focused row. The grid is bound to TanimliListeDegisen, so First finds the
-            // matching entity.
-            tblKatsayi selectedKatSayi = gvTanimliKatsayilar.GetFocusedRow() as tblKatsayi;
-            // With no focused row, selectedKatSayi is null and this line throws. The exception is
-            // caught in btnSaveAll_Click, so nothing is saved.
-            tblKatsayi updKatSayi = TanimliListeDegisen.First(s => s.KatsayiidNo == selectedKatSayi.KatsayiidNo);
+            // The editors show the last clicked row, so its values go to that same instance. After
+            // a reload the row with the same database id in TanimliListeDegisen is used instead.
+            tblKatsayi selectedKatSayi = _selectedKatsayi;
+            // With no clicked row, or one no longer in the list, there are no editor values to copy.
+            if (selectedKatSayi == null)
+                return;
+            tblKatsayi updKatSayi = TanimliListeDegisen.Any(s => ReferenceEquals(s, selectedKatSayi)) ? selectedKatSayi : TanimliListeDegisen.FirstOrDefault(s => s.KatsayiidNo > 0 && s.KatsayiidNo == selectedKatSayi.KatsayiidNo);
+            if (updKatSayi == null)
+                return;
 
             // Text fields are always copied, even when empty. Numeric fields below are copied only
             // when they have text.
