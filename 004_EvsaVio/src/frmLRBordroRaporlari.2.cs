@@ -15,6 +15,7 @@ using System.Xml;
 using Jalsaza.Messages;
 using Jalsaza.EntityFramework;
 using System.Text;
+using System.Globalization;
 
 namespace EvsaVio
 {
@@ -381,15 +382,17 @@ namespace EvsaVio
                             int baslangicGun = 1;
                             int bitisGun = ayGun;
 
-                            // Only the month of the entry date is compared, not its year. An entry
-                            // on the 10th of the same month in any year therefore starts the
+                            // Both the month and the year of the entry date are compared with the
+                            // period. An entry on the 10th of the period month therefore starts the
                             // window on day 10. The exit date below follows the same rule.
                             if (item.Personel.SgkGirisTarihi.HasValue &&
-                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkGirisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 baslangicGun = item.Personel.SgkGirisTarihi.Value.Day;
 
                             if (item.Personel.SgkCikisTarihi.HasValue && 
-                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkCikisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 bitisGun = item.Personel.SgkCikisTarihi.Value.Day;
 
 
@@ -413,12 +416,11 @@ namespace EvsaVio
                             // worked and the window is longer: a window of 22 with 20 worked days
                             // gives 2.
                             textWriter.WriteAttributeString("GUN", Convert.ToInt32(pb.CalistigiGun).ToString());
-                            // SGKMatrahi.ToString() formats with the current culture, and removing
-                            // commas also drops a comma decimal separator. Under a Turkish culture
-                            // 1234,56 becomes "123456", while under a culture with a dot separator
-                            // it stays "1234.56". The digits after the separator come from the
-                            // value's own formatting, so 1234,5 becomes "12345".
-                            textWriter.WriteAttributeString("PEK", pb.SGKMatrahi.ToString().Replace(",", ""));
+                            // SGKMatrahi is formatted with the invariant culture, so the decimal
+                            // separator is always a dot and 1234,56 becomes "1234.56" under any
+                            // culture. The digits after the separator come from the value's own
+                            // formatting, so 1234,5 becomes "1234.5".
+                            textWriter.WriteAttributeString("PEK", Convert.ToString(pb.SGKMatrahi, CultureInfo.InvariantCulture).Replace(",", ""));
                             textWriter.WriteAttributeString("SOYAD", item.Personel.Soyad);
                             textWriter.WriteAttributeString("AD", item.Personel.Ad);
                             textWriter.WriteAttributeString("TCKNO", item.Personel.TcKimlikNo);
@@ -492,11 +494,13 @@ namespace EvsaVio
                             int baslangicGun = 1;
                             int bitisGun = ayGun;
                             if (item.Personel.SgkGirisTarihi.HasValue &&
-                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkGirisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 baslangicGun = item.Personel.SgkGirisTarihi.Value.Day;
 
                             if (item.Personel.SgkCikisTarihi.HasValue && 
-                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkCikisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 bitisGun = item.Personel.SgkCikisTarihi.Value.Day;
 
 
@@ -511,7 +515,7 @@ namespace EvsaVio
                             else { textWriter.WriteAttributeString("EKSIKGUNNEDENI", "07"); textWriter.WriteAttributeString("EKSIKGUNSAYISI", "0"); }
 
                             textWriter.WriteAttributeString("GUN", Convert.ToInt32(pb.CalistigiGun).ToString());
-                            textWriter.WriteAttributeString("PEK", pb.SGKMatrahi.ToString().Replace(",", ""));
+                            textWriter.WriteAttributeString("PEK", Convert.ToString(pb.SGKMatrahi, CultureInfo.InvariantCulture).Replace(",", ""));
                             textWriter.WriteAttributeString("SOYAD", item.Personel.Soyad);
                             textWriter.WriteAttributeString("AD", item.Personel.Ad);
                             textWriter.WriteAttributeString("TCKNO", item.Personel.TcKimlikNo);
@@ -585,11 +589,13 @@ namespace EvsaVio
                             int baslangicGun = 1;
                             int bitisGun = ayGun;
                             if (item.Personel.SgkGirisTarihi.HasValue &&
-                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkGirisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 baslangicGun = item.Personel.SgkGirisTarihi.Value.Day;
 
                             if (item.Personel.SgkCikisTarihi.HasValue && 
-                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay))
+                                item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ay) &&
+                                item.Personel.SgkCikisTarihi.Value.Year.ToString() == bordro[0].PersonelBordroTanim.Yili.ToString())
                                 bitisGun = item.Personel.SgkCikisTarihi.Value.Day;
 
 
@@ -606,7 +612,7 @@ namespace EvsaVio
                             else { textWriter.WriteAttributeString("EKSIKGUNNEDENI", "07"); textWriter.WriteAttributeString("EKSIKGUNSAYISI", "0"); }
 
                             textWriter.WriteAttributeString("GUN", Convert.ToInt32(pb.CalistigiGun).ToString());
-                            textWriter.WriteAttributeString("PEK", pb.SGKMatrahi.ToString().Replace(",", ""));
+                            textWriter.WriteAttributeString("PEK", Convert.ToString(pb.SGKMatrahi, CultureInfo.InvariantCulture).Replace(",", ""));
                             textWriter.WriteAttributeString("SOYAD", item.Personel.Soyad);
                             textWriter.WriteAttributeString("AD", item.Personel.Ad);
                             textWriter.WriteAttributeString("TCKNO", item.Personel.TcKimlikNo);
