@@ -418,9 +418,9 @@ namespace EvsaVio
                         }
                         else if (SGKGiris != null)
                         {
-                            // In this branch the count leaves out one end. Entry on the 10th and
-                            // period end on the 31st give 21.
-                            GunFarki = ((TimeSpan)(birinciGunu - SGKGiris.GirisTarihi)).Days;
+                            // In this branch the count includes both ends. Entry on the 10th and
+                            // period end on the 31st give 22.
+                            GunFarki = ((TimeSpan)(birinciGunu - SGKGiris.GirisTarihi)).Days + 1;
                             tw.WriteAttributeString("GIRISGUN", SGKGiris.GirisTarihi.ToString("dd") + SGKGiris.GirisTarihi.ToString("MM"));
                         }
 
@@ -535,15 +535,15 @@ namespace EvsaVio
                         int personelIseGiris = 1;
                         int personelIstenCikis = ayGunSayisi;
 
-                        // An entry or exit narrows the span only when its month number equals the
-                        // period month.
-                        if (item.Personel.SgkGirisTarihi.HasValue && item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ad))
+                        // An entry or exit narrows the span only when its month and year equal the
+                        // period month and year.
+                        if (item.Personel.SgkGirisTarihi.HasValue && item.Personel.SgkGirisTarihi.Value.Month == Convert.ToInt32(ad) && item.Personel.SgkGirisTarihi.Value.Year == Convert.ToInt32(item.PersonelBordroTanim.Yili))
                         {
                             personelIseGiris = item.Personel.SgkGirisTarihi.Value.Day;
                             row["İşeGirişGün"] = personelIseGiris;
                             row["İşeGirişAy"] = ad;
                         }
-                        if (item.Personel.SgkCikisTarihi.HasValue && item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ad))
+                        if (item.Personel.SgkCikisTarihi.HasValue && item.Personel.SgkCikisTarihi.Value.Month == Convert.ToInt32(ad) && item.Personel.SgkCikisTarihi.Value.Year == Convert.ToInt32(item.PersonelBordroTanim.Yili))
                         {
                             personelIstenCikis = item.Personel.SgkCikisTarihi.Value.Day;
                             row["İştenÇıkışGün"] = personelIstenCikis;
@@ -735,7 +735,7 @@ namespace EvsaVio
                             if (onceki != null)
                             {
                                 tw.WriteAttributeString("BELGETURU", onceki.PersonelBordroTanim.BegeTuru.Substring(0, 2));
-                                tw.WriteAttributeString("HAKEDILENUCRET", onceki.PersonelBordro.EleGecen.ToString());
+                                tw.WriteAttributeString("HAKEDILENUCRET", onceki.PersonelBordro.EleGecen.ToString().Replace(",", "."));
                             }
                             else
                             {
@@ -745,6 +745,7 @@ namespace EvsaVio
                         }
                         else
                         {
+                            tw.WriteStartElement("ONCEKIDONEM");
                             tw.WriteAttributeString("BELGETURU", "0");
                             tw.WriteAttributeString("HAKEDILENUCRET", "0");
                         }
@@ -849,7 +850,7 @@ namespace EvsaVio
                             tw.WriteAttributeString("ISEGIRISTARIHI", DateTime.Now.ToString("yyyy-MM-dd"));
                         }
                         tw.WriteAttributeString("SIGORTAKOLU", "0");
-                        tw.WriteAttributeString("OZURLUKODU", string.IsNullOrEmpty(item.Personel.SakatlikDurumu) == false && item.Personel.SakatlikDurumu == "Engelli Değil" ? "E" : "H");
+                        tw.WriteAttributeString("OZURLUKODU", string.IsNullOrEmpty(item.Personel.SakatlikDurumu) == false && item.Personel.SakatlikDurumu != "Engelli Değil" ? "E" : "H");
                         tw.WriteAttributeString("KISMICALISMA", "H");
                         tw.WriteAttributeString("KISMICALISMAGUNSAYISI", "0");
                         tw.WriteAttributeString("ESKIHUKUMLU", "H");
