@@ -59,9 +59,9 @@ namespace EvsaVio
                     Jalsaza.Messages.Messages.ShowExceptionMessage("Servis Bilgileri Hata", "Bilgiler Öğretmene gönderilemedi. Servis Kullanıcı Adı ve Şifresini Kontrol Ediniz.");
                 else
                 {
-                    // Even when only SMS qualified above, the upload happens only for a person
-                    // with an e-mail address. Otherwise the login is made and nothing is sent.
-                    if (!String.IsNullOrEmpty(bordro.Personel.EMail))
+                    // The upload happens for a person with an e-mail address, or with a phone
+                    // number when the institution sends SMS.
+                    if (!String.IsNullOrEmpty(bordro.Personel.EMail) || (!String.IsNullOrEmpty(bordro.Personel.CepTel) && kurumBilgi.SMSGonder == true))
                     {
                         // Zero means the teacher was not registered, and the slip is then skipped
                         // without a message.
