@@ -248,8 +248,10 @@ namespace EvsaVio
                             else
                                 GridViewForExcel.ExportToXls(Kaydet.FileName, LineLoopXLSOptions);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            Messages.ShowExceptionMessage("Uyarı", ex.Message);
+                            return;
 
                         }
 
