@@ -377,6 +377,7 @@ namespace EvsaVio
             { "BİLECİK", 11 },
             { "BİNGÖL", 12 },
             { "BITLIS", 13 },
+            { "BİTLİS", 13 },
             { "BOLU", 14 },
             { "BURDUR", 15 },
             { "BURSA", 16 },
@@ -435,7 +436,15 @@ namespace EvsaVio
             { "VAN", 65 },
             { "YALOVA", 77 },
             { "YOZGAT", 66 },
-            { "ZONGULDAK", 67 }
+            { "ZONGULDAK", 67 },
+            { "ARDAHAN", 75 },
+            { "BARTIN", 74 },
+            { "BATMAN", 72 },
+            { "BAYBURT", 69 },
+            { "DÜZCE", 81 },
+            { "KIRIKKALE", 71 },
+            { "KİLİS", 79 },
+            { "ŞIRNAK", 73 }
         };
 
         /// <summary>
