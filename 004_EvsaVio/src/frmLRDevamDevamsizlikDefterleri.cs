@@ -407,6 +407,7 @@ namespace EvsaVio
 
             if (SeciliPersonelList.Count == 0)
             {
+                dtDevamDevamsizlik = new DataTable();
                 MessageBox.Show("Lütfen listeden bir öğretmen seçiniz!");
             }
             else
