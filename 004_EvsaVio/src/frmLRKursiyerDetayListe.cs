@@ -416,7 +416,7 @@ namespace EvsaVio
                     Messages.ShowExceptionMessage("Servis Bilgileri Hata", "Bilgiler Öğretmene gönderilemedi. Servis Kullanıcı Adı ve Şifresini Kontrol Ediniz.");
                 else
                 {
-                    if (!string.IsNullOrEmpty(pers.EMail) && kurumBilgi.MailGonder == true)
+                    if ((!string.IsNullOrEmpty(pers.EMail) && kurumBilgi.MailGonder == true) || (!string.IsNullOrEmpty(pers.CepTel) && kurumBilgi.SMSGonder == true))
                     {
 
                         // If OgretmenEkle returns 0, sending stops without any message.
