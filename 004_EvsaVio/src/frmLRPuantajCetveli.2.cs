@@ -806,12 +806,13 @@ namespace EvsaVio
                         }
 
 
-                        // Only the day and extra lesson totals are recomputed after the shifts.
-                        // GeceGorevToplam, TakviyeToplam and TakviyeGeceToplam keep the values
-                        // summed before the shift, and those values feed the preparation count
-                        // below.
+                        // All totals are recomputed after the shifts, and those values feed the
+                        // preparation count below.
                         AylikToplam = AylikPzt + AylikSal + AylikCar + AylikPer + AylikCum + AylikCmt + AylikPaz;
                         EkDersToplam = EkDersPzt + EkDersSal + EkDersCar + EkDersPer + EkDersCum + EkDersCmt + EkDersPaz;
+                        GeceGorevToplam = GeceGorevPzt + GeceGorevSal + GeceGorevCar + GeceGorevPer + GeceGorevCum + GeceGorevCmt + GeceGorevPaz;
+                        TakviyeToplam = TakviyePzt + TakviyeSal + TakviyeCar + TakviyePer + TakviyeCum + TakviyeCmt + TakviyePaz;
+                        TakviyeGeceToplam = TakviyeGecePzt + TakviyeGeceSal + TakviyeGeceCar + TakviyeGecePer + TakviyeGeceCum + TakviyeGeceCmt + TakviyeGecePaz;
 
 
                         int ToplamGunSaati = 0;
@@ -989,8 +990,8 @@ namespace EvsaVio
                     //detaylar var mı kontrol ediliyor
                     if (satirMaasKarsiligi.ItemArray.Length > 6)
                     {
-                        // A line counts as present when any cell from index 7 onward holds text.
-                        for (int kontrol = 7; kontrol < satirMaasKarsiligi.ItemArray.Length; kontrol++)
+                        // A line counts as present when any day cell (index 16 onward) holds text.
+                        for (int kontrol = 16; kontrol < satirMaasKarsiligi.ItemArray.Length; kontrol++)
                         {
                             if (satirMaasKarsiligi.ItemArray[kontrol] != null && !string.IsNullOrEmpty(satirMaasKarsiligi.ItemArray[kontrol].ToString()))
                             {
@@ -1004,7 +1005,7 @@ namespace EvsaVio
 
                     if (satirKalanDersler.ItemArray.Length > 6)
                     {
-                        for (int kontrol = 7; kontrol < satirKalanDersler.ItemArray.Length; kontrol++)
+                        for (int kontrol = 16; kontrol < satirKalanDersler.ItemArray.Length; kontrol++)
                         {
                             if (satirKalanDersler.ItemArray[kontrol] != null && !string.IsNullOrEmpty(satirKalanDersler.ItemArray[kontrol].ToString()))
                             {
@@ -1018,7 +1019,7 @@ namespace EvsaVio
 
                     if (satirHazirlik.ItemArray.Length > 6)
                     {
-                        for (int kontrol = 7; kontrol < satirHazirlik.ItemArray.Length; kontrol++)
+                        for (int kontrol = 16; kontrol < satirHazirlik.ItemArray.Length; kontrol++)
                         {
                             if (satirHazirlik.ItemArray[kontrol] != null && !string.IsNullOrEmpty(satirHazirlik.ItemArray[kontrol].ToString()))
                             {
@@ -1503,7 +1504,7 @@ namespace EvsaVio
 
                     }
                     // Night lines fill GeceUcreti instead of SaatToplami. They still fill Toplam,
-                    // so they are also summed into the day total below.
+                    // but only SaatToplami is summed into the day total below.
                     if (satirTakviyeGece_ToplamSaat > 0)
                     {
                         foreach (var dr in dtKadrolu.Select("UcretTuru = 'Takviye Kursu Gece' AND SiraNo = '" + kadroluCount + "'").ToList())
@@ -1758,10 +1759,10 @@ namespace EvsaVio
                 dr["OkulAdi"] = clsKurumParametreleri.KurumUnvan;
                 int gunduzToplam = 0;
                 int geceToplam = 0;
-                // Every remaining row's Toplam adds to the day total, and empty cells count as 0.
+                // Every remaining row's SaatToplami adds to the day total, and empty cells count as 0.
                 foreach (DataRow dtKR in dtKadrolu.Rows)
                 {
-                    string toplam = dtKR["Toplam"].ToString();
+                    string toplam = dtKR["SaatToplami"].ToString();
                     gunduzToplam += Convert.ToInt32(string.IsNullOrEmpty(toplam) ? "0" : toplam);
                 }
                 // SiraNo runs from 1 to kadroluCount - 1, because kadroluCount ends one past the
@@ -1803,6 +1804,9 @@ namespace EvsaVio
 
                     rpt.Load("PuantajKadroluAyin15i" + toplamGun + ".frx");
                 }
+                // btnHesapla_Click shows the sheet once both tables are built, so this report is
+                // only released here.
+                rpt.Dispose();
             }
         }
     }
