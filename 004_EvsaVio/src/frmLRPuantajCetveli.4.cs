@@ -97,24 +97,25 @@ namespace EvsaVio
             int DtBas = cmbTakvimBaslangici.SelectedIndex == 0 ? 1 : 15;
             // Builds day DtBas of the month after the selected one and steps back one day. Month
             // index + 2 past 12 rolls into January of the next year. With day 1, February 2024
-            // gives 1 March minus 1 = 29 February. With day 15, the result is always day 14, so
-            // S29 to S31 are never added.
+            // gives 1 March minus 1 = 29 February. With day 15, the result is always day 14, so the
+            // period's length is counted from its first day instead of read from this day.
             var dtDegistir = new DateTime(cmbAy.SelectedIndex + 2 > 12 ? Convert.ToInt32(cmbYil.SelectedItem.ToString()) + 1 : Convert.ToInt32(cmbYil.SelectedItem.ToString())
                                 , cmbAy.SelectedIndex + 2 > 12 ? 1 : cmbAy.SelectedIndex + 2
                                 , DtBas).AddDays(-1);
-            // These three checks add day columns only up to the period's last day, so a 29-day
+            int gunSayisi = (dtDegistir - new DateTime(Convert.ToInt32(cmbYil.SelectedItem.ToString()), cmbAy.SelectedIndex + 1, DtBas)).Days + 1;
+            // These three checks add day columns only up to the period's length, so a 29-day
             // period adds S29 but not S30 or S31.
-            if (dtDegistir.Day > 28)
+            if (gunSayisi > 28)
             {
                 deger = dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault() != null ? dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault()["S29"].ToString() : "";
                 sonuc += Convert.ToInt32(string.IsNullOrEmpty(deger) ? "0" : deger);
             }
-            if (dtDegistir.Day > 29)
+            if (gunSayisi > 29)
             {
                 deger = dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault() != null ? dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault()["S30"].ToString() : "";
                 sonuc += Convert.ToInt32(string.IsNullOrEmpty(deger) ? "0" : deger);
             }
-            if (dtDegistir.Day > 30)
+            if (gunSayisi > 30)
             {
                 deger = dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault() != null ? dtKadrolu.Select("UcretTuru = '" + tur + "' AND SiraNo = '" + sirano + "'").FirstOrDefault()["S31"].ToString() : "";
                 sonuc += Convert.ToInt32(string.IsNullOrEmpty(deger) ? "0" : deger);
