@@ -240,11 +240,10 @@ namespace EvsaVio
                     string SaatToplami = row["SaatToplami"].ToString();
                     totalGunduz += Convert.ToInt32(string.IsNullOrEmpty(SaatToplami) ? "0" : SaatToplami);
                 }
-                // Night totals are read per SiraNo for 1 to Rows.Count - 1, so each number is
-                // looked up once per wage type no matter how many rows share it. The last row
-                // count is never used as a SiraNo here, so a sheet whose last row carries its own
-                // number adds no night hours for it.
-                for (int i = 0; i < dtKadrolu.Rows.Count - 1; i++)
+                // Night totals are read per SiraNo for 1 to kadrosuzCount - 1, the last number
+                // given (the unsalaried staff continue the numbering and numbers can be skipped),
+                // so each number is looked up once per wage type no matter how many rows share it.
+                for (int i = 0; i < kadrosuzCount - 1; i++)
                 {
                     // Only the first matching row per SiraNo and wage type counts; a second row
                     // with the same SiraNo and UcretTuru is ignored. An empty GeceUcreti counts as
