@@ -635,8 +635,8 @@ namespace EvsaVio
                             int toplamCezaGce = pzrCezaGce + salCezaGce + carCezaGce + persCezaGce + cumCezaGce + cmtCezaGce + pazarCezaGce;
 
                             // slot counts the weekdays, Monday to Friday, that have daytime salary
-                            // hours. It is taken before the quota adjustment below changes those
-                            // hours, and the even spread further down divides by this count.
+                            // hours. It is counted again after the quota adjustment below, and the
+                            // even spread further down divides by that count.
                             int slot = 0;
                             if (pzrGGSaat > 0) slot++;
                             if (salGGSaat > 0) slot++;
@@ -767,6 +767,7 @@ namespace EvsaVio
                                 toplamCezaGndz = pzrCezaGndz + salCezaGndz + carCezaGndz + persCezaGndz + cumCezaGndz + cmtCezaGndz + pazarCezaGndz;
                                 toplamCezaGce = pzrCezaGce + salCezaGce + carCezaGce + persCezaGce + cumCezaGce + cmtCezaGce + pazarCezaGce;
 
+                                slot = (pzrGGSaat > 0 || pzrEkDers > 0 ? 1 : 0) + (salGGSaat > 0 || salEkDers > 0 ? 1 : 0) + (carGGSaat > 0 || carEkDers > 0 ? 1 : 0) + (persGGSaat > 0 || persEkDers > 0 ? 1 : 0) + (cumGGSaat > 0 || cumEkDers > 0 ? 1 : 0);
                                 if (ckEkdersDagit.Checked)
                                 {
                                     if (slot > 0)
@@ -1054,11 +1055,11 @@ namespace EvsaVio
                         }
                         detaySayisi = 0;
 
-                        // The loop looks for the first filled cell from column 7 onward, then sets
-                        // the flag for that line and counts one detail.
+                        // The loop looks for the first filled cell from the first day column
+                        // onward, then sets the flag for that line and counts one detail.
                         if (row.ItemArray.Length>6)
                         {
-                            for (int g = 7; g < row.ItemArray.Length; g++)
+                            for (int g = 11; g < row.ItemArray.Length; g++)
                             {
                                 if (row.ItemArray[g] != null && !string.IsNullOrEmpty(row.ItemArray[g].ToString()))
                                 {
@@ -1070,7 +1071,7 @@ namespace EvsaVio
                         }
                         if (rowGunduz.ItemArray.Length > 6)
                         {
-                            for (int g = 7; g < rowGunduz.ItemArray.Length; g++)
+                            for (int g = 11; g < rowGunduz.ItemArray.Length; g++)
                             {
                                 if (rowGunduz.ItemArray[g] != null && !string.IsNullOrEmpty(rowGunduz.ItemArray[g].ToString()))
                                 {
@@ -1082,7 +1083,7 @@ namespace EvsaVio
                         }
                         if(rowHaz.ItemArray.Length>6)
                         {
-                            for (int g = 7; g < rowHaz.ItemArray.Length; g++)
+                            for (int g = 11; g < rowHaz.ItemArray.Length; g++)
                             {
                                 if (rowHaz.ItemArray[g] != null && !string.IsNullOrEmpty(rowHaz.ItemArray[g].ToString()))
                                 {
@@ -1134,10 +1135,9 @@ namespace EvsaVio
 
                         #region Görev Satırları
 
-                        // DYK Kursu Görevi hours are appended as text to the DYK Gündüz cell for
-                        // the same day. The row is already in dtKadrolu, so the write lands in the
-                        // table. If the cell already holds a number, the new one is joined to it
-                        // as a string rather than added.
+                        // DYK Kursu Görevi hours are added to the DYK Gündüz cell for the same
+                        // day. The row is already in dtKadrolu, so the write lands in the table.
+                        // If the cell already holds a number, the new hours are added to it.
                         if (dtTempPuantaj.Select("DevamsizlikTipi = 'DYK Kursu Görevi' AND DevamsizlikPersonelID = '" + item.ID + "'").ToList().Count > 0)
                         {
                             if (PuantajButunlugu)
@@ -1157,7 +1157,7 @@ namespace EvsaVio
                                     int gunduzSaat = ToplamHesaplaGunduzDiger("DYK Kursu Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
                                     if (gunduzSaat > 0)
                                     {
-                                        rowDYKGunduz[index] += gunduzSaat.ToString();
+                                        rowDYKGunduz[index] = ((!string.IsNullOrWhiteSpace(rowDYKGunduz[index].ToString()) ? Convert.ToInt32(rowDYKGunduz[index].ToString()) : 0) + gunduzSaat).ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1187,7 +1187,7 @@ namespace EvsaVio
                                     int geceSaat = ToplamHesaplaGeceDiger("DYK Kursu Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
                                     if (geceSaat > 0)
                                     {
-                                        rowDYKGece[index] += geceSaat.ToString();
+                                        rowDYKGece[index] = ((!string.IsNullOrWhiteSpace(rowDYKGece[index].ToString()) ? Convert.ToInt32(rowDYKGece[index].ToString()) : 0) + geceSaat).ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
