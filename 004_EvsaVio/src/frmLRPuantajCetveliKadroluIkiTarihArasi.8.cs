@@ -421,7 +421,7 @@ namespace EvsaVio
 						int geceCSayisi = geceC1 + geceC2 + geceC3 + geceC4 + geceC5 + geceC6 + geceC7;
 
 						// This counts the weekdays with daytime hours before rebalancing. The
-						// even-spread step later divides by this count.
+						// even-spread step counts them again after rebalancing.
 						int toplamdevamsizcount = 0;
 						if (gunduz1 > 0)
 							toplamdevamsizcount++;
@@ -952,6 +952,7 @@ namespace EvsaVio
 						// the days that had hours. Earlier days take the remainder one hour each.
 						// For example, 13 hours over 3 days gives 5, 4, 4. Each filled day uses up
 						// one slot from toplamdevamsizcount.
+						toplamdevamsizcount = (gunduz1 > 0 || fazla1 > 0 ? 1 : 0) + (gunduz2 > 0 || fazla2 > 0 ? 1 : 0) + (gunduz3 > 0 || fazla3 > 0 ? 1 : 0) + (gunduz4 > 0 || fazla4 > 0 ? 1 : 0) + (gunduz5 > 0 || fazla5 > 0 ? 1 : 0);
 						if (ckEkdersDagit.Checked)
 						{
 							// With no daytime days, the spread is skipped, which also avoids
