@@ -22,8 +22,12 @@ namespace EvsaVio
     {
         private void btnKBSVeriAktar_Click(object sender, EventArgs e)
         {
-            // DateTime.Parse throws a FormatException when either box is empty or not a date.
-            KBSHesapla(DateTime.Parse(txtTarihBalsnagic.Text), DateTime.Parse(txtTarihBitis.Text));
+            // Both boxes must hold a date before the calculation runs.
+            DateTime bas, bit;
+            if (DateTime.TryParse(txtTarihBalsnagic.Text, out bas) && DateTime.TryParse(txtTarihBitis.Text, out bit))
+                KBSHesapla(bas, bit);
+            else
+                Messages.ShowExceptionMessage("Hata", "Başlangıç ve Bitiş Tarihlerini giriniz");
         }
 
         /// <summary>
@@ -250,8 +254,9 @@ namespace EvsaVio
                             dt2.Columns.Add("IYMYUnvan");
                             dt2.Columns["IYMYUnvan"].DataType = Type.GetType("System.String");
                             DataRow dr2 = dt2.NewRow();
-                            dr2["AitOlduguAy"] = "Kasım";
-                            dr2["ButceYili"] = "2018";
+                            DateTime aitOlduguAy = DateTime.Parse(txtTarihBalsnagic.Text);
+                            dr2["AitOlduguAy"] = aitOlduguAy.ToString("MMMM", new System.Globalization.CultureInfo("tr-TR"));
+                            dr2["ButceYili"] = aitOlduguAy.Year.ToString();
                             dr2["OkulAdi"] = Kurumparametreleri.KurumUnvan;
                             dr2["IYMudurYardimcisi"] = imzayetkilileri.PuantajiHesaplayanAdiSoyadi;
                             dr2["IYMYUnvan"] = imzayetkilileri.PuantajiHesaplayanUnvani;
@@ -271,10 +276,10 @@ namespace EvsaVio
                                 gunduzToplam += Convert.ToInt32(string.IsNullOrEmpty(satime) ? "0" : satime);
                             }
 
-                            // Checks SiraNo values 1 through Rows.Count - 1 in the copy dt, which
-                            // still holds the original numbers. With 5 rows, SiraNo 1 to 4 are
+                            // Checks SiraNo values 1 through Rows.Count in the copy dt, which
+                            // still holds the original numbers. With 5 rows, SiraNo 1 to 5 are
                             // checked.
-                            for (int i = 0; i < dt.Rows.Count - 1; i++)
+                            for (int i = 0; i < dt.Rows.Count; i++)
                             {
                                 string HsGeceGorevi = dt.Select("PersonelId=" + p.ID.ToString() + " AND UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault() != null ? 
                                     dt.Select("PersonelId=" + p.ID.ToString() + " AND UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault()["GeceUcreti"].ToString() : "" ;
@@ -366,8 +371,8 @@ namespace EvsaVio
                                 }
                             }
                         }
+                        Messages.ShowInformationMessage("Bilgi", "Puantaj Başarıyla Gönderildi");
                     }
-                    Messages.ShowInformationMessage("Bilgi", "Puantaj Başarıyla Gönderildi");
 
                 }
             }
