@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using Jalsaza.EntityFramework;
 using Jalsaza.Controller;
 using Jalsaza.App;
@@ -286,8 +287,8 @@ namespace EvsaVio
 
 
                     DataRow drB = dt.NewRow();
-                    drB["AitOlduguAy"] = "Kasım";
-                    drB["ButceYili"] = "2018";
+                    drB["AitOlduguAy"] = _baslangicTarihi.ToString("MMMM", new CultureInfo("tr-TR"));
+                    drB["ButceYili"] = _baslangicTarihi.Year.ToString();
 
                     // Aktif İmza Yetkililerini Al
                     ImzaYetkilileri _daImzaYetkilileri = new ImzaYetkilileri();
