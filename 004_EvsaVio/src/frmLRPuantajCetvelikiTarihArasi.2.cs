@@ -269,11 +269,11 @@ namespace EvsaVio
             int cellWidth = windowsWidth / genislik;
 
 
-            // Extra width for the wide columns. The 10/13 share taken from each middle column is
+            // Extra width for the wide columns. The 3/13 share saved on each middle column is
             // pooled and spread over 9 slots. Example: windowsWidth 1000 and 40 columns give
-            // cellWidth 25, middle columns of 10*25/13 = 19, and a = 31*19/9 = 65. All of this is
+            // cellWidth 25, middle columns of 10*25/13 = 19, and a = 31*(3*25/13)/9 = 17. All of this is
             // integer division, so the pieces may not add up exactly to windowsWidth.
-            int a = (genislik - 9) * (10 * cellWidth / 13) / 9;
+            int a = (genislik - 9) * (3 * cellWidth / 13) / 9;
 
             //Header Cells
             for (int i = 0; i < genislik; i++)
@@ -287,7 +287,7 @@ namespace EvsaVio
                 // Column widths by position. Column 0 is fixed at 30. Columns 5 to genislik-5 are
                 // narrow. Columns 1-3 and the last column get 4/3 of (cellWidth + a), and column 4
                 // plus columns genislik-4 to genislik-2 get 2/3 of it. With the example numbers
-                // that gives 120 and 60. The ternary order matters: the middle-range test comes
+                // that gives 56 and 28. The ternary order matters: the middle-range test comes
                 // first, so it wins when the ranges overlap for small column counts.
                 int width = i == 0 ? 30 : i >= 5 && i <= genislik - 5 ? 10 * cellWidth / 13 : i == genislik - 1 || i <= 3 ? 4 * (cellWidth + a) / 3 : i >= genislik - 4 || i == 4 ? 2 * (cellWidth + a) / 3 : (cellWidth + a);
 
@@ -358,7 +358,7 @@ namespace EvsaVio
 
 
             // Same value as the 2/3 column width, so the three total boxes below line up with the
-            // trailing narrow columns. In the example this is 60.
+            // trailing narrow columns. In the example this is 28.
             int ff = (2 * (cellWidth + a) / 3);
 
             XRLabel resource1 = new XRLabel();
