@@ -301,9 +301,9 @@ namespace EvsaVio
                                 haftaninIlkGunu = baslangicTarihi;
                             #endregion
                             #region Gündüz Gece Değer Alma
-                            // Taken from the first column day. With the half-year option, only
+                            // Taken from the start date as entered. With the half-year option, only
                             // days in this month add to the totals.
-                            var donemAy = haftaninIlkGunu.Month;
+                            var donemAy = ay;
                             int SaatToplami = 0;
                             int GecikmeGozuksunMu = 0;
                             int GunduzGozuktugu = 0;
