@@ -111,7 +111,7 @@ namespace EvsaVio
 
         private void btnKadroluPuantajRaporu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DevExpress.XtraReports.UI.XtraReport _xreport = DevExpress.XtraReports.UI.XtraReport.FromFile("Puantaj.repx", true);
+            DevExpress.XtraReports.UI.XtraReport _xreport = File.Exists("Puantaj.repx") ? DevExpress.XtraReports.UI.XtraReport.FromFile("Puantaj.repx", true) : new DevExpress.XtraReports.UI.XtraReport();
             // Landscape is set before the designer opens, so the designer starts in that
             // orientation.
             _xreport.Landscape = true;
