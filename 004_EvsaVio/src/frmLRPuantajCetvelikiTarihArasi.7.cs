@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Data.Linq.SqlClient;
@@ -35,9 +36,9 @@ namespace EvsaVio
 
                 if (dtKadrolu.Rows.Count > 0)
                 {
-                    // The copy is taken before renumbering and before the column drops and
+                    // The copy is refreshed after renumbering and before the column drops and
                     // renames. Every later lookup on dt still uses the original column names
-                    // (PersonelId, SaatToplami, UcretTuru, GeceUcreti, SiraNo) and the original
+                    // (PersonelId, SaatToplami, UcretTuru, GeceUcreti, SiraNo) and the new
                     // SiraNo values.
                     DataTable dt = dtKadrolu.Copy();
                     FastReport.Report frp = new FastReport.Report();
@@ -78,6 +79,7 @@ namespace EvsaVio
                         }
                                                
                     }
+                    dt = dtKadrolu.Copy();
                     // These columns are dropped only from the displayed table; dt keeps them for
                     // the lookups by person and pay type.
                     dtKadrolu.Columns.Remove("KurumAdi");
@@ -221,8 +223,10 @@ namespace EvsaVio
                             dt2.Columns["IYMYUnvan"].DataType = System.Type.GetType("System.String");
                             DataRow dt2Row = dt2.NewRow();
 
-                            dt2Row["AitOlduguAy"] = "Kasım";
-                            dt2Row["ButceYili"] = "2018";
+                            // The entered start date, as on the Hesapla sheet: baslangicTarihi may
+                            // have been moved back to a Monday of the previous month.
+                            dt2Row["AitOlduguAy"] = DateTime.Parse(txtTarihBalsnagic.Text).ToString("MMMM", new CultureInfo("tr-TR"));
+                            dt2Row["ButceYili"] = DateTime.Parse(txtTarihBalsnagic.Text).Year.ToString();
                             dt2Row["OkulAdi"] = kurumParametre.KurumUnvan;
                             dt2Row["IYMudurYardimcisi"] = imzaYetki.PuantajiHesaplayanAdiSoyadi;
                             dt2Row["IYMYUnvan"] = imzaYetki.PuantajiHesaplayanUnvani;
@@ -330,9 +334,9 @@ namespace EvsaVio
                                 }
                             }
                         }
-                    }
 
-                    Jalsaza.Messages.Messages.ShowInformationMessage("Bilgi", "Puantaj Başarıyla Gönderildi");
+                        Jalsaza.Messages.Messages.ShowInformationMessage("Bilgi", "Puantaj Başarıyla Gönderildi");
+                    }
                 }
             }
             else
