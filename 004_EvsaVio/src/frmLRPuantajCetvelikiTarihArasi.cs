@@ -263,8 +263,8 @@ namespace EvsaVio
 
                 DataRow drbilgi = dtbilgi.NewRow();
 
-                drbilgi["AitOlduguAy"] = "Kasım";
-                drbilgi["ButceYili"] = "2018";
+                drbilgi["AitOlduguAy"] = BaslangicTarihi.ToString("MMMM", new System.Globalization.CultureInfo("tr-TR"));
+                drbilgi["ButceYili"] = BaslangicTarihi.Year.ToString();
 
                 ImzaYetkilileri daImzaYetkilileri = new ImzaYetkilileri();
                 RequestMessage rmImzaYetkilileriGetir = new RequestMessage();
@@ -300,16 +300,16 @@ namespace EvsaVio
                 // of the row whose UcretTuru is weekend night, plain night, or support-course
                 // night. A missing row or an empty value adds 0. For example, "4", no row and "2"
                 // add 6.
-                for (int i = 0; i < dtKadrolu.Rows.Count - 1; i++)
+                foreach (string siraNo in dtKadrolu.Rows.Cast<DataRow>().Select(r => r["SiraNo"].ToString()).Distinct().ToList())
                 {
                     // Select runs the same filter twice, once to test for a match and once to read
                     // it. The filter's text literal must match the UcretTuru values exactly.
-                    string geceHaftaSonu = dtKadrolu.Select("UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault() != null ?
-                        dtKadrolu.Select("UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
-                    string gece = dtKadrolu.Select("UcretTuru = 'Gece' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault() != null ?
-                        dtKadrolu.Select("UcretTuru = 'Gece' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
-                    string takviye = dtKadrolu.Select("UcretTuru = 'Takviye Kursu Gece' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault() != null ?
-                        dtKadrolu.Select("UcretTuru = 'Takviye Kursu Gece' AND SiraNo = '" + (i + 1).ToString() + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
+                    string geceHaftaSonu = dtKadrolu.Select("UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + siraNo + "'").FirstOrDefault() != null ?
+                        dtKadrolu.Select("UcretTuru = 'Hafta Sonu Gece Görevi' AND SiraNo = '" + siraNo + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
+                    string gece = dtKadrolu.Select("UcretTuru = 'Gece' AND SiraNo = '" + siraNo + "'").FirstOrDefault() != null ?
+                        dtKadrolu.Select("UcretTuru = 'Gece' AND SiraNo = '" + siraNo + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
+                    string takviye = dtKadrolu.Select("UcretTuru = 'Takviye Kursu Gece' AND SiraNo = '" + siraNo + "'").FirstOrDefault() != null ?
+                        dtKadrolu.Select("UcretTuru = 'Takviye Kursu Gece' AND SiraNo = '" + siraNo + "'").FirstOrDefault()["GeceUcreti"].ToString() : "";
 
                     geceToplam += Convert.ToInt32(string.IsNullOrEmpty(geceHaftaSonu) ? "0" : geceHaftaSonu) + Convert.ToInt32(string.IsNullOrEmpty(gece) ? "0" : gece) + Convert.ToInt32(string.IsNullOrEmpty(takviye) ? "0" : takviye);
                 }
