@@ -57,6 +57,7 @@ namespace EvsaVio
 
         private void btnArsivdenAl_Click(object sender, EventArgs e)
         {
+            selectedOgretmen = this.gvOgretmenler.GetFocusedRow() as Jalsaza.EntityFramework.tblPersonel;
             if (selectedOgretmen == null || selectedOgretmen.ID <= 0)
             {
                 Jalsaza.Messages.Messages.ShowInformationMessage("Uyarı", "Arşivden alınacak kayıt seçilmedi.");
@@ -96,7 +97,7 @@ namespace EvsaVio
         private void gvOgretmenler_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             // GetRow returns the bound row object itself, so the restore changes this same
-            // instance. Only a row click updates the selection.
+            // instance. The restore button takes the focused row again before it acts.
             selectedOgretmen = (Jalsaza.EntityFramework.tblPersonel)this.gvOgretmenler.GetRow(e.RowHandle);
         }
 
