@@ -82,7 +82,13 @@ namespace EvsaVio
         {
             // The new parameter is pre-filled with the focused group's code so that it is created
             // under that group.
-            tblParametre ozellik = new tblParametre() { PBaslikKodu = (this.gvParametreBaslik.GetFocusedRow() as tblParametreBaslik).pbkodu };
+            tblParametreBaslik odakBaslik = this.gvParametreBaslik.GetFocusedRow() as tblParametreBaslik;
+            if (odakBaslik == null)
+            {
+                MessageBox.Show("Lütfen listeden bir parametre grubu seçiniz!");
+                return;
+            }
+            tblParametre ozellik = new tblParametre() { PBaslikKodu = odakBaslik.pbkodu };
             Forms.frmEGSParametre msg = new Forms.frmEGSParametre(ozellik, 0);
             msg.FormClosed += (a, b) =>
             {
@@ -224,6 +230,11 @@ namespace EvsaVio
             tblParametreBindingSource.DataSource = null;
             Jalsaza.App.ResponseMessage responseMessage = prmController.GetirParametreBaslikIle(rm);
             List<tblParametre> list = responseMessage.Get<List<tblParametre>>();
+            if (list == null)
+            {
+                MessageBox.Show("Parametreler yüklenirken hata oluştu! Lütfen daha sonra tekrar deneyiniz");
+                return;
+            }
             if (list.Count > 0)
             {
                 tblParametreBindingSource.DataSource = list.OrderBy(s => s.PAdi).ToList();
