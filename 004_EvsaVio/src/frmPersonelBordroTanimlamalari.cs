@@ -101,7 +101,9 @@ namespace EvsaVio
             frmBordroTanimBilgileri.FormClosed += (a, b) =>
             {
                 GetAllBordroTanim();
-                _selectedPersonelBordroTanims.Add(gvBordroTanimlamalari.GetFocusedRow() as tblPersonelBordroTanim);
+                _selectedPersonelBordroTanims.Clear();
+                tblPersonelBordroTanim yeniTanim = gvBordroTanimlamalari.GetFocusedRow() as tblPersonelBordroTanim;
+                if (yeniTanim != null) _selectedPersonelBordroTanims.Add(yeniTanim);
             };
             frmBordroTanimBilgileri.ShowDialog();
         }
@@ -114,6 +116,7 @@ namespace EvsaVio
             // Only the first entry is passed, so deleting works on one definition even when
             // several are checked. Mode 2 opens the detail form for deletion; mode 0 in
             // btnEkle_Click opens it for a new entry.
+            RefreshSelectedRows();
             if (gvBordroTanimlamalari.SelectedRowsCount > 0)
             {
                 frmEGSBordroTanimBilgileri frmBordroTanimBilgileri = new frmEGSBordroTanimBilgileri(_selectedPersonelBordroTanims.FirstOrDefault(), 2);
