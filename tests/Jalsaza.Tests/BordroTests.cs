@@ -310,6 +310,25 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void DetailedPayrollReportSplitsTheEmployersSgkShareIntoElevenSevenAndAHalfAndTwoPercent()
+        {
+            LoginAsAdmin();
+            var h = new Hesap("Bordro Detay Usta Öğretici");
+            var p = h.Personel();
+            // 10000 of SGK base: 2175 at 21.75 % and 2050 at 20.5 %, each 1100 at 11 % and 750 at 7.5 %.
+            var mart = h.Bordro(p, 50);
+            var nisan = h.Bordro(p, 50);
+            nisan.SGKGiderOrani1 = 20.5m;
+            nisan.SGKGider1 = 2050m;
+            var tablo = new System.Data.DataTable();
+            using (var rapor = new frmLRBordroRaporlari("Personel Aylık Bordrosu Detaylı", "PersonelAylikBordrosuDetayli.repx"))
+                rapor.PersonelKisiselBordro(ref tablo, null, new[] { mart, nisan }.Select(b => new Bordro { Personel = p, PersonelBordro = b, PersonelBordroTanim = h.Form.SelectedTanim }).ToList());
+            foreach (System.Data.DataRow satir in tablo.Rows)
+                Assert.Equal((1100m, 750m, 2200m, 1500m, 525m), ((decimal)satir["SGKGider1_OnBir"], (decimal)satir["SGKGider1_YediBucuk"],
+                    (decimal)satir["PersonelBordroSGKGider1_OnBir_Toplam"], (decimal)satir["PersonelBordroSGKGider1_YediBucuk_Toplam"], (decimal)satir["PersonelBordroSGKGider1_Iki_Toplam"]));
+        }
+
+        [Fact]
         public void EnforcementTakesTheActiveFilesRestUpToAQuarterOfTheNetAndNoHoursGiveAnEmptyLine()
         {
             var h = new Hesap("Bordro İcra Usta Öğretici");
