@@ -332,6 +332,50 @@ namespace Jalsaza.Tests
             Assert.All(gunler, d => Assert.Equal(2, d.DevamsizlikGunduz));
         }
 
+        /// <summary>Moving the last day's hours to the day before moves the distributed teacher's own day only, total included.</summary>
+        [Fact]
+        public void MovingTheLastDaysHoursToTheDayBeforeLeavesTheOtherTeachersDays()
+        {
+            LoginAsAdmin();
+            var ogretmen = WizardVerileri("KT Aktarma Kursu", "90000000044");
+            var rm = new RequestMessage();
+            var ikinci = new tblPersonel { Ad = "Leyla", Soyad = "Aktarma", TcKimlikNo = "90000000045", Donem = General.UserInformation.Donem, Arsiv = false, Tur = "Ücretli Öğretmen" };
+            rm.Add(ikinci);
+            rm.Add(new List<tblPersonelIcraKesintisi>());
+            new Personel().Ekle(rm);
+            var pazartesi = new DateTime(2027, 3, 1);
+            Answer<frmEGSKursAcmaBilgileri>(() => new frmEGSKursAcmaBilgileri().ShowDialog(), w =>
+            {
+                var wizard = All(w).OfType<DevExpress.XtraWizard.WizardControl>().Single();
+                Focus<tblKurs>(View(w, "gcKurslar"), k => k.KursAdi == "KT Aktarma Kursu");
+                wizard.SetNextPage();
+                var ogretmenler = View(w, "gcOgretmenler");
+                foreach (var p in new[] { ogretmen, ikinci })
+                    CheckClick(Find<GridControl>(w, "gcOgretmenler"), Enumerable.Range(0, ogretmenler.RowCount).First(i => ((tblPersonel)ogretmenler.GetRow(i)).ID == p.ID));
+                wizard.SetNextPage();
+                for (int i = 0; i < 2; i++)
+                {
+                    View(w, "gcSecilmisOgretmenler").FocusedRowHandle = i;
+                    Find<DateEdit>(w, "deBaslangicTarihi").DateTime = pazartesi;
+                    Find<SpinEdit>(w, "sePazartesiGunlukDersSaati").Value = 2;
+                    Find<TimeEdit>(w, "tePazartesiBaslangicSaati").Time = pazartesi.AddHours(9);
+                    Find<SpinEdit>(w, "seCarsambaGunlukDersSaati").Value = 2;
+                    Find<TimeEdit>(w, "teCarsambaBaslangicSaati").Time = pazartesi.AddHours(9);
+                    Find<CheckEdit>(w, "ckSonGunuOncekiGuneAktar").Checked = i == 1;
+                    Assert.Equal(new[] { "Kurs Dağıtma İşlemi Başarılı" }, Mesajlar(() => Click(w, "btnDagit")));
+                }
+                Assert.Equal(new DateTime(2027, 3, 8), Find<DateEdit>(w, "deBitisTarihi").DateTime);
+                KursYeriSec(w, "KT Aktarma Kursu Salonu");
+                wizard.SetNextPage();
+                Assert.Equal("Kurs başarıyla kaydedildi.", Mesajlar(() => All(w).OfType<Button>().Single(b => b.Text == "Bitir").PerformClick()).Last());
+            });
+            var db = Db();
+            int kursId = db.tblEgitimKursus.Single(k => k.KursunAcildigiYer == "KT Aktarma Kursu Salonu").ID;
+            var gunler = db.tblDevamsizliks.Where(d => d.DevamsizlikKursID == kursId).ToList().OrderBy(d => d.DevamsizlikPersonelID != ogretmen.ID).ThenBy(d => d.DevamsizlikTarih)
+                .Select(d => (d.DevamsizlikPersonelID == ogretmen.ID ? "1 " : "2 ") + d.DevamsizlikTarih.Value.ToString("MM-dd") + " " + d.DevamsizlikGunduz + "/" + d.DevamsizlikToplam);
+            Assert.Equal(new[] { "1 03-01 2/2", "1 03-03 2/2", "1 03-08 2/2", "1 03-10 2/2", "2 03-01 2/2", "2 03-03 2/2", "2 03-08 4/4" }, gunler);
+        }
+
         /// <summary>
         /// The lesson days skip an official holiday, a semester-break day when the break is left
         /// out, and a day marked not to be used; a day to be used gets its own hours although it
