@@ -149,6 +149,27 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void AbsenceOverADateRangeGivesEachCourseTheHoursOfItsOwnRow()
+        {
+            var personel = PersonelEkle("Aralıklı", "Kadrolu Öğretmen");
+            var kurslar = new[] { KursDersiEkle(personel, Gunler[0]), KursDersiEkle(personel, Gunler[0]) };
+            var rm = new RequestMessage();
+            rm.Add(kurslar.Select(k => new tblDevamsizlik { DevamsizlikKursID = k.ID, DevamsizlikPersonelID = personel.ID, DevamsizlikTarih = Gunler[1], DevamsizlikGunduz = 3, DevamsizlikGece = 0, DevamsizlikToplam = 3, DevamsizlikDevamsizGunduz = 0, DevamsizlikDevamsizGece = 0, DevamsizlikDevamsizToplam = 0 }).ToList());
+            new Devamsizlik().EkleCoklu(rm);
+
+            // Only the first course's row gets absent hours; the range carries each row to its course.
+            Gir(() => new frmDevamsizlikGiris(Gunler[0], null, null, personel.ID.ToString(), 2), d =>
+            {
+                Find<DateEdit>(d, "deTarihBitis").DateTime = Gunler[1];
+                ((System.Data.DataTable)Find<GridControl>(d, "gcDevamsiz").DataSource).Rows.Cast<System.Data.DataRow>()
+                    .Single(r => (int)r["DevamsizlikKursID"] == kurslar[0].ID)["DevamsizlikDevamsizGunduz"] = 2;
+            });
+            var satirlar = Satirlar(personel);
+            Assert.Equal(new int?[] { 2, 2 }, satirlar.Where(d => d.DevamsizlikKursID == kurslar[0].ID).Select(d => d.DevamsizlikDevamsizGunduz));
+            Assert.Equal(new int?[] { 0, 0 }, satirlar.Where(d => d.DevamsizlikKursID == kurslar[1].ID).Select(d => d.DevamsizlikDevamsizGunduz));
+        }
+
+        [Fact]
         public void AttendanceBookComesOutWithTheCourseRowsOfTheChosenTeacher()
         {
             var personel = PersonelEkle("Defterli", "Kadrolu Öğretmen");
