@@ -146,6 +146,7 @@ namespace Jalsaza.Tests
                     Find<SpinEdit>(kart, "seGenelGunlukSaatSiniri").Value = 8;
                     Find<DateEdit>(kart, "deDogumTarihi").DateTime = new DateTime(1980, 5, 1);
                     Sekmede<CheckEdit>(kart, "chkKesintiMevcut").Checked = true;
+                    Sekmede<CheckEdit>(kart, "ckBESKesinti").Checked = true;
                     Answer<frmEGSOgretmenIcra>(() => Find<SimpleButton>(kart, "btnKesintiEkle").PerformClick(), icra =>
                     {
                         Find<TextEdit>(icra, "txtDosyaNo").Text = "2026/123";
@@ -165,6 +166,7 @@ namespace Jalsaza.Tests
             var rm = new RequestMessage();
             rm.Add(new tblPersonel { TcKimlikNo = "31111111110" });
             var personel = new Personel().GetirTcKimlikNoIle(rm).Get<tblPersonel>();
+            Assert.True(personel.BESKesinti);
             rm = new RequestMessage();
             rm.Add(personel);
             var icralar = new PersonelIcraKesintisi().GetirPersonelIdIle(rm).Get<List<tblPersonelIcraKesintisi>>();
