@@ -44,7 +44,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
             Grid.CurrentCellChanged += (s, e) => { if (Grid.CurrentCell != null) View?.GridFocusedRow(Grid.CurrentCell.RowIndex); };
             Grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) View?.GridCellEdited(e.RowIndex, e.ColumnIndex); };
-            Grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) (mainView as GridView)?.RaiseRowClick(new RowClickEventArgs(e, e.RowIndex)); };
+            // As in DevExpress, the clicked row has the focus when RowClick fires (also for a click raised without a mouse press).
+            Grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) { if (View != null) View.FocusedRowHandle = e.RowIndex; (mainView as GridView)?.RaiseRowClick(new RowClickEventArgs(e, e.RowIndex)); } };
             Grid.DoubleClick += (s, e) => mainView?.RaiseDoubleClick(e);
             Grid.Click += (s, e) => mainView?.RaiseClick(e);
             Grid.SelectionChanged += (s, e) => View?.GridSelectionChanged();
