@@ -219,6 +219,28 @@ namespace Jalsaza.Tests
         }
 
         [Fact]
+        public void DeclarationFromTheDesignButtonWritesTheBaseWithADecimalPointUnderTurkishCulture()
+        {
+            var tanim = TanimKur("BT Matrah", 1, out _, 1850.25m);
+            string xml = Path.Combine(Path.GetTempPath(), "bt-tasarla-" + tanim.ID + ".xml");
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                using (var form = new frmLRBordroRaporlari("E-Bildirge Dokuman Hazırlama", "EBildirge"))
+                {
+                    Pick(() => form.Show(), tanim);
+                    Steps(() => Find<SimpleButton>(form, "btnTasarla").PerformClick(), SaveAs(xml));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            }
+            Assert.Contains("PEK=\"1850.25\"", File.ReadAllText(xml, System.Text.Encoding.GetEncoding("ISO-8859-9")));
+        }
+
+        [Fact]
         public void CoefficientDownloadRunsTheServedScriptForTheChosenCoefficient()
         {
             int katsayiId = KatsayiKur("BT İndirilen Katsayı");
@@ -500,7 +522,7 @@ namespace Jalsaza.Tests
         }
 
         /// <summary>A December definition of the active term with one payroll line per teacher.</summary>
-        static tblPersonelBordroTanim TanimKur(string ad, int ogretmenSayisi, out List<tblPersonel> personeller)
+        static tblPersonelBordroTanim TanimKur(string ad, int ogretmenSayisi, out List<tblPersonel> personeller, decimal sgkMatrahi = 1850)
         {
             int yil = DonemYili();
             var rm = new RequestMessage();
@@ -515,7 +537,7 @@ namespace Jalsaza.Tests
                 var personel = new Personel().Ekle(rm).Get<tblPersonel>();
                 personeller.Add(personel);
                 rm = new RequestMessage();
-                rm.Add(new tblPersonelBordro { PersonelID = personel.ID, TanimID = tanim.ID, GunduzSaat = 10, GunduxDYKSaat = 0, GeceSaat = 2, GeceDYKSaat = 0, GunduzSaatUcreti = 150, GeceSaatUcreti = 175, CalistigiGun = 4, SGKMatrahi = 1850, SGKGiderOrani1 = 20.5m, SGKGider1 = 379.25m, SGKGider2 = 37, SGKGider = 416.25m, TahakkukToplami = 1850, AsgariGecimIndirimi = 0, IcraKesintisi = 0, NafakaKesintisi = 0, GelirVergisi = 277.5m, DamgaVergisi = 14.04m, KesintiToplami = 291.54m, EleGecen = 1558.46m });
+                rm.Add(new tblPersonelBordro { PersonelID = personel.ID, TanimID = tanim.ID, GunduzSaat = 10, GunduxDYKSaat = 0, GeceSaat = 2, GeceDYKSaat = 0, GunduzSaatUcreti = 150, GeceSaatUcreti = 175, CalistigiGun = 4, SGKMatrahi = sgkMatrahi, SGKGiderOrani1 = 20.5m, SGKGider1 = 379.25m, SGKGider2 = 37, SGKGider = 416.25m, TahakkukToplami = 1850, AsgariGecimIndirimi = 0, IcraKesintisi = 0, NafakaKesintisi = 0, GelirVergisi = 277.5m, DamgaVergisi = 14.04m, KesintiToplami = 291.54m, EleGecen = 1558.46m });
                 new PersonelBordro().Ekle(rm);
             }
             return tanim;
