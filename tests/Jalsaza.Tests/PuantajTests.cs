@@ -398,6 +398,8 @@ namespace Jalsaza.Tests
             // The month's days: from the 1st to the month's last day, or from the 15th to the 14th of the next month.
             var ucretli = Ogretmen("KURALUCRETLI", "Ücretli Öğretmen", null);
             Devam(ucretli.ID, kurs, null, (new DateTime(2026, 2, 27), 4, 0), (new DateTime(2026, 4, 20), 3, 0), (new DateTime(2026, 5, 11), 0, 2));
+            var haftaSonu = Ogretmen("KURALHAFTASONU", "Kadrolu Öğretmen", 15);
+            Devam(haftaSonu.ID, kurs, null, (new DateTime(2026, 3, 29), 3, 0));
             FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
             {
                 Tick(form, ucretli.ID);
@@ -416,6 +418,13 @@ namespace Jalsaza.Tests
                 Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "11"));
                 Assert.Equal("2", Cell(nisan15.rows, ucretli, "Gece", "Gece Saati"));
                 Assert.Contains(nisan15.rows, r => r.Contains("GeceToplamYaziIle: İKİ"));
+
+                // From 15 March, a 31-day month: Sunday the 29th counts, and a teacher's only line is in the night total.
+                Tick(form, haftaSonu.ID);
+                var mart15 = Hesapla(form, 1, 3, 2026);
+                Assert.Equal("3", Cell(mart15.rows, haftaSonu, "Hafta Sonu Gece Görevi", "29"));
+                Assert.Equal("3", Cell(mart15.rows, haftaSonu, "Hafta Sonu Gece Görevi", "Gece Saati"));
+                Assert.Contains(mart15.rows, r => r.Contains("GeceToplamYaziIle: ÜÇ"));
             });
         }
 
