@@ -313,7 +313,7 @@ namespace EvsaVio
         private void btnKadroluPuantajRaporu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            DevExpress.XtraReports.UI.XtraReport report = DevExpress.XtraReports.UI.XtraReport.FromFile("Puantaj.repx", true);
+            DevExpress.XtraReports.UI.XtraReport report = System.IO.File.Exists("Puantaj.repx") ? DevExpress.XtraReports.UI.XtraReport.FromFile("Puantaj.repx", true) : new DevExpress.XtraReports.UI.XtraReport();
             // Landscape is set after loading, so it overrides whatever orientation the saved
             // layout has.
             report.Landscape = true;

@@ -122,9 +122,7 @@ namespace EvsaVio
 
         private void btnKadroluPuantajRaporu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Puantaj.repx is loaded without an existence check, so a missing file makes FromFile
-            // throw before the designer opens.
-            var report = XtraReport.FromFile("Puantaj.repx", true);
+            var report = File.Exists("Puantaj.repx") ? XtraReport.FromFile("Puantaj.repx", true) : new XtraReport();
             report.Landscape = true;
             var ds = new DataSet();
 
