@@ -35,6 +35,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblKurs>())
+                    _db.tblKurs.DeleteOnSubmit(bekleyen);
                 result.AddException("Kurs eklenirken hata oluştu", ex);
                 response.OperationResult = result;
                 return response;
