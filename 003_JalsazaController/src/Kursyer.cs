@@ -30,6 +30,8 @@ namespace Jalsaza.Controller
 			}
 			catch (Exception exc)
 			{
+				foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblKursyer>())
+					_db.tblKursyers.DeleteOnSubmit(bekleyen);
 				sonuc.AddException("Eğitim Haftalık eklenirken hata oluştu", exc);
 				donencevap.OperationResult = sonuc;
 				return donencevap;
