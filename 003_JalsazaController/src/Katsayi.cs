@@ -33,6 +33,8 @@ namespace Jalsaza.Controller
             }
             catch (Exception ex)
             {
+                foreach (var bekleyen in _db.GetChangeSet().Inserts.OfType<tblKatsayi>())
+                    _db.tblKatsayis.DeleteOnSubmit(bekleyen);
                 operationResult.AddException("Katsayı eklenirken hata oluştu", ex);
                 responseMessage.OperationResult = operationResult;
                 return responseMessage;
