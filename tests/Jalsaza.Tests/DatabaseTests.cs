@@ -181,6 +181,9 @@ namespace Jalsaza.Tests
             Assert.Equal("Bordro Yılmaz", line.AdSoyad);
             Assert.Equal(10.5, line.PersonelBordro.GunduzSaat);
             Assert.Equal(23.62m, line.Sgk2);
+            // The rounded shares are fitted to the line's SGK expense.
+            Assert.Equal(357.50m, line.Sgk2 + line.Sgk20 + line.Sgk125);
+            Assert.Equal(357.50m, line.Sgk2 + line.Sgk30);
             Assert.Equal(1720.40m, line.ToplamMatrah);
         }
 
