@@ -149,6 +149,11 @@ namespace Jalsaza.Tests
             good.Add("Script", new List<string> { "INSERT INTO HalkEgitim.tblBanka (BankaKodu, BankaAdi) VALUES (901, N'Deneme Bankası')", "GO" });
             Succeeded(new Kurulum().DegisikliklerYukle(good));
             Assert.Contains(new Banka().Getir(Request()).Get<List<tblBanka>>(), b => b.BankaAdi == "Deneme Bankası");
+            // A line comment ends at its line, and a last batch with no GO after it runs too.
+            var yorumlu = new RequestMessage();
+            yorumlu.Add("Script", new List<string> { "-- Bankalar", "INSERT INTO HalkEgitim.tblBanka (BankaKodu, BankaAdi) VALUES (904, N'Yorumlu Banka')", "GO", "INSERT INTO HalkEgitim.tblBanka (BankaKodu, BankaAdi) VALUES (905, N'Son Banka')" });
+            Succeeded(new Kurulum().DegisikliklerYukle(yorumlu));
+            Assert.Equal(2, new Banka().Getir(Request()).Get<List<tblBanka>>().Count(b => b.BankaAdi == "Yorumlu Banka" || b.BankaAdi == "Son Banka"));
 
             var bad = new RequestMessage();
             bad.Add("Script", new List<string> { "INSERT INTO HalkEgitim.tblBanka (BankaKodu, BankaAdi) VALUES (902, N'Yarım Kalan')", "GO", "INSERT INTO HalkEgitim.tblBanka (BankaKodu, BankaAdi) VALUES (903, NULL)", "GO" });
