@@ -456,6 +456,10 @@ namespace Jalsaza.Tests
                 });
                 Assert.DoesNotContain(Satirlar<tblPersonel>(liste, "gcOgretmenler"), p => p.ID == personel.ID);
             }
+            // The reminder a course's end leaves (as EgitimKursu writes it) is not a leaving: the exit is still to be made.
+            rm = new RequestMessage();
+            rm.Add(new tblHatirlatma { HatirlatmaKullaniciID = personel.ID, HatirlatmaAciklama = "KURS BİTTİ SGK TAKİP ET", HatirlatmaAktif = 1, HatirlatmaOpsiyon = DateTime.Today.ToShortDateString() });
+            new Hatirlatma().Ekle(rm);
             using (var liste = new frmSGKGirisRapor())
             {
                 liste.Show();
