@@ -65,10 +65,10 @@ namespace Jalsaza.Tests
             return personel;
         }
 
-        static int Kurs(int kursNo)
+        static int Kurs(int kursNo, int takviyeKursu = 0)
         {
             var rm = new RequestMessage();
-            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = 0, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0, YuksekLisans = 0 };
+            var kurs = new tblEgitimKursu { Donem = General.UserInformation.Donem, KursNo = kursNo, KursDurumu = "Açık", KursBaslangicTarihi = new DateTime(2026, 1, 1), KursBitisTarihi = new DateTime(2026, 12, 31), ArsivMi = 0, TakviyeKursu = takviyeKursu, OzelEgitim = 0, OzelEgitimKursu = 0, CezaEviKursu = 0, YuksekLisans = 0 };
             rm.Add(kurs);
             return new EgitimKursu().Ekle(rm).Get<tblEgitimKursu>().ID;
         }
@@ -239,6 +239,28 @@ namespace Jalsaza.Tests
                 Assert.Equal("4", Cell(rows, ogretmen, "Aylık Karşılığı Ders Görevi", "5"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "9"));
                 Assert.Equal("3", Cell(rows, ogretmen, "Gece", "Gece Saat"));
+            });
+        }
+
+        [Fact]
+        public void KadroluPuantajCetveliSpreadsTheWeeksHoursAndAddsDykDutyHours()
+        {
+            var ogretmen = Ogretmen("KADROLUDAGIT", "Kadrolu Öğretmen", 15);
+            int kurs = Kurs(9108), dyk = Kurs(9109, 1);
+            // Week of 4 May: 9 day hours and Tuesday's 4 night hours fill the 15-hour share; Ek Ders Dağıt spreads the 13 over the three days.
+            Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 5, 4), 6, 0), (new DateTime(2026, 5, 5), 0, 4), (new DateTime(2026, 5, 6), 3, 0), (new DateTime(2026, 5, 11), 15, 0));
+            // Wednesday 13 May: 2 hours of a DYK course and 3 hours of DYK course duty.
+            Devam(ogretmen.ID, dyk, null, (new DateTime(2026, 5, 13), 2, 0));
+            Devam(ogretmen.ID, null, "DYK Kursu Görevi", (new DateTime(2026, 5, 13), 3, 0));
+            FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
+            {
+                Tick(form, ogretmen.ID);
+                Find<CheckBox>(form, "ckEkdersDagit").Checked = true;
+                Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
+                Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
+                var rows = Preview(() => Find<SimpleButton>(form, "btnHesapla").PerformClick());
+                Assert.Equal(new[] { "5", "4", "4" }, new[] { "4", "5", "6" }.Select(g => Cell(rows, ogretmen, "Aylık Karşılığı Ders Görevi", g)));
+                Assert.Equal("5", Cell(rows, ogretmen, "DYK Gündüz", "13"));
             });
         }
 
