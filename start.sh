@@ -9,7 +9,7 @@ export MONO_IOMAP=all
 dotnet build Jalsaza.slnx -nologo -v q
 root="$PWD"
 run="$root/run"
-bin="$root/004_EvsaVio/bin/Debug"
+bin="$root/EvsaVio/bin/Debug"
 rm -rf "$run"
 mkdir -p "$run/service" "$run/sgk" "$bin/DATA/Ogretmen"
 # The code writes both DATA\... and Data/... (the documents sent to teachers): one folder, as on Windows.
@@ -17,7 +17,7 @@ mkdir -p "$run/service" "$run/sgk" "$bin/DATA/Ogretmen"
 sqlport="${SQL_PORT:-14330}"
 # The port that App.config names for the maker's service.
 svcport=18080
-mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe "$sqlport" "$run/evsavio.db" 002_JalsazaEntityFramework/sql > "$run/sqlserver.log" 2>&1 &
+mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe "$sqlport" "$run/evsavio.db" Jalsaza.EntityFramework/sql > "$run/sqlserver.log" 2>&1 &
 sql=$!
 mono stubs/EvsaVioService/bin/Debug/EvsaVioServiceStandIn.exe "$svcport" "$run/service" > "$run/service.log" 2>&1 &
 svc=$!

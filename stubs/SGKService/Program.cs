@@ -1,7 +1,7 @@
 // Stand-in for SGK's job-exit (İşten Çıkış) and job-entry (İşe Giriş) web services (not SGK's
 // code): one SOAP 1.1 server on 127.0.0.1 answering on two ports, the exit service on the first
 // and the entry service on the second, with the operations the program's proxies send
-// (004_EvsaVio/src/SGKIstenCikis, SGKIseGirisServis). Every call carries kullaniciBilgileri: a
+// (EvsaVio/src/SGKIstenCikis, SGKIseGirisServis). Every call carries kullaniciBilgileri: a
 // call whose five user fields are not all filled is refused with an error code and text. An exit
 // or entry whose TC number is not 11 digits or whose date is not dd.MM.yyyy is refused with an
 // error code and text; an accepted one is recorded in Kayitlar.xml of the data folder with a new

@@ -11,7 +11,7 @@ namespace Jalsaza.Tests
 {
     /// <summary>
     /// Starts the SQL Server stand-in on a free loopback port with a new database loaded from
-    /// 002_JalsazaEntityFramework/sql, and writes DATA\config.dat beside the runner, as the program reads it.
+    /// Jalsaza.EntityFramework/sql, and writes DATA\config.dat beside the runner, as the program reads it.
     /// Starts the maker's service stand-in too, and points the program's THServis setting at it;
     /// likewise SGK's stand-in (İşten Çıkış and İşe Giriş).
     /// </summary>
@@ -55,7 +55,7 @@ namespace Jalsaza.Tests
             settings["EvsaVio_SGKIseGirisServis_WS_SgkIseGirisService"] = "http://127.0.0.1:" + girisPort + "/WS_SgkIseGiris";
             string db = _db = Path.Combine(Path.GetTempPath(), "jalsaza-test-" + Port + ".db");
             Delete();
-            _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "002_JalsazaEntityFramework/sql") + "\""))
+            _server = Process.Start(new ProcessStartInfo("mono", string.Join(" ", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/SqlServerStandIn.exe") + "\"", Port, "\"" + db + "\"", "\"" + Path.Combine(root, "Jalsaza.EntityFramework/sql") + "\""))
             {
                 UseShellExecute = false
             });

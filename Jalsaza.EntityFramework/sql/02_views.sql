@@ -1,4 +1,4 @@
--- Views that the LINQ to SQL mappings in 002_JalsazaEntityFramework/src name.
+-- Views that the LINQ to SQL mappings in Jalsaza.EntityFramework/src name.
 --
 -- HalkEgitim.viewPersonelBordro (class viewPersonelBordro): one row per payroll line
 -- (tblPersonelBordro), with the staff member's identity from tblPersonel (joined on

@@ -1,5 +1,5 @@
 -- Schema of the Evsavio database: every table that the LINQ to SQL mappings in
--- 002_JalsazaEntityFramework/src name (classes with a TableAttribute), each column as its
+-- Jalsaza.EntityFramework/src name (classes with a TableAttribute), each column as its
 -- ColumnAttribute says (name, DbType, NOT NULL, IDENTITY, IsPrimaryKey).
 -- Generated from the mapping model of Jalsaza.EntityFramework.dll; the view is in 02_views.sql.
 
