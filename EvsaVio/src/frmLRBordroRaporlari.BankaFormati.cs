@@ -228,15 +228,15 @@ namespace EvsaVio
                         DevExpress.Export.ExportSettings.DefaultExportType = ExportType.DataAware;
 
 
-                        DevExpress.XtraPrinting.XlsxExportOptionsEx LineLoopXLSXOptions = new DevExpress.XtraPrinting.XlsxExportOptionsEx();
-                        DevExpress.XtraPrinting.XlsExportOptionsEx LineLoopXLSOptions = new DevExpress.XtraPrinting.XlsExportOptionsEx();
+                        DevExpress.XtraPrinting.XlsxExportOptionsEx xlsxOptions = new DevExpress.XtraPrinting.XlsxExportOptionsEx();
+                        DevExpress.XtraPrinting.XlsExportOptionsEx xlsOptions = new DevExpress.XtraPrinting.XlsExportOptionsEx();
 
                         // The sheet header handler is attached to both formats, but the cell
                         // handler is attached only to the .xlsx options. The two file types can
                         // therefore differ in cell content or formatting.
-                        LineLoopXLSXOptions.CustomizeSheetHeader += new CustomizeSheetHeaderEventHandler(options_CustomizeSheetHeader);
-                        LineLoopXLSXOptions.CustomizeCell += new CustomizeCellEventHandler(Op_CustomizeCell);
-                        LineLoopXLSOptions.CustomizeSheetHeader += new CustomizeSheetHeaderEventHandler(options_CustomizeSheetHeader);
+                        xlsxOptions.CustomizeSheetHeader += new CustomizeSheetHeaderEventHandler(options_CustomizeSheetHeader);
+                        xlsxOptions.CustomizeCell += new CustomizeCellEventHandler(Op_CustomizeCell);
+                        xlsOptions.CustomizeSheetHeader += new CustomizeSheetHeaderEventHandler(options_CustomizeSheetHeader);
 
 
                         GridViewForExcel.PopulateColumns();
@@ -244,9 +244,9 @@ namespace EvsaVio
                         try
                         {
                             if (Kaydet.FilterIndex == 1)
-                                GridViewForExcel.ExportToXlsx(Kaydet.FileName, LineLoopXLSXOptions);
+                                GridViewForExcel.ExportToXlsx(Kaydet.FileName, xlsxOptions);
                             else
-                                GridViewForExcel.ExportToXls(Kaydet.FileName, LineLoopXLSOptions);
+                                GridViewForExcel.ExportToXls(Kaydet.FileName, xlsOptions);
                         }
                         catch (Exception ex)
                         {
