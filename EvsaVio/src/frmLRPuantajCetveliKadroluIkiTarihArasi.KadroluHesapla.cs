@@ -1230,10 +1230,10 @@ namespace EvsaVio
                                 // column.
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Yönetim Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Yönetim Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowT1[index] = gswip.ToString();
+                                        rowT1[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1274,13 +1274,13 @@ namespace EvsaVio
                         {
                             if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                             {
-                                int gswip = ToplamHesaplaDiger("Hafta Sonu Gece Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                int diger = ToplamHesaplaDiger("Hafta Sonu Gece Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
                                 // rowHSGece is blank on days not filled by the weekly loop, and
                                 // the whitespace test treats those blanks as 0.
-                                gswip += !string.IsNullOrWhiteSpace(rowHSGece[index].ToString()) ? Convert.ToInt32(rowHSGece[index].ToString()) : 0;
-                                if (gswip > 0)
+                                diger += !string.IsNullOrWhiteSpace(rowHSGece[index].ToString()) ? Convert.ToInt32(rowHSGece[index].ToString()) : 0;
+                                if (diger > 0)
                                 {
-                                    rowT2[index] = gswip.ToString();
+                                    rowT2[index] = diger.ToString();
                                 }
                             }
                             tmp = tmp.AddDays(1);
@@ -1320,10 +1320,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Sınav Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Sınav Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row16[index] = gswip.ToString();
+                                        row16[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1364,10 +1364,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Denetim Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Denetim Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row17[index] = gswip.ToString();
+                                        row17[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1408,10 +1408,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Öğretmen Nöbet Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Öğretmen Nöbet Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row18[index] = gswip.ToString();
+                                        row18[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1452,10 +1452,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Belleticilik Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Belleticilik Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row19[index] = gswip.ToString();
+                                        row19[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1496,10 +1496,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Alan Şefi Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Alan Şefi Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row110[index] = gswip.ToString();
+                                        row110[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1540,10 +1540,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Egzersiz Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Egzersiz Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row111[index] = gswip.ToString();
+                                        row111[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1584,10 +1584,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Hizmetiçi Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Hizmetiçi Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row112[index] = gswip.ToString();
+                                        row112[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1630,10 +1630,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gece Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gece Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC1[index] = gswip.ToString();
+                                        rowAC1[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1674,10 +1674,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gündüz Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gündüz Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC2[index] = gswip.ToString();
+                                        rowAC2[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1718,10 +1718,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Seminer Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Seminer Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row114[index] = gswip.ToString();
+                                        row114[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1762,10 +1762,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gör. %25 Gündüz", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gör. %25 Gündüz", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC3[index] = gswip.ToString();
+                                        rowAC3[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1806,10 +1806,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gör. %25 Gece", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gör. %25 Gece", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC4[index] = gswip.ToString();
+                                        rowAC4[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1850,10 +1850,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Belleticilik %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Belleticilik %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row115[index] = gswip.ToString();
+                                        row115[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1894,10 +1894,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Nöbet Ücreti %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Nöbet Ücreti %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row116[index] = gswip.ToString();
+                                        row116[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1938,10 +1938,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("İYEP Gündüz", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("İYEP Gündüz", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC5[index] = gswip.ToString();
+                                        rowAC5[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -1982,10 +1982,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("İYEP Gece HS", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("İYEP Gece HS", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        rowAC6[index] = gswip.ToString();
+                                        rowAC6[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2026,10 +2026,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Öğr.Kiş.Hiz. %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Öğr.Kiş.Hiz. %25 Fazla", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row117[index] = gswip.ToString();
+                                        row117[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2070,10 +2070,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Salon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Salon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row118[index] = gswip.ToString();
+                                        row118[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2114,10 +2114,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row119[index] = gswip.ToString();
+                                        row119[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2158,10 +2158,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Cezaevi Salon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Cezaevi Salon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row120[index] = gswip.ToString();
+                                        row120[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2202,10 +2202,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Cezaevi Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Cezaevi Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row121[index] = gswip.ToString();
+                                        row121[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2246,10 +2246,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Yedek Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Yedek Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row122[index] = gswip.ToString();
+                                        row122[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2290,10 +2290,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Yardımcı Engelli Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Yardımcı Engelli Gözetmen", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row123[index] = gswip.ToString();
+                                        row123[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2334,10 +2334,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Bina Sınav Sorumlusu", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Bina Sınav Sorumlusu", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row124[index] = gswip.ToString();
+                                        row124[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2378,10 +2378,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Bina Sınav Komisyon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Bina Sınav Komisyon Başkanı", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row125[index] = gswip.ToString();
+                                        row125[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2422,10 +2422,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Bina Sınav Komisyon Üyesi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Bina Sınav Komisyon Üyesi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row126[index] = gswip.ToString();
+                                        row126[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2466,10 +2466,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("Hizmetli, Taşıyıcı ve Şoför", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Hizmetli, Taşıyıcı ve Şoför", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row127[index] = gswip.ToString();
+                                        row127[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2514,10 +2514,10 @@ namespace EvsaVio
                                     // line is labelled "Yüksek Lisans Görevi". The totals below
                                     // look lines up by label, so the two names must stay as they
                                     // are.
-                                    int gswip = ToplamHesaplaDiger("Yüksek Lisans", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Yüksek Lisans", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row128[index] = gswip.ToString();
+                                        row128[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2558,10 +2558,10 @@ namespace EvsaVio
                             {
                                 if (baslangicTarihi <= tmp && tmp <= bitisTarihi)
                                 {
-                                    int gswip = ToplamHesaplaDiger("DYK Yüksek Lisans Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("DYK Yüksek Lisans Görevi", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row129[index] = gswip.ToString();
+                                        row129[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
@@ -2604,10 +2604,10 @@ namespace EvsaVio
                                 {
                                     // The record type here is "Özel Eğitim", while the line label
                                     // is "Özel Eğitim Görevi", the name used by the total below.
-                                    int gswip = ToplamHesaplaDiger("Özel Eğitim", dtTempPuantaj, item.ID.ToString(), tmp);
-                                    if (gswip > 0)
+                                    int diger = ToplamHesaplaDiger("Özel Eğitim", dtTempPuantaj, item.ID.ToString(), tmp);
+                                    if (diger > 0)
                                     {
-                                        row130[index] = gswip.ToString();
+                                        row130[index] = diger.ToString();
                                     }
                                 }
                                 tmp = tmp.AddDays(1);
