@@ -191,28 +191,28 @@ namespace EvsaVio
                 // The single row in this table carries the header and footer values the layout
                 // expects under the name RaporBilgisi: month, year, school, signatories and the
                 // totals in digits and words.
-                DataTable dtReportGroundZero = new DataTable();
-                dtReportGroundZero.Columns.Add("AitOlduguAy");
-                dtReportGroundZero.Columns["AitOlduguAy"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("ButceYili");
-                dtReportGroundZero.Columns["ButceYili"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("OkulAdi");
-                dtReportGroundZero.Columns["OkulAdi"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("IYMudurYardimcisi");
-                dtReportGroundZero.Columns["IYMudurYardimcisi"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("IYMudur");
-                dtReportGroundZero.Columns["IYMudur"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("GunduzToplam");
-                dtReportGroundZero.Columns["GunduzToplam"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("GeceToplam");
-                dtReportGroundZero.Columns["GeceToplam"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("GunduzToplamYaziIle");
-                dtReportGroundZero.Columns["GunduzToplamYaziIle"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("GeceToplamYaziIle");
-                dtReportGroundZero.Columns["GeceToplamYaziIle"].DataType = Type.GetType("System.String");
-                dtReportGroundZero.Columns.Add("IYMYUnvan");
-                dtReportGroundZero.Columns["IYMYUnvan"].DataType = Type.GetType("System.String");
-                DataRow newRow = dtReportGroundZero.NewRow();
+                DataTable dtRaporBilgisi = new DataTable();
+                dtRaporBilgisi.Columns.Add("AitOlduguAy");
+                dtRaporBilgisi.Columns["AitOlduguAy"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("ButceYili");
+                dtRaporBilgisi.Columns["ButceYili"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("OkulAdi");
+                dtRaporBilgisi.Columns["OkulAdi"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("IYMudurYardimcisi");
+                dtRaporBilgisi.Columns["IYMudurYardimcisi"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("IYMudur");
+                dtRaporBilgisi.Columns["IYMudur"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("GunduzToplam");
+                dtRaporBilgisi.Columns["GunduzToplam"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("GeceToplam");
+                dtRaporBilgisi.Columns["GeceToplam"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("GunduzToplamYaziIle");
+                dtRaporBilgisi.Columns["GunduzToplamYaziIle"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("GeceToplamYaziIle");
+                dtRaporBilgisi.Columns["GeceToplamYaziIle"].DataType = Type.GetType("System.String");
+                dtRaporBilgisi.Columns.Add("IYMYUnvan");
+                dtRaporBilgisi.Columns["IYMYUnvan"].DataType = Type.GetType("System.String");
+                DataRow newRow = dtRaporBilgisi.NewRow();
                 newRow["AitOlduguAy"] = cmbAy.SelectedItem.ToString();
                 newRow["ButceYili"] = cmbYil.SelectedItem.ToString();
                 ImzaYetkilileri iy = new ImzaYetkilileri();
@@ -291,12 +291,12 @@ namespace EvsaVio
                 newRow["GunduzToplamYaziIle"] = yaziyaCevir(totalGunduz);
                 newRow["GeceToplamYaziIle"] = yaziyaCevir(totalGece);
 
-                dtReportGroundZero.Rows.Add(newRow);
+                dtRaporBilgisi.Rows.Add(newRow);
                 #endregion
 
                 // The names RaporBilgisi and Puantaj must match the data source names used inside
                 // the .frx layouts.
-                report.RegisterData(dtReportGroundZero, "RaporBilgisi");
+                report.RegisterData(dtRaporBilgisi, "RaporBilgisi");
                 report.RegisterData(dtKadrolu, "Puantaj");
 
                 // Index 0 picks a layout keyed by the end date's day, such as PuantajKadrolu31.frx
