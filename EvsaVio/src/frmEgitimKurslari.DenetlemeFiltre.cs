@@ -64,7 +64,7 @@ namespace EvsaVio
             List<Jalsaza.EntityFramework.tblDevamsizlik> devamsizliklar = responseMessageDevamsizlik.Get<List<Jalsaza.EntityFramework.tblDevamsizlik>>().OrderBy(s => s.DevamsizlikTarih).ToList();
             // The total counts both daytime and evening absences for every record of the course;
             // an empty list gives 0.
-            int devamsizlikToplam = devamsizliklar.Sum(s => (int)(s.DevamsizlikGunduz ?? 0) + (int)(s.DevamsizlikGece ?? 0));
+            int devamsizlikToplam = devamsizliklar.Sum(s => (s.DevamsizlikGunduz ?? 0) + (s.DevamsizlikGece ?? 0));
 
             Jalsaza.EntityFramework.tblKurumBilgileri tblKurumBilgileri = new Jalsaza.EntityFramework.tblKurumBilgileri();
             Jalsaza.Controller.KurumBilgileri kurumBilgileriController = new Jalsaza.Controller.KurumBilgileri();

@@ -61,7 +61,7 @@ namespace EvsaVio
             // the loop.
             var listDevamsizlik = devamsizligDet.Get<List<tblDevamsizlik>>().OrderBy(s => s.DevamsizlikTarih).ToList();
 
-            int toplamDevamsizlik = listDevamsizlik.Sum(s => (int)(s.DevamsizlikGunduz ?? 0) + (int)(s.DevamsizlikGece ?? 0));
+            int toplamDevamsizlik = listDevamsizlik.Sum(s => (s.DevamsizlikGunduz ?? 0) + (s.DevamsizlikGece ?? 0));
             string donusStr = string.Empty;
             // Only absences of the selected instructor are listed, in date order because of the
             // OrderBy above. DevamsizlikTarih must have a value here or .Value throws.

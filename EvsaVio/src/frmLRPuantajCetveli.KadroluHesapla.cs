@@ -123,7 +123,7 @@ namespace EvsaVio
             reqGunduz.Add(takvim);
             // The second request value selects which list is returned. The list for 0 feeds day
             // lessons and night duty, and the list for 1 feeds the course rows.
-            reqGunduz.Add((int)0);
+            reqGunduz.Add(0);
             var resGunduz = clsDevamsizlik.GetirTarihAraligiIleHesabaKatilacakDevamsizlik(reqGunduz);
             if (resGunduz.OperationResult != null && !resGunduz.OperationResult.IsSucceeded)
             {
@@ -137,7 +137,7 @@ namespace EvsaVio
             var dtGece = new List<tblDevamsizlik>();
             var reqGece = new RequestMessage();
             reqGece.Add(takvim);
-            reqGece.Add((int)1);
+            reqGece.Add(1);
             var resGece = clsDevamsizlik.GetirTarihAraligiIleHesabaKatilacakDevamsizlik(reqGece);
             if (resGece.OperationResult != null && !resGece.OperationResult.IsSucceeded)
             {

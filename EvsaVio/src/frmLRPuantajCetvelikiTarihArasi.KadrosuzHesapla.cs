@@ -90,7 +90,7 @@ namespace EvsaVio
 
                 DateTime haftaninIlkGunu;
                 if (ckHaftaButunlugu.Checked)
-                    haftaninIlkGunu = (int)intday != 0 ? baslangicTarihi.AddDays(1 - (int)intday) : baslangicTarihi.AddDays(-6);
+                    haftaninIlkGunu = intday != 0 ? baslangicTarihi.AddDays(1 - intday) : baslangicTarihi.AddDays(-6);
                 else
                     haftaninIlkGunu = baslangicTarihi;
 
@@ -115,7 +115,7 @@ namespace EvsaVio
                 // The column loop moved haftaninIlkGunu past the end, so it is rebuilt here before
                 // it is used as the query start.
                 if (ckHaftaButunlugu.Checked)
-                    haftaninIlkGunu = (int)intday != 0 ? baslangicTarihi.AddDays(1 - (int)intday) : baslangicTarihi.AddDays(-6);
+                    haftaninIlkGunu = intday != 0 ? baslangicTarihi.AddDays(1 - intday) : baslangicTarihi.AddDays(-6);
                 else
                     haftaninIlkGunu = baslangicTarihi;
 
@@ -296,7 +296,7 @@ namespace EvsaVio
                             // The column-building loop left this variable past the end, so it is
                             // reset to the first column day before the per-day pass.
                             if (ckHaftaButunlugu.Checked)
-                                haftaninIlkGunu = (int)intday != 0 ? baslangicTarihi.AddDays(1 - (int)intday) : baslangicTarihi.AddDays(-6);
+                                haftaninIlkGunu = intday != 0 ? baslangicTarihi.AddDays(1 - intday) : baslangicTarihi.AddDays(-6);
                             else
                                 haftaninIlkGunu = baslangicTarihi;
                             #endregion
