@@ -40,8 +40,7 @@ public class Sms
         if (response.StatusCode == HttpStatusCode.OK)
         {
             Stream responseStream = response.GetResponseStream();
-            string responseStr = new StreamReader(responseStream).ReadToEnd();
-            return responseStr;
+            return new StreamReader(responseStream).ReadToEnd();
         }
         return null;
     }
@@ -63,8 +62,7 @@ public class Sms
         if (response.StatusCode == HttpStatusCode.OK)
         {
             Stream responseStream = response.GetResponseStream();
-            string responseStr = new StreamReader(responseStream).ReadToEnd();
-            return responseStr;
+            return new StreamReader(responseStream).ReadToEnd();
         }
         return null; 
         

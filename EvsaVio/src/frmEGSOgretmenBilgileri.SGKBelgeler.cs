@@ -115,8 +115,7 @@ namespace EvsaVio
         public static Image ByteArrayToImage(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
 
         private void btnCikisEkle_Click(object sender, EventArgs e)

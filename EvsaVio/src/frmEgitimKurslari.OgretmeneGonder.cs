@@ -143,15 +143,13 @@ namespace EvsaVio
             Jalsaza.App.RequestMessage reqMessage = new Jalsaza.App.RequestMessage();
             reqMessage.Add(new Jalsaza.EntityFramework.tblPersonel { ID = personelID });
             Jalsaza.App.ResponseMessage responseMessage = persController.GetirIdIle(reqMessage);
-            var personel = responseMessage.Get<Jalsaza.EntityFramework.tblPersonel>();
-            return personel;
+            return responseMessage.Get<Jalsaza.EntityFramework.tblPersonel>();
         }
         private Jalsaza.EntityFramework.tblKurumBilgileri GetirKurumBilgileri()
         {
             Jalsaza.Controller.KurumBilgileri bilgilerController = new Jalsaza.Controller.KurumBilgileri();
             Jalsaza.App.ResponseMessage responseMessage = bilgilerController.GetirAktif(new RequestMessage());
-            var kurumBilgi = responseMessage.Get<Jalsaza.EntityFramework.tblKurumBilgileri>();
-            return kurumBilgi;
+            return responseMessage.Get<Jalsaza.EntityFramework.tblKurumBilgileri>();
         }
         private Jalsaza.EntityFramework.tblKurs GetirKursBilgisi(int kursID)
         {
@@ -159,8 +157,7 @@ namespace EvsaVio
             Jalsaza.App.RequestMessage reqMessage = new Jalsaza.App.RequestMessage();
             reqMessage.Add(new Jalsaza.EntityFramework.tblKurs { KursidNo = kursID});
             Jalsaza.App.ResponseMessage responseMessage = kursController.GetirIdIle(reqMessage);
-            var kurs = responseMessage.Get<Jalsaza.EntityFramework.tblKurs>();
-            return kurs;
+            return responseMessage.Get<Jalsaza.EntityFramework.tblKurs>();
         }
         /// <summary>
         /// Logs in with the stored user name and the decrypted stored password, and returns the
@@ -176,8 +173,7 @@ namespace EvsaVio
                 UserName = kurumBilgi.ServisKullaniciAdi,
                 Password = Jalsaza.App.General.Decrypt(kurumBilgi.ServisSifre, "DECRYPT_KEY_PLACEHOLDER")
             };
-            var girisBasarili = hemServis.HemGirisi(hem);
-            return girisBasarili;
+            return hemServis.HemGirisi(hem);
         }
 
         /// <summary>
@@ -186,8 +182,7 @@ namespace EvsaVio
         /// </summary>
         private int OgretmenIDAl(tblPersonel personelBilgi,bool sms,bool mail)
         {
-            var ogretmenID = WebServis.OgretmenEkle(personelBilgi,sms,mail);
-            return ogretmenID;
+            return WebServis.OgretmenEkle(personelBilgi,sms,mail);
         }
 
         /// <summary>

@@ -334,8 +334,7 @@ namespace EvsaVio
 
         private List<MyComplexObject> GenerateRecords()
         {
-            var result = new List<MyComplexObject>();
-            return result;
+            return new List<MyComplexObject>();
         }
 
         private void gvOgretmenler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)

@@ -141,8 +141,7 @@ namespace EvsaVio
 
         private List<MyComplexObject> GenerateRecords()
         {
-            var list = new List<MyComplexObject>();
-            return list;
+            return new List<MyComplexObject>();
         }
 
         private void gvOgretmenler_CellValueChanged(object sender, CellValueChangedEventArgs e)

@@ -158,8 +158,7 @@ namespace EvsaVio
 
             // Net hours are daytime minus daytime absence plus evening minus evening absence, for
             // example (4 - 1) + (3 - 0) = 6.
-            int topdev = sonuc1 - sonuc2 +(sonuc3 - sonuc4);
-            return topdev;
+            return sonuc1 - sonuc2 +(sonuc3 - sonuc4);
         }
 
         int ToplamHesaplaKGGunduz(DataTable dt, string personelId, DateTime tarih)
@@ -169,8 +168,7 @@ namespace EvsaVio
             int sonuc1 = dt.Select("DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int>("DevamsizlikGunduz"));
             int sonuc2 = dt.Select("DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int?>("DevamsizlikDevamsizGunduz") == null ? 0 : x.Field<int>("DevamsizlikDevamsizGunduz"));
 
-            int topdev = sonuc1 - sonuc2;
-            return topdev;
+            return sonuc1 - sonuc2;
         }
 
         string DevamsizlikAciklamaGetir(DataTable dt, string personelId, DateTime tarih)
@@ -178,8 +176,7 @@ namespace EvsaVio
             if (dt.Rows.Count == 0) return "";
             // Returns the type of the first matching row, or null when no row matches that person
             // and day.
-            string tip = dt.Select("DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").Select(x => x.Field<string>("DevamsizlikTipi")).FirstOrDefault(); 
-            return tip;
+            return dt.Select("DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").Select(x => x.Field<string>("DevamsizlikTipi")).FirstOrDefault();
         }
 
         int ToplamHesaplaKGGece(DataTable dt, string personelId, DateTime tarih)
@@ -191,8 +188,7 @@ namespace EvsaVio
             int sonuc2 = dt.Select("DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int?>("DevamsizlikDevamsizGece") == null ? 0 : x.Field<int>("DevamsizlikDevamsizGece"));
 
 
-            int topdev = sonuc1 - sonuc2;
-            return topdev;
+            return sonuc1 - sonuc2;
         }
 
         /// <summary>
@@ -211,8 +207,7 @@ namespace EvsaVio
             int sonuc3 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int>("DevamsizlikGece"));
             int sonuc4 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int?>("DevamsizlikDevamsizGece") == null ? 0 : x.Field<int>("DevamsizlikDevamsizGece"));
 
-            int topdev = sonuc1 - sonuc2 + (sonuc3 - sonuc4);
-            return topdev;
+            return sonuc1 - sonuc2 + (sonuc3 - sonuc4);
         }
         /// <summary>
         /// There is no empty-table shortcut here, but a filter on an empty table matches no rows,
@@ -224,8 +219,7 @@ namespace EvsaVio
             int sonuc3 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int>("DevamsizlikGece"));
             int sonuc4 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int?>("DevamsizlikDevamsizGece") == null ? 0 : x.Field<int>("DevamsizlikDevamsizGece"));
 
-            int topdev = sonuc3 - sonuc4;
-            return topdev;
+            return sonuc3 - sonuc4;
         }
 
         /// <summary>
@@ -237,8 +231,7 @@ namespace EvsaVio
             int sonuc1 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int>("DevamsizlikGunduz"));
             int sonuc2 = dt.Select(diger + " AND DevamsizlikPersonelID = '" + personelId + "' AND DevamsizlikTarih = '" + tarih.ToString("dd.MM.yyyy") + " 00:00:00'").AsEnumerable().Sum(x => x.Field<int?>("DevamsizlikDevamsizGunduz") == null ? 0 : x.Field<int>("DevamsizlikDevamsizGunduz"));
 
-            int topdev = sonuc1 - sonuc2;
-            return topdev;
+            return sonuc1 - sonuc2;
         }
     }
 }

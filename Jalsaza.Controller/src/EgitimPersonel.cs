@@ -116,8 +116,7 @@ namespace Jalsaza.Controller
 
             // Single throws unless exactly one staff row has this ID; this method has no try
             // block, so the exception reaches the caller.
-            var pers = _db.tblPersonels.Where(d => d.ID == EK.PersonelID).Single();
-            return pers;
+            return _db.tblPersonels.Where(d => d.ID == EK.PersonelID).Single();
         }
         /// <summary>
         /// Returns one staff entry per assignment row. A person assigned twice to the course

@@ -219,8 +219,7 @@ namespace Jalsaza.Controller
                 RequestMessage requestMessage = new RequestMessage();
                 requestMessage.Add(new List<tblPersonelBordroTanim> { bordroOncekiTanim });
                 ResponseMessage response = personelBordroController.GetirPersonelBordroDetayTanimIdIle(requestMessage);
-                List<Bordro> bordroList = response.Get<List<Bordro>>();
-                return bordroList;
+                return response.Get<List<Bordro>>();
             }
             else
                 return null;

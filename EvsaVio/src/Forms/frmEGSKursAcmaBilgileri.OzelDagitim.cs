@@ -328,14 +328,12 @@ namespace EvsaVio.Forms
         DagitilacakGunler DagitilacakGunGetir(DateTime Gun)
         {
             // Returns null when the teacher has no entry for that date.
-            var sonuc = dgListe.Where(d => d.Gun.Date == Gun.Date && d.PersonelID == _selectedPersonel.ID).FirstOrDefault();
-            return sonuc;
+            return dgListe.Where(d => d.Gun.Date == Gun.Date && d.PersonelID == _selectedPersonel.ID).FirstOrDefault();
         }
 
         DagitilacakProgram DagitilacakProgramGetir(DateTime Gun, int SaatMiktari)
         {
-            var sonuc = dgProgramListe.Where(d => d.Gun.Date == Gun.Date && d.SaatMiktari == SaatMiktari && d.PersonelID == _selectedPersonel.ID).FirstOrDefault();
-            return sonuc;
+            return dgProgramListe.Where(d => d.Gun.Date == Gun.Date && d.SaatMiktari == SaatMiktari && d.PersonelID == _selectedPersonel.ID).FirstOrDefault();
         }
         #endregion
 

@@ -248,8 +248,7 @@ namespace EvsaVio.Forms
         private string AlanlarGirilmismi()
         {
             
-            string hata = string.Empty;
-            return hata;
+            return string.Empty;
         }
 
 
