@@ -98,7 +98,7 @@ namespace Jalsaza.Controller
                 var rm = new ResponseMessage();
                 try
                 {
-                    var liste = _db.tblTakvims.Where(d => (d.EtiketId == 3 || d.EtiketId == 2) && d.BaslangicTarihi.Value.Date <= tarih.Date && d.BitisTarihi.Value.Date >= tarih.Date).ToList();
+                    var liste = _db.tblTakvims.Where(d => (d.EtiketId == (int)TarihTurleri.Somestr || d.EtiketId == (int)TarihTurleri.YazTatili) && d.BaslangicTarihi.Value.Date <= tarih.Date && d.BitisTarihi.Value.Date >= tarih.Date).ToList();
                     rm.Add(liste);
                     return rm;
                 }
@@ -130,7 +130,7 @@ namespace Jalsaza.Controller
                 {
                     // The upper bound compares the full start timestamp with MaxDate at midnight,
                     // so an entry starting later on the last day is not returned.
-                    var liste = _db.tblTakvims.Where(d => (d.EtiketId == 3 || d.EtiketId == 2) && (d.BaslangicTarihi.Value.Date >= MinDate.Date && d.BaslangicTarihi <= MaxDate.Date)).ToList();
+                    var liste = _db.tblTakvims.Where(d => (d.EtiketId == (int)TarihTurleri.Somestr || d.EtiketId == (int)TarihTurleri.YazTatili) && (d.BaslangicTarihi.Value.Date >= MinDate.Date && d.BaslangicTarihi <= MaxDate.Date)).ToList();
                     rm.Add(liste);
                     return rm;
                 }
@@ -349,7 +349,7 @@ namespace Jalsaza.Controller
                     // Only the date part is compared; any failure
                     // comes back as an error response. The result is true when a type 1 entry
                     // starts on that day.
-                    var tarihTur = _db.tblTakvims.Any(s => s.BaslangicTarihi.Value.Date == gun.Date && s.TarihTur == 1);
+                    var tarihTur = _db.tblTakvims.Any(s => s.BaslangicTarihi.Value.Date == gun.Date && s.TarihTur == (int)TarihTurleri.YarimGunTatil);
                     rm.Add(tarihTur);
                     return rm;
                 }

@@ -194,10 +194,10 @@ namespace EvsaVio.Forms
             DateTime date = gun.Date; // Sadece tarih kısmını alıyoruz.
             bool kriterBulundu = false;
             List<int> gecerliTatilTurleri = new List<int> { 0, 1 }; // Resmi ve Dini tatiller her zaman geçerli
-            if (yaztatili) gecerliTatilTurleri.Add(2); // 2: Yaz Tatili
-            if (somestr) gecerliTatilTurleri.Add(3);
-            if (birinciara) gecerliTatilTurleri.Add(6);
-            if (ikinciara) gecerliTatilTurleri.Add(7);
+            if (yaztatili) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.YazTatili); // 2: Yaz Tatili
+            if (somestr) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.Somestr);
+            if (birinciara) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.BirinciAra);
+            if (ikinciara) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.IkinciAra);
 
             // Only the entry's start date is compared, so a multi-day entry counts for its first
             // day only. A matching entry with a null TarihTur throws when Value is read.
@@ -242,10 +242,10 @@ namespace EvsaVio.Forms
 
             // Geçerli tatil türlerini tanımla
             List<int> gecerliTatilTurleri = new List<int> { 0 }; // Tam gün tatiller her zaman geçerli
-            if (yaztatili) gecerliTatilTurleri.Add(2); // 2: Yaz Tatili
-            if (somestr) gecerliTatilTurleri.Add(3);
-            if (birinciara) gecerliTatilTurleri.Add(6);
-            if (ikinciara) gecerliTatilTurleri.Add(7);
+            if (yaztatili) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.YazTatili); // 2: Yaz Tatili
+            if (somestr) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.Somestr);
+            if (birinciara) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.BirinciAra);
+            if (ikinciara) gecerliTatilTurleri.Add((int)Jalsaza.App.TarihTurleri.IkinciAra);
 
             // Filtrelenmiş takvim listesi içinde gecerliTatilTurleri'me göre kriter kontrolü yap
             kriterBulundu = takvimlerBugun.Any(s => gecerliTatilTurleri.Contains(s.TarihTur.Value));
@@ -285,16 +285,16 @@ namespace EvsaVio.Forms
 
             // Dışlanacak tatil türlerini belirle
             List<int> dislanacakTurler = new List<int>();
-            if (!yaztatili) dislanacakTurler.Add(2); // 2: Yaz Tatili
-            if (!somestr) dislanacakTurler.Add(3);
-            if (!birinciara) dislanacakTurler.Add(6);
-            if (!ikinciara) dislanacakTurler.Add(7);
+            if (!yaztatili) dislanacakTurler.Add((int)Jalsaza.App.TarihTurleri.YazTatili); // 2: Yaz Tatili
+            if (!somestr) dislanacakTurler.Add((int)Jalsaza.App.TarihTurleri.Somestr);
+            if (!birinciara) dislanacakTurler.Add((int)Jalsaza.App.TarihTurleri.BirinciAra);
+            if (!ikinciara) dislanacakTurler.Add((int)Jalsaza.App.TarihTurleri.IkinciAra);
             // Removing the disabled types has no effect on the type-1 test below, because 1 is
             // never in the exclusion list.
             takvimlerBugun = takvimlerBugun.Where(s => !dislanacakTurler.Contains(s.TarihTur.Value)).ToList();
             // A date can have both a type-0 and a type-1 entry, and then this still returns true.
             // Callers that need both answers should check the full-day result first.
-            bool hasYarimGunTatil = takvimlerBugun.Any(s => s.TarihTur == 1);
+            bool hasYarimGunTatil = takvimlerBugun.Any(s => s.TarihTur == (int)Jalsaza.App.TarihTurleri.YarimGunTatil);
 
             if (hasYarimGunTatil && gunler != null && gunler.Any(s => s.PersonelID == _selectedPersonel.ID && s.Gun.Date == date))
             {
