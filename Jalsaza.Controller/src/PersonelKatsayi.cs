@@ -89,10 +89,10 @@ namespace Jalsaza.Controller
                 // This returns a single entity, not a list. When several rows share the staff
                 // type, only the first one the query returns is given back. When none match, First
                 // throws and an error result is returned.
-                var students = _db.tblPersonelKatsayis
+                var katsayi = _db.tblPersonelKatsayis
                     .First(s => s.PersonelTuru.Equals(personelKatsayi.PersonelTuru));
 
-                responseMessage.Add(students);
+                responseMessage.Add(katsayi);
                 return responseMessage;
                 
             }
@@ -121,9 +121,9 @@ namespace Jalsaza.Controller
                 // Rows whose KatsayiID is null are excluded by HasValue, so they never match. For
                 // example, with rows KatsayiID 3, 3 and null and a request of 3, two rows come
                 // back.
-                var students = _db.tblPersonelKatsayis
+                var katsayilar = _db.tblPersonelKatsayis
                     .Where(s => s.KatsayiID.HasValue && s.KatsayiID.Value.Equals(personelKatsayi.KatsayiID.Value)).ToList();
-                responseMessage.Add(students);
+                responseMessage.Add(katsayilar);
                 
                 return responseMessage;
             }

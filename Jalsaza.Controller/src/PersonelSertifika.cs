@@ -104,9 +104,9 @@ namespace Jalsaza.Controller
                 var personelSertifika = requestMessage.Get<tblPersonelSertifika>();
                 // Only PersonelID is read from the request entity. A staff member with no
                 // certificates gives an empty list.
-                var students = _db.tblPersonelSertifikas.Where(s => s.PersonelID == personelSertifika.PersonelID)
+                var sertifikalar = _db.tblPersonelSertifikas.Where(s => s.PersonelID == personelSertifika.PersonelID)
                     .ToList();
-                responseMessage.Add(students);
+                responseMessage.Add(sertifikalar);
 
                 return responseMessage;
             }

@@ -150,8 +150,8 @@ namespace Jalsaza.Controller
             {
                 // The comparison runs in SQL. An unknown category gives an empty list, not an
                 // error.
-                var students = _db.tblSabits.Where(s => s.SabitKategoriIdNo.Equals(kategori.SabitKategoriIdNo)).ToList();
-                responseMessage.Add(students);
+                var sabitler = _db.tblSabits.Where(s => s.SabitKategoriIdNo.Equals(kategori.SabitKategoriIdNo)).ToList();
+                responseMessage.Add(sabitler);
 
                 return responseMessage;
             }
