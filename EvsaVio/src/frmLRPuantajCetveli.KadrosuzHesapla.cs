@@ -135,7 +135,7 @@ namespace EvsaVio
                             detaySayisi = 0;
                             DTOPuantaj puantaj = new DTOPuantaj();
                             var PersonelDT = new DataTable();
-                            var contactResults = dt.Where(s => s.DevamsizlikPersonelID == item.ID);
+                            var personelDevamsizliklari = dt.Where(s => s.DevamsizlikPersonelID == item.ID);
                             // The entity's public properties are copied into a DataTable so that
                             // DataTable.Select filters can be used. Nullable types are unwrapped
                             // because DataColumn does not accept Nullable<T> as a column type.
@@ -146,7 +146,7 @@ namespace EvsaVio
                                 PersonelDT.Columns.Add(properti.Name, t);
                             }
 
-                            foreach (var row in contactResults)
+                            foreach (var row in personelDevamsizliklari)
                             {
                                 var objs = new object[mRow.Length];
                                 for (int i = 0; i < mRow.Length; i++)
