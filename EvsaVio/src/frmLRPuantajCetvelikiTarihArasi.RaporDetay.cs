@@ -361,42 +361,42 @@ namespace EvsaVio
             // trailing narrow columns. In the example this is 28.
             int ff = (2 * (cellWidth + a) / 3);
 
-            XRLabel resource1 = new XRLabel();
+            XRLabel gunduzToplam = new XRLabel();
             // Placed from the right edge in ff steps. Each box is ff - 20 wide, and the ±15 shifts
             // keep neighbouring boxes apart.
-            resource1.LocationF = new PointF(windowsWidth - ff * 4 + 15, 0);
-            resource1.SizeF = new SizeF(ff - 20, 20);
-            resource1.Text = dr["GunduzToplam"].ToString();
-            resource1.Borders = BorderSide.All;
-            resource1.TextAlignment = TextAlignment.MiddleCenter;
-            resource1.Font = new Font("Times New Roman", 9, FontStyle.Bold);
+            gunduzToplam.LocationF = new PointF(windowsWidth - ff * 4 + 15, 0);
+            gunduzToplam.SizeF = new SizeF(ff - 20, 20);
+            gunduzToplam.Text = dr["GunduzToplam"].ToString();
+            gunduzToplam.Borders = BorderSide.All;
+            gunduzToplam.TextAlignment = TextAlignment.MiddleCenter;
+            gunduzToplam.Font = new Font("Times New Roman", 9, FontStyle.Bold);
 
-            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(resource1);
-
-
-            XRLabel weekendreference = new XRLabel();
-            weekendreference.LocationF = new PointF(windowsWidth - ff * 3, 0);
-            weekendreference.SizeF = new SizeF(ff - 20, 20);
-            weekendreference.Text = dr["GeceToplam"].ToString();
-            weekendreference.Borders = BorderSide.All;
-            weekendreference.TextAlignment = TextAlignment.MiddleCenter;
-            weekendreference.Font = new Font("Times New Roman", 9, FontStyle.Bold);
-
-            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(weekendreference);
+            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(gunduzToplam);
 
 
+            XRLabel geceToplam = new XRLabel();
+            geceToplam.LocationF = new PointF(windowsWidth - ff * 3, 0);
+            geceToplam.SizeF = new SizeF(ff - 20, 20);
+            geceToplam.Text = dr["GeceToplam"].ToString();
+            geceToplam.Borders = BorderSide.All;
+            geceToplam.TextAlignment = TextAlignment.MiddleCenter;
+            geceToplam.Font = new Font("Times New Roman", 9, FontStyle.Bold);
 
-            XRLabel holiday = new XRLabel();
-            holiday.LocationF = new PointF(windowsWidth - ff * 2 - 15, 0);
-            holiday.SizeF = new SizeF(ff - 20, 20);
+            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(geceToplam);
+
+
+
+            XRLabel genelToplam = new XRLabel();
+            genelToplam.LocationF = new PointF(windowsWidth - ff * 2 - 15, 0);
+            genelToplam.SizeF = new SizeF(ff - 20, 20);
             // Convert.ToInt32 throws if either total is DBNull or not numeric, so both columns
             // must always be filled.
-            holiday.Text = (Convert.ToInt32(dr["GunduzToplam"]) + Convert.ToInt32(dr["GeceToplam"])).ToString();
-            holiday.Borders = BorderSide.All;
-            holiday.TextAlignment = TextAlignment.MiddleCenter;
-            holiday.Font = new Font("Times New Roman", 9, FontStyle.Bold);
+            genelToplam.Text = (Convert.ToInt32(dr["GunduzToplam"]) + Convert.ToInt32(dr["GeceToplam"])).ToString();
+            genelToplam.Borders = BorderSide.All;
+            genelToplam.TextAlignment = TextAlignment.MiddleCenter;
+            genelToplam.Font = new Font("Times New Roman", 9, FontStyle.Bold);
 
-            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(holiday);
+            ((XRControl)rep.Bands[BandKind.ReportFooter]).Controls.Add(genelToplam);
 
             XRRichText r1 = new XRRichText();
             r1.LocationF = new PointF(0, 0);
