@@ -203,11 +203,11 @@ namespace EvsaVio
 
             // For a non-default type, only staff whose Tur contains the type's description are
             // kept. The match ignores case and accepts partial text.
-            var checkBox = General.GetDescription(OgretmenTur);
+            var description = General.GetDescription(OgretmenTur);
             if (OgretmenTur != OgretmenTur.Ogretmen)
             {
 
-                resultList = resultList.Where(d => d.Tur.ToLower().Contains(checkBox.ToLower())).ToList();
+                resultList = resultList.Where(d => d.Tur.ToLower().Contains(description.ToLower())).ToList();
             }
 
             gcOgretmenler.DataSource = resultList;
