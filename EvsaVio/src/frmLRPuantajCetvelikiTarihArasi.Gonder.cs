@@ -225,8 +225,9 @@ namespace EvsaVio
 
                             // The entered start date, as on the Hesapla sheet: baslangicTarihi may
                             // have been moved back to a Monday of the previous month.
-                            dt2Row["AitOlduguAy"] = DateTime.Parse(txtTarihBalsnagic.Text).ToString("MMMM", new CultureInfo("tr-TR"));
-                            dt2Row["ButceYili"] = DateTime.Parse(txtTarihBalsnagic.Text).Year.ToString();
+                            DateTime aitOlduguAy = DateTime.Parse(txtTarihBalsnagic.Text);
+                            dt2Row["AitOlduguAy"] = aitOlduguAy.ToString("MMMM", new CultureInfo("tr-TR"));
+                            dt2Row["ButceYili"] = aitOlduguAy.Year.ToString();
                             dt2Row["OkulAdi"] = kurumParametre.KurumUnvan;
                             dt2Row["IYMudurYardimcisi"] = imzaYetki.PuantajiHesaplayanAdiSoyadi;
                             dt2Row["IYMYUnvan"] = imzaYetki.PuantajiHesaplayanUnvani;

@@ -213,12 +213,11 @@ namespace Jalsaza.Controller
 
             if (bordroOncekiTanim != null)
             {
-                // The details are read through this instance, so they come from the same context
-                // and connection as the rest of this controller.
-                PersonelBordro personelBordroController = this;
                 RequestMessage requestMessage = new RequestMessage();
                 requestMessage.Add(new List<tblPersonelBordroTanim> { bordroOncekiTanim });
-                ResponseMessage response = personelBordroController.GetirPersonelBordroDetayTanimIdIle(requestMessage);
+                // Read through this instance, so the details come from the same context and
+                // connection as the rest of this controller.
+                ResponseMessage response = GetirPersonelBordroDetayTanimIdIle(requestMessage);
                 return response.Get<List<Bordro>>();
             }
             else
