@@ -23,8 +23,7 @@ namespace Jalsaza.Controller
 
         /// <summary>
         /// Inserts the term as sent and returns it, with any database-generated values filled in
-        /// after the submit. The active flag is not checked here, so an insert can add a second
-        /// active term.
+        /// after the submit. An active term clears the other active terms in the same submit.
         /// </summary>
         public ResponseMessage Ekle(RequestMessage requestMessage)
         {
@@ -33,6 +32,8 @@ namespace Jalsaza.Controller
             try
             {
                 var donem = requestMessage.Get<tblDonem>();
+                if (donem.Aktif)
+                    _db.tblDonems.Where(s => s.Aktif.Equals(true)).ToList().ForEach(a => a.Aktif = false);
                 _db.tblDonems.InsertOnSubmit(donem);
                 _db.SubmitChanges();
 
@@ -56,15 +57,12 @@ namespace Jalsaza.Controller
                 var donem = requestMessage.Get<tblDonem>();
 
                 // Only one term may be active. When the incoming term is active, every currently
-                // active term is cleared and saved first, so the copy below leaves exactly one
-                // active.
+                // active term is cleared and saved with the copy below, in one submit, so a failed
+                // lookup or copy leaves the earlier active term as it was.
                 if (donem.Aktif)
                 {
                     var donemler = _db.tblDonems.Where(s => s.Aktif.Equals(true)).ToList();
                     donemler.ForEach(a => a.Aktif = false);
-                    // This submit is separate from the one after the copy. If the lookup or copy
-                    // then fails, the earlier terms stay inactive and no term is active.
-                    _db.SubmitChanges();
                 }
 
                 // First throws when no term has this id; that becomes the update error message.

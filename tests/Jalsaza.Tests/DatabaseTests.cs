@@ -44,6 +44,12 @@ namespace Jalsaza.Tests
             Assert.Equal(new DateTime(2030, 9, 1, 10, 30, 0), stored.Donem.InsertDate);
             Assert.Equal(1, stored.Kullanici.ID);
 
+            // A term added as active is the only active one; a failed update of a missing term leaves it so.
+            int ikinci = new Donem().Ekle(Request(new tblDonem { Adi = "2031-2032", InsertKullaniciidNo = 1, InsertDate = yeni.InsertDate, Aktif = true })).Get<tblDonem>().DonemIdNo;
+            Assert.False(new Donem().Guncelle(Request(new tblDonem { DonemIdNo = 987654, Adi = "yok", Aktif = true })).OperationResult.IsSucceeded);
+            Assert.Equal(new[] { ikinci }, new Donem().GetirTblDonem(Request()).Get<List<tblDonem>>().Where(d => d.Aktif).Select(d => d.DonemIdNo).ToArray());
+            Succeeded(new Donem().Sil(Request(new tblDonem { DonemIdNo = ikinci })));
+
             Succeeded(new Donem().Sil(Request(new tblDonem { DonemIdNo = id })));
             Assert.DoesNotContain(new Donem().GetirTblDonem(Request()).Get<List<tblDonem>>(), d => d.DonemIdNo == id);
         }
