@@ -113,6 +113,9 @@ namespace Jalsaza.Controller
             // With several assignments for the course, only one row is used, and no ordering is
             // applied, so which staff member comes back is not fixed.
             tblEgitimPersonel EK = _db.tblEgitimPersonels.Where(d => d.KursID == KursID).FirstOrDefault();
+            // A course with no assignment gives no staff member.
+            if (EK == null)
+                return null;
 
             // Single throws unless exactly one staff row has this ID; this method has no try
             // block, so the exception reaches the caller.

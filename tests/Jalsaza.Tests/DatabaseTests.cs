@@ -90,6 +90,8 @@ namespace Jalsaza.Tests
 
             var others = new EgitimKursu().AcikKursByEgitimKursuIDHarici(eski, ayse, new DateTime(2031, 1, 31));
             Assert.Equal(new[] { yeni }, others.Select(k => k.ID).ToArray());
+            Assert.Equal(ayse, new EgitimPersonel().GetirKIdIle(eski).ID);
+            Assert.Null(new EgitimPersonel().GetirKIdIle(987654));
 
             var teachers = new Personel().GetirArsivdeOlmayan(Request()).Get<List<tblPersonel>>();
             Assert.Contains(teachers, p => p.ID == mehmet && p.Ad == "Mehmet");
