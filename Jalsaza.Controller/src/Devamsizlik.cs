@@ -329,11 +329,12 @@ namespace Jalsaza.Controller
                                         var normalDevamEdildi = (gunduz != "0");
                                         string planliGunAciklama = "";
 
-                                        if (gunduz == "0" && devamli != null)
+                                        if (gunduz == "0" && devamli != null && !string.IsNullOrWhiteSpace(devamli.DevamsizlikTipi))
                                         {
                                             // When the day hours are zero and a row with absence
                                             // exists, the first character of its trimmed
-                                            // DevamsizlikTipi becomes the day's mark.
+                                            // DevamsizlikTipi becomes the day's mark; a row with
+                                            // no type leaves D.
                                             planliGunAciklama = devamli.DevamsizlikTipi.Trim().FirstOrDefault().ToString();
                                         }
 

@@ -398,6 +398,13 @@ namespace Jalsaza.Tests
                 Assert.Equal("H", Gunduz(satir, Gunler.First(g => g.DayOfWeek == DayOfWeek.Friday).AddDays(1)));
                 Assert.Equal(8, satir.DevamsizlikGunduzToplam);
             }
+            // A missed course day with no absence type is D as well.
+            var dersi = KursDersiEkle(stajyer, Gunler[4]);
+            var rm = new RequestMessage();
+            rm.Add(new tblDevamsizlik { DevamsizlikPersonelID = stajyer.ID, DevamsizlikKursID = dersi.ID, DevamsizlikTarih = Gunler[4], DevamsizlikDevamsizGunduz = 3, DevamsizlikDevamsizGece = 0 });
+            new Devamsizlik().Ekle(rm);
+            using (var form = Ac("Günlükçü", OgretmenTur.Stajyer))
+                Assert.Equal("D", Gunduz(Satir(form, stajyer), Gunler[4]));
         }
 
         [Fact]
