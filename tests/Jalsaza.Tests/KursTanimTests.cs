@@ -262,6 +262,11 @@ namespace Jalsaza.Tests
 
                     var secilenler = View(w, "gcSecilmisOgretmenler");
                     Assert.Equal(2, secilenler.RowCount);
+                    // The lesson length may be cleared while it is retyped.
+                    var dersSuresi = Find<TextEdit>(w, "txtDersSuresi");
+                    string sure = dersSuresi.Text;
+                    dersSuresi.Text = "";
+                    dersSuresi.Text = sure;
                     for (int i = 0; i < 2; i++)
                     {
                         secilenler.FocusedRowHandle = i;

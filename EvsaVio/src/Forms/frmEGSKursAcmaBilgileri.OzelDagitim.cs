@@ -111,16 +111,16 @@ namespace EvsaVio.Forms
 
         private void txtDersSuresi_TextChanged(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(txtDersSaati.Text))
+            if (string.IsNullOrEmpty(txtDersSaati.Text) || !int.TryParse(txtDersSuresi.Text, out _))
                 return;
 
-            // Minutes per block are lessons per block times lesson length, e.g. 2 × 45 = 90. An
-            // empty or non-numeric txtDersSuresi throws here.
+            // Minutes per block are lessons per block times lesson length, e.g. 2 × 45 = 90. While
+            // txtDersSuresi is empty or non-numeric the minutes stay as they were.
             lblDersSuresiDk.Text = (Convert.ToInt32(txtDersSaati.Text) * Convert.ToInt32(txtDersSuresi.Text)).ToString();
         }
         private void txtDersSuresi_EditValueChanged(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(txtDersSaati.Text))
+            if (string.IsNullOrEmpty(txtDersSaati.Text) || !int.TryParse(txtDersSuresi.Text, out _))
                 return;
 
             lblDersSuresiDk.Text = (Convert.ToInt32(txtDersSaati.Text) * Convert.ToInt32(txtDersSuresi.Text)).ToString();
