@@ -313,13 +313,13 @@ namespace EvsaVio
             else
             {
                 DevExpress.XtraEditors.SimpleButton a = (DevExpress.XtraEditors.SimpleButton)sender;
-                // Even in this design handler, an existing layout file only leads to a preview;
-                // when the file is missing nothing happens and no message is shown.
+                // The form is built from its layout file, so it opens in the designer only when
+                // that file exists.
                 if (File.Exists(a.Tag.ToString()))
                 {
                     Bind();
                     XtraReport report = KursBilgiFormu();
-                    report.ShowPreview();
+                    new ReportDesignTool(report).ShowDesigner();
                 }
             }
         }

@@ -320,6 +320,12 @@ namespace Jalsaza.Tests
                 });
                 foreach (var onizleme in Application.OpenForms.Cast<Form>().Except(acik).ToList()) onizleme.Close();
                 Assert.Equal(new[] { "Kemal", "Leyla" }, secilebilenler);
+                // Kurs Bilgi Formu's Tasarla opens the form of the teacher it asks for in the designer.
+                acik = Application.OpenForms.Cast<Form>().ToList();
+                Answer<frmEgitimKurslariPersonelSec>(() => Click(kurslar, "btnKursBilgiFormuTasarla"), f => Click(f, "btnSec"));
+                var tasarim = Application.OpenForms.Cast<Form>().Except(acik).Single();
+                tasarim.Close();
+                Assert.StartsWith("Rapor Tasarımı", tasarim.Text);
             }
             var db = Db();
             var kurs = db.tblEgitimKursus.Single(k => k.KursunAcildigiYer == "KT Sihirbaz Kursu Salonu");
