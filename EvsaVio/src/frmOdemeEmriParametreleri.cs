@@ -72,8 +72,8 @@ namespace EvsaVio
 
         private void btnEsnekYeniKayit_Click(object sender, EventArgs e)
         {
-            // The second constructor argument is the only difference between the three
-            // flexible-grid handlers: 0 here, 1 for edit, 2 for delete.
+            // The flexible-grid handlers differ in the mode, 0 here, 1 for edit, 2 for delete, and
+            // edit and delete pass the focused line.
             EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(null, 0);
             frmEgsOepAyrintiBilgileri.FormClosed += (obj, eventargs) =>
             {
@@ -85,7 +85,7 @@ namespace EvsaVio
 
         private void btnEsnekDuzenle_Click(object sender, EventArgs e)
         {
-            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(null, 1);
+            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(gvEsnekAyrintilar.GetFocusedRow() as Jalsaza.EntityFramework.tblOdemeEmriAyrinti, 1);
             frmEgsOepAyrintiBilgileri.FormClosed += (obj, eventargs) =>
             {
             };
@@ -94,7 +94,7 @@ namespace EvsaVio
 
         private void btnEsnekSil_Click(object sender, EventArgs e)
         {
-            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(null, 2);
+            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(gvEsnekAyrintilar.GetFocusedRow() as Jalsaza.EntityFramework.tblOdemeEmriAyrinti, 2);
             frmEgsOepAyrintiBilgileri.FormClosed += (obj, eventargs) =>
             {
             };
@@ -103,9 +103,8 @@ namespace EvsaVio
 
         private void btnSabitDuzenle_Click(object sender, EventArgs e)
         {
-            // Passes the same arguments as the flexible edit button, so the dialog gets nothing
-            // telling it which grid the request came from.
-            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(null, 1);
+            // Edits the fixed grid's focused line in the same edit mode as the flexible one.
+            EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri frmEgsOepAyrintiBilgileri = new EvsaVio.Forms.frmEGS_OEP_AyrintiBilgileri(gvSabitAyrintilar.GetFocusedRow() as Jalsaza.EntityFramework.tblOdemeEmriAyrinti, 1);
             frmEgsOepAyrintiBilgileri.FormClosed += (obj, eventargs) =>
             {
             };

@@ -391,7 +391,7 @@ namespace Jalsaza.Tests
                 Assert.DoesNotContain(Rows<tblParametre>(View(ekran, "gcParametreler")), p => p.PidNo == parametre.PidNo);
             }
 
-            // The payment-order parameter screen passes no row: "Yeni Kayıt Ekle" adds a new
+            // The payment-order parameter screen's grids list no lines: "Yeni Kayıt Ekle" adds a new
             // detail line, "Seçili Kaydı Düzenle" has no row to save, shows the error and keeps
             // the dialog open.
             using (var form = new frmOdemeEmriParametreleri())
