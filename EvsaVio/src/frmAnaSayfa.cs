@@ -327,6 +327,7 @@ namespace EvsaVio
                             if (personelResponse.OperationResult != null && !personelResponse.OperationResult.IsSucceeded)
                             {
                                 Messages.ShowExceptionMessage("Personel Getirilirken Hata", personelResponse.OperationResult.Items[0].Exception.Message);
+                                SplashScreenManager.CloseForm(false);
                                 return;
                             }
                             List<tblPersonel> aktarilacakPersoneller = personelResponse.Get<List<tblPersonel>>();
@@ -354,6 +355,7 @@ namespace EvsaVio
                             if (kursResponse.OperationResult != null && !kursResponse.OperationResult.IsSucceeded)
                             {
                                 Messages.ShowExceptionMessage("Kurs Getirilirken Hata", kursResponse.OperationResult.Items[0].Exception.Message);
+                                SplashScreenManager.CloseForm(false);
                                 return;
                             }
                             List<EgitimKursuPartial> aktarilacakKurslar = kursResponse.Get<List<EgitimKursuPartial>>()
@@ -389,7 +391,6 @@ namespace EvsaVio
                 {
                     Kurulum daKurulum = new Kurulum();
                     string bildirimDosyasi = System.Windows.Forms.Application.StartupPath + "\\DATA\\Notification_01.07.2026.conf";
-                    StreamWriter bildirimYazici = File.AppendText(bildirimDosyasi);
                     DialogResult katsayiCevap = Messages.ShowConfirmationMessage("Katsayı Güncelleme", "2026 yılı TEMMUZ ayı için Katsayıları güncellemek ister misiniz?");
                     if (katsayiCevap == DialogResult.Yes)
                     {
@@ -420,9 +421,13 @@ namespace EvsaVio
                                 if (scriptResponse.OperationResult != null && !scriptResponse.OperationResult.IsSucceeded)
                                 {
                                     Messages.ShowExceptionMessage("Hata", "Katsayılar yüklenirken hata oluştu.");
+                                    SplashScreenManager.CloseForm(false);
                                     return;
                                 }
                                 File.Delete("DATA\\PersonelKatsayi_Guncelle.txt");
+                                // The marker is written only once the update is done, so a refused or
+                                // failed update is offered again at the next start.
+                                StreamWriter bildirimYazici = File.AppendText(bildirimDosyasi);
                                 bildirimYazici.WriteLine(GeneralED.Encrypt("Tamamlandı", "MARKER_KEY_PLACEHOLDER"));
                                 bildirimYazici.Close();
                                 Messages.ShowInformationMessage("Başarılı", "Katsayılar başarıyla güncellendi.");
@@ -445,7 +450,7 @@ namespace EvsaVio
                 notifyEvsavio.ShowBalloonTip(3000);
                 SplashScreenManager.CloseForm();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 try
                 {
@@ -454,6 +459,7 @@ namespace EvsaVio
                 catch (Exception)
                 {
                 }
+                Messages.ShowExceptionMessage("Hata", "Değişiklikler yüklenirken hata oluştu.", ex);
             }
         }
     }

@@ -291,6 +291,20 @@ namespace Jalsaza.Tests
             main.Dispose();
             Assert.Empty(mesajlar);
             Assert.False(File.Exists("DATA/Katsayi_AGI_Personel.sql"));
+            Assert.False(File.Exists("DATA/Notification_01.07.2026.conf"));
+
+            // A served script that fails is reported, and the start leaves no wait form open.
+            File.WriteAllLines(Path.Combine(_fixture.ServiceData, "Katsayi_AGI_Personel.sql"), new[] { "UPDATE HalkEgitim.tblYok SET Alan = 1" });
+            string hata = null;
+            Answer<ExceptionMessage>(() => Answer<ConfirmationMessage>(() => { main = new frmAnaSayfa(); main.Show(); }, m => Find<SimpleButton>(m, "sbtnEvet").PerformClick()), m =>
+            {
+                hata = Find<MemoEdit>(m, "meText").Text;
+                Find<SimpleButton>(m, "sbtnTamam").PerformClick();
+            });
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmWait);
+            main.Dispose();
+            File.Delete(Path.Combine(_fixture.ServiceData, "Katsayi_AGI_Personel.sql"));
+            Assert.Equal("Katsayılar yüklenirken hata oluştu.", hata);
         }
 
         [Fact]
