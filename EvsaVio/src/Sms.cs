@@ -19,7 +19,8 @@ public class Sms
 
             string strResult = postXMLData(destinationUrl, requestXml);
          
-            return true;
+            // postXMLData gives null when the gateway does not answer OK.
+            return strResult != null;
 
         }
         catch (Exception) { return false; }
