@@ -599,11 +599,10 @@ namespace EvsaVio
                                 bitisGun = item.Personel.SgkCikisTarihi.Value.Day;
 
 
-                            // This export does not cap the window at 30. A full 31-day month gives
-                            // 31 here, so the same row can get one more missing day than in the
-                            // other two exports: with 29 worked days this export writes 2 and the
-                            // others write 1.
+                            // As in the other two exports, the window is capped at 30, so a full
+                            // 31-day month with 29 worked days writes 1 missing day.
                             int calismaGunuAyda = (bitisGun - baslangicGun + 1);
+                            calismaGunuAyda = calismaGunuAyda > 30 ? 30 : calismaGunuAyda;
 
                             textWriter.WriteAttributeString("MESLEKKOD", string.IsNullOrEmpty(item.Personel.MeslekKodu) ? "2360.43" : item.Personel.MeslekKodu); //kullanıcı özel parametre giriş
                             // Eksik gün

@@ -238,6 +238,15 @@ namespace Jalsaza.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
             }
             Assert.Contains("PEK=\"1850.25\"", File.ReadAllText(xml, System.Text.Encoding.GetEncoding("ISO-8859-9")));
+
+            // The declaration export of the design button also counts December's 31 days as 30: 4 worked days leave 26 missing.
+            string beyan = Path.Combine(Path.GetTempPath(), "bt-tasarla-beyan-" + tanim.ID + ".xml");
+            using (var form = new frmLRBordroRaporlari("E-Beyanname Dokuman Hazırlama", "EBeyanname"))
+            {
+                Pick(() => form.Show(), tanim);
+                Steps(() => Find<SimpleButton>(form, "btnTasarla").PerformClick(), SaveAs(beyan));
+            }
+            Assert.Contains("EKSIKGUNSAYISI=\"26\"", File.ReadAllText(beyan, System.Text.Encoding.GetEncoding("ISO-8859-9")));
         }
 
         [Fact]
