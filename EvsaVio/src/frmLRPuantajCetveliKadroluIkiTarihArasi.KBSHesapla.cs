@@ -1748,31 +1748,6 @@ dsf.Select("DevamsizlikTipi = 'Belleticilik %25 Fazla' AND DevamsizlikPersonelID
 					}
 					hangi = 0;
 					if (
-dsf.Select("DevamsizlikTipi = 'Ek Ders Yerine Geçen Gör. %25 Gündüz' AND DevamsizlikPersonelID = '" + kal.ID + "'").ToList().Count > 0
-)
-					{
-						DataRow newRow9 = kbs.NewRow();
-						newRow9["TCKN"] = kal.TcKimlikNo;
-						newRow9["Veri Tip"] = "112";
-						gunySayisi = baslangicTarihi;
-						cl = 2;
-						while (gunySayisi <= bitisTarihi)
-						{
-							if (baslangicTarihi <= gunySayisi && gunySayisi <= bitisTarihi)
-							{
-								int _bellelticilik5 = ToplamHesaplaDiger("Ek Ders Yerine Geçen Gör. %25 Gündüz", dsf, kal.ID.ToString(), gunySayisi);
-								hangi += _bellelticilik5;
-								if (_bellelticilik5 > 0)
-									newRow9[cl] = _bellelticilik5;
-							}
-							gunySayisi = gunySayisi.AddDays(1);
-							cl++;
-						}
-						if (hangi > 0)
-							kbs.Rows.Add(newRow9);
-					}
-					hangi = 0;
-					if (
 dsf.Select("DevamsizlikTipi = 'Nöbet Ücreti %25 Fazla' AND DevamsizlikPersonelID = '" + kal.ID + "'").ToList().Count > 0
 )
 					{

@@ -270,9 +270,12 @@ namespace Jalsaza.Tests
             var ogretmen = Ogretmen("KBSPUANTAJ", "Kadrolu Öğretmen", 15);
             int kurs = Kurs(9104);
             Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 5, 4), 6, 2), (new DateTime(2026, 5, 5), 4, 0));
+            var gorevli = Ogretmen("KBSYUZDE25", "Kadrolu Öğretmen", 15);
+            Devam(gorevli.ID, null, "Ek Ders Yerine Geçen Gör. %25 Gündüz", (new DateTime(2026, 5, 6), 2, 0));
             FromRibbon<frmLRPuantajCetveliKadroluIkiTarihArasi>("Kadrolu Puantaj Cetveli", form =>
             {
                 Tick(form, ogretmen.ID);
+                Tick(form, gorevli.ID);
                 Find<DateEdit>(form, "txtTarihBalsnagic").Text = new DateTime(2026, 5, 1).ToShortDateString();
                 Find<DateEdit>(form, "txtTarihBitis").Text = new DateTime(2026, 5, 31).ToShortDateString();
                 string file = Path.Combine(Path.GetTempPath(), "kbs-" + ogretmen.ID + ".xls"), message = null;
@@ -299,6 +302,10 @@ namespace Jalsaza.Tests
                 var satir = satirlar.Single(r => r[0] == ogretmen.TcKimlikNo);
                 Assert.Equal("110", satir[1]);
                 Assert.Equal("1", satir[satirlar[0].IndexOf("5")]);
+                // The 25% daytime duty in place of extra lessons is one code 112 row.
+                var yuzde25 = satirlar.Where(r => r[0] == gorevli.TcKimlikNo && r[1] == "112").ToList();
+                Assert.Single(yuzde25);
+                Assert.Equal("2", yuzde25[0][satirlar[0].IndexOf("6")]);
             });
         }
 
