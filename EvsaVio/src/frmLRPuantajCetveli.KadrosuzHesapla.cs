@@ -159,6 +159,11 @@ namespace EvsaVio
                             // rows and takes no sequence number.
                             if (PersonelDT.Rows.Count > 0)
                             {
+                                puantaj.AdSoyad = item.Ad + " " + item.Soyad;
+                                puantaj.Sira = index;
+                                puantaj.Brans = item.Brans;
+                                puantaj.TcKimlikNo = item.TcKimlikNo;
+
                                 DataRow row = dtKadrolu.NewRow();
                                 row["SiraNo"] = kadrosuzCount;
                                 row["PersonelId"] = item.ID;
@@ -234,11 +239,14 @@ namespace EvsaVio
 
                                 // Both rows are added together or not at all, so a teacher with
                                 // hours in only one shift still gets a zero-total partner row.
-                                // Both are skipped when neither total is positive.
+                                // Both, and the teacher's report item, are skipped when neither
+                                // total is positive.
                                 if (saatToplami > 0 || geceSaatToplami > 0)
                                 {
                                     dtKadrolu.Rows.Add(row);
                                     dtKadrolu.Rows.Add(geceRow);
+                                    RaporElemanlari.Add(puantaj);
+                                    index++;
                                 }
                                 // This increments even when line 192 adds no rows, so the SiraNo
                                 // values written to the table can skip numbers.
@@ -247,8 +255,6 @@ namespace EvsaVio
                                 // detaySayisi is reset to 0 for each teacher at line 113 and is
                                 // not changed in this loop, so every puantaj added here carries 0.
                                 puantaj.DetaySayisi = detaySayisi;
-                                RaporElemanlari.Add(puantaj);
-                                index++;
                             }
                         }
                     }

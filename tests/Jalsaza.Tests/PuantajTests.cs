@@ -160,10 +160,14 @@ namespace Jalsaza.Tests
             var ucretli = Ogretmen("UCRETLIAYLIK", "Ücretli Öğretmen", null);
             Devam(ogretmen.ID, kurs, null, (new DateTime(2026, 3, 2), 6, 2), (new DateTime(2026, 3, 3), 4, 0), (new DateTime(2026, 3, 7), 3, 0));
             Devam(ucretli.ID, kurs, null, (new DateTime(2026, 3, 4), 2, 3));
+            // Hours only on Monday 23 February, in the week before March that the sheet shows but does not count.
+            var oncesi = Ogretmen("UCRETLIONCESI", "Ücretli Öğretmen", null);
+            Devam(oncesi.ID, kurs, null, (new DateTime(2026, 2, 23), 4, 0));
             FromRibbon<frmLRPuantajCetveli>("Puantaj Cetveli", form =>
             {
                 Tick(form, ogretmen.ID);
                 Tick(form, ucretli.ID);
+                Tick(form, oncesi.ID);
                 Find<ComboBoxEdit>(form, "cmbAy").SelectedIndex = 2;
                 Find<ComboBoxEdit>(form, "cmbYil").SelectedItem = "2026";
                 List<List<string>> rows = null;
@@ -184,6 +188,7 @@ namespace Jalsaza.Tests
                 var belge = Preview(kadrolu.PerformClick);
                 Assert.Equal(new[] { "S.No", "Adı Soyadı", "Branşı", "T.C. Kimlik No", "Görev Sayısı" }, belge[0]);
                 Assert.Equal(2, belge.Count);
+                Assert.Equal(new[] { "1", ucretli.Ad + " " + ucretli.Soyad }, belge[1].Take(2));
 
                 // Tasarla: the designer on each layout, with its fields.
                 var tasarla = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton1").DropDownControl).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).ToList();
