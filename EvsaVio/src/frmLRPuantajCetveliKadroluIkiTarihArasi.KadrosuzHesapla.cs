@@ -703,6 +703,11 @@ namespace EvsaVio
 
 
 
+                        dtoPuantaj.AdSoyad = personel.Ad + " " + personel.Soyad;
+                        dtoPuantaj.Sira = kadrosuzCount;
+                        dtoPuantaj.Brans = personel.Brans;
+                        dtoPuantaj.TcKimlikNo = personel.TcKimlikNo;
+
                         // This runs only for teachers who produced rows, so SiraNo stays
                         // consecutive across the teachers listed.
                         kadrosuzCount++;

@@ -451,6 +451,11 @@ namespace EvsaVio
                                 dtKadrolu.Rows.Add(drGeceGozukLar);
                             }
                             #endregion
+                            raporPersonel.AdSoyad = personel.Ad + " " + personel.Soyad;
+                            raporPersonel.Sira = kadrosuzCount;
+                            raporPersonel.Brans = personel.Brans;
+                            raporPersonel.TcKimlikNo = personel.TcKimlikNo;
+
                             // Advances once per person who had records, even if every row was left
                             // out for zero totals.
                             kadrosuzCount++;

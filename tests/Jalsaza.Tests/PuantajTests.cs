@@ -225,6 +225,9 @@ namespace Jalsaza.Tests
                 Assert.Equal("2", Cell(rows, ogretmen, "Gece", "6"));
                 Assert.Equal("2", Cell(rows, ogretmen, "Gece", "Gece Saat"));
                 Assert.Contains(rows, r => r[0].Contains("toplam YEDİ saat Gündüz, İKİ saat Gece"));
+                // Yazdır > Kadrolu lists the teacher with the sheet's number.
+                var kadrolu = ((PopupMenu)Find<DropDownButton>(form, "dropDownButton2").DropDownControl).ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "Kadrolu").Item;
+                Assert.Equal(new[] { "1", ogretmen.Ad + " " + ogretmen.Soyad }, Preview(kadrolu.PerformClick)[1].Take(2));
             });
         }
 
