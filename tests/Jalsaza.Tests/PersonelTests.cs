@@ -20,14 +20,19 @@ namespace Jalsaza.Tests
 {
     /// <summary>Staff: the teacher card with its icra rows, SGK entries and exits through SGK's stand-in, the SGK lists.</summary>
     [Collection("Database")]
-    public class PersonelTests
+    public class PersonelTests : IDisposable
     {
         readonly DatabaseFixture fixture;
+        readonly System.Globalization.CultureInfo kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
 
-        /// <summary>Logged in as admin, with an active term and the institution's SGK account filled.</summary>
+        /// <summary>
+        /// Logged in as admin, with an active term and the institution's SGK account filled, in the
+        /// Turkish culture the program runs in: the SGK exit reads its reminder's dd.MM.yyyy date in it.
+        /// </summary>
         public PersonelTests(DatabaseFixture fixture)
         {
             this.fixture = fixture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             if (new Donem().GetirAktif(new RequestMessage()).Get<tblDonem>() == null)
             {
                 var rm = new RequestMessage();
@@ -51,6 +56,11 @@ namespace Jalsaza.Tests
                     rm.Add(p);
                     new Parametre().Ekle(rm);
                 }
+        }
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
         }
 
         static void SgkHesabi(string kullanici, string sicil)
